@@ -1,0 +1,51 @@
+using Redcode.Pools;
+using System.Collections.Generic;
+using UnityEngine;
+using System.Linq;
+
+/// <summary>
+/// Decorative ground piece placed on one of its configured sorting layers with a per-layer random
+/// offset.
+/// </summary>
+public class Dec_Ground : Ground<Dec_Ground>
+{
+    public List<Ground_Layer> CanSelectLayer;
+    public List<G_Layer_Offset> g_Layer_Offsets;
+    public Vector2Int RandMaxCount = Vector2Int.one;
+    public float SpawnProblity = 1;
+    public Vector2 Offset_Scale;
+    public Vector3 Default_Scale;
+
+  
+
+    public override void OnCreatedInPool()
+    {
+        base.OnCreatedInPool();
+        // Records the prefab scale once when created in the pool.
+        Default_Scale = transform.localScale;
+        CanSelectLayer = new List<Ground_Layer>();
+        foreach (var vari in g_Layer_Offsets)
+        {
+            CanSelectLayer.Add(vari.Layer_Type);
+        }
+    }
+
+    /// <summary>
+    /// Offset components are on a 0 to 100 scale, remapped into each matching entry's X and Y
+    /// range; 50 with range (-2, 2) gives 0.
+    /// </summary>
+    public void SetSortingLayerId(Ground_Layer SortingLayer_type, Vector2 Offset)
+    {
+       
+        this.SetSortingLayerId(SortingLayer_type);
+        
+        foreach (var vari in g_Layer_Offsets.Where(p => p.Layer_Type == SortingLayer_type))
+        {
+            float x= MyTools.MyMath.Remap(Offset.x, 0, 100, vari.Offset_RPos_X.x, vari.Offset_RPos_X.y);
+            float y = MyTools.MyMath.Remap(Offset.y, 0, 100, vari.Offset_RPos_Y.x, vari.Offset_RPos_Y.y);
+             Vector3 Temp = new Vector3(x,y, 0);
+            // Added onto the current position, so each entry matching the layer shifts it again.
+            this.transform.localPosition += Temp;
+        }
+    }
+}
