@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// the build.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         // VisualScripting.ScriptMachine
         [UnityEngine.Scripting.Preserve]

@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// results are always discarded.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// TMP_Text declares no == of its own, so the comparison binds to UnityEngine.Object's

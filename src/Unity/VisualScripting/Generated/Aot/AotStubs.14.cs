@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// linker could drop the whole class and every reference the stubs below hold.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub matters for what its body references, not for any work it does. An

@@ -8,7 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     /// methods, so every stub below carries its own attribute as well.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs {
+    public partial class AotStubs {
         /// <summary>
         /// The body is written so the ahead-of-time compiler sees each generic instantiation and
         /// operator call that the visual scripting runtime reaches through reflection. Constructing

@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// stripper works member by member and would otherwise drop these unreferenced methods.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Truth test on an EventSoundsBeginDragHandler, as a graph uses it in a branch. The bool

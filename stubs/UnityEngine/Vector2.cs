@@ -1,0 +1,1 @@
+namespace UnityEngine { public struct Vector2 { public float x, y; } }
