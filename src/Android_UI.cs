@@ -31,7 +31,7 @@ public class Android_UI : MonoBehaviour {
         }
      
        // The saved layout replaces the default only when one is stored under this key.
-       AndroidUIDefaultLayout = ES3.Load(Save.SaveType.AndroidLayout.ToString(), AndroidUIDefaultLayout);
+       AndroidUIDefaultLayout = ES3.Load(Global.Save.SaveType.AndroidLayout.ToString(), AndroidUIDefaultLayout);
        LoadLayout(AndroidUIDefaultLayout);
     }
     private struct position_scale

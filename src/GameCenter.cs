@@ -429,7 +429,7 @@ public class GameCenter : MonoBehaviour
     /// while paused. The restore is also skipped if a pause began in the meantime, so it cannot
     /// undo the pause.
     /// </summary>
-    public void Lagframe(float time, float frame)
+    public void Lagframe(float time = 0.01f, float frame = 0.1f)
     {
         if (!Pause)
         {

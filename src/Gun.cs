@@ -1,6 +1,6 @@
 using Char;
 using DarkTonic.MasterAudio;
-using Welvavel;
+using static Welvavel;
 using DG.Tweening;
 using System;
 using System.Collections.Generic;

@@ -3,5 +3,9 @@
 /// </summary>
 public interface IDispose
 {
+    /// <summary>
+    /// 是否允许外界销毁
+    /// </summary>
+    bool IsOtherCanDispose { get; set; }
     void Dispose();
 }

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using MyTools;
+using static MyTools;
 using Global.Save;
 using Unity.VisualScripting;
 

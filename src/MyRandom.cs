@@ -7,7 +7,7 @@ public class MyRandom
     /// not sum to 1. With weights 1 and 3 the total is 4. A roll of 2.5 skips the first range (2.5
     /// ≥ 1), leaving 1.5, which is &lt; 3, so the second range is chosen.
     /// </summary>
-    public float GetWeightedRandom(Range[] ranges)
+    public float GetWeightedRandom(params Range[] ranges)
     {
         float totalProbability = 0f;
         foreach (var range in ranges)

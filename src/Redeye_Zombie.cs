@@ -102,7 +102,7 @@ public class Redeye_Zombie : Zombie<Redeye_Zombie>
             FaceDirection = Mathf.Sign(aimtrans.position.x - transform.position.x) * Vector2.right;
             // Target point is behind the giant: with FaceDirection right at (10,0), a giant at
             // (0,0) aims at (-10,0).
-            Jump(this.transform.position+(-FaceDirection * 10), 10);
+            Jump((Vector2)this.transform.position+(-FaceDirection * 10), 10);
             return  true;
         }
         return false;

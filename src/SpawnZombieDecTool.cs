@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using MyTools;
+using static MyTools;
 using UnityEngine;
 using NaughtyAttributes;
 

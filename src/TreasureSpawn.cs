@@ -1,7 +1,7 @@
 using System.Linq;
 using System.Collections.Generic;
 using UnityEngine;
-using MyTools;
+using static MyTools;
 using DarkTonic.MasterAudio;
 using Redcode.Pools;
 public class TreasureSpawn : Prefab, IDispose

@@ -491,7 +491,7 @@ public class Welvavel : Prefab,IHealth, IBodyOffset,Redcode.Pools.IPoolObject,IM
     /// Moves only if three probes, straight, low and high, from the leading edge find nothing; the
     /// layer mask always includes bit 17.
     /// </summary>
-    public virtual bool JudgeMove(Vector2 direction, float speed_, int layer)
+    public virtual bool JudgeMove(Vector2 direction, float speed_, int layer = 151560)
     {
         if (!CanControl)return false;
         Vector3 RangerPoint = M_BodyOffset.Right;

@@ -3,4 +3,3 @@
 namespace Unity.VisualScripting.FullSerializer { internal static class NamespaceMarker { } }
 namespace Unity.VisualScripting.FullSerializer.Internal { internal static class NamespaceMarker { } }
 namespace ES3Internal { internal static class NamespaceMarker { } }
-namespace UnityEngine.Networking { internal static class NamespaceMarker { } }

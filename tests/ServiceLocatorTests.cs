@@ -5,6 +5,7 @@ public class ServiceLocatorTests
     class Service : IDispose
     {
         public bool disposed;
+        public bool IsOtherCanDispose { get; set; }
         public void Dispose() => disposed = true;
     }
 

@@ -1,5 +1,12 @@
 // Stand-in for TextMesh Pro (TMPro): text components as data.
 namespace TMPro
 {
-    public abstract class TMP_Text : UnityEngine.UI.Graphic { }
+    public abstract partial class TMP_Text : UnityEngine.UI.Graphic
+    {
+        public string text = "";
+    }
+
+    public partial class TextMeshProUGUI : TMP_Text { }
+
+    public partial class TextMeshPro : TMP_Text { }
 }

@@ -1,31 +1,22 @@
 // Stand-in for the engine's (Unity's) UI package (UnityEngine.UI): plain components; the host clicks by invoking them.
+// Layout and canvas helpers hold no state the game reads; they exist so scenes and prefabs can name them.
 namespace UnityEngine.UI
 {
-    public abstract class Graphic : MonoBehaviour { }
+    public partial class CanvasScaler : MonoBehaviour { }
 
-    public class Image : Graphic { }
+    public partial class GraphicRaycaster : MonoBehaviour { }
 
-    public class Button : MonoBehaviour { }
+    public partial class AspectRatioFitter : MonoBehaviour { }
 
-    public class InputField : MonoBehaviour { }
+    public partial class ContentSizeFitter : MonoBehaviour { }
 
-    public class Dropdown : MonoBehaviour { }
+    public partial class LayoutElement : MonoBehaviour { }
 
-    public class CanvasScaler : MonoBehaviour { }
+    public abstract partial class LayoutGroup : MonoBehaviour { }
 
-    public class GraphicRaycaster : MonoBehaviour { }
+    public partial class GridLayoutGroup : LayoutGroup { }
 
-    public class AspectRatioFitter : MonoBehaviour { }
+    public abstract partial class HorizontalOrVerticalLayoutGroup : LayoutGroup { }
 
-    public class ContentSizeFitter : MonoBehaviour { }
-
-    public class LayoutElement : MonoBehaviour { }
-
-    public abstract class LayoutGroup : MonoBehaviour { }
-
-    public class GridLayoutGroup : LayoutGroup { }
-
-    public abstract class HorizontalOrVerticalLayoutGroup : LayoutGroup { }
-
-    public class HorizontalLayoutGroup : HorizontalOrVerticalLayoutGroup { }
+    public partial class HorizontalLayoutGroup : HorizontalOrVerticalLayoutGroup { }
 }

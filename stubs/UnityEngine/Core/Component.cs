@@ -1,0 +1,120 @@
+// Stand-in for the engine's (Unity's) component classes: not the engine, a plain replacement that lets the game run.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public partial class Component : Object
+    {
+        // Set by GameObject while it creates a component, so a stand-in's constructor body can already see its object.
+        [ThreadStatic] internal static GameObject constructingFor;
+
+        [NonSerialized] internal GameObject owner;
+        [NonSerialized] internal bool awoken, started, enabledState;
+
+        public Component() { owner = constructingFor; }
+
+        public GameObject gameObject => owner;
+
+        public Transform transform => owner?.transform;
+
+        public string tag { get => owner.tag; set => owner.tag = value; }
+
+        internal override string GetObjectName() => owner != null ? owner.name : base.GetObjectName();
+
+        internal override void SetObjectName(string value)
+        {
+            if (owner != null) owner.name = value; else base.SetObjectName(value);
+        }
+
+        public bool CompareTag(string tag) => owner.CompareTag(tag);
+
+        public T GetComponent<T>() => owner.GetComponent<T>();
+
+        public Component GetComponent(Type type) => owner.GetComponent(type);
+
+        public bool TryGetComponent<T>(out T component) => owner.TryGetComponent(out component);
+
+        public T[] GetComponents<T>() => owner.GetComponents<T>();
+
+        public void GetComponents<T>(List<T> results) => owner.GetComponents(results);
+
+        public T GetComponentInChildren<T>(bool includeInactive = false) => owner.GetComponentInChildren<T>(includeInactive);
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive = false) => owner.GetComponentsInChildren<T>(includeInactive);
+
+        public T GetComponentInParent<T>(bool includeInactive = false) => owner.GetComponentInParent<T>(includeInactive);
+
+        public T[] GetComponentsInParent<T>(bool includeInactive = false) => owner.GetComponentsInParent<T>(includeInactive);
+
+        public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) =>
+            owner.SendMessage(methodName, value, options);
+
+        public void SendMessage(string methodName, SendMessageOptions options) => owner.SendMessage(methodName, null, options);
+    }
+
+    public partial class Behaviour : Component
+    {
+        [NonSerialized] internal bool enabledField = true;
+
+        public bool enabled
+        {
+            get => enabledField;
+            set
+            {
+                if (enabledField == value) return;
+                enabledField = value;
+                if (owner != null) Lifecycle.RefreshComponent(this);
+            }
+        }
+
+        public bool isActiveAndEnabled => enabledField && owner != null && owner.activeInHierarchy;
+    }
+
+    public partial class MonoBehaviour : Behaviour
+    {
+        public Coroutine StartCoroutine(IEnumerator routine) => Coroutines.Start(this, routine);
+
+        public Coroutine StartCoroutine(string methodName, object value = null)
+        {
+            var m = Messages.FindMethod(GetType(), methodName, value == null ? 0 : 1);
+            if (m == null) { Debug.LogError("Coroutine '" + methodName + "' couldn't be started!"); return null; }
+            return StartCoroutine((IEnumerator)m.Invoke(this, value == null ? null : new[] { value }));
+        }
+
+        public void StopCoroutine(Coroutine routine) => Coroutines.Stop(this, routine);
+
+        public void StopCoroutine(IEnumerator routine) => Coroutines.Stop(this, routine);
+
+        public void StopAllCoroutines() => Coroutines.StopAll(this);
+
+        public void Invoke(string methodName, float time) => Invokes.Add(this, methodName, time, -1f);
+
+        public void InvokeRepeating(string methodName, float time, float repeatRate) => Invokes.Add(this, methodName, time, repeatRate);
+
+        public void CancelInvoke() => Invokes.Cancel(this, null);
+
+        public void CancelInvoke(string methodName) => Invokes.Cancel(this, methodName);
+
+        public bool IsInvoking() => Invokes.IsInvoking(this, null);
+
+        public bool IsInvoking(string methodName) => Invokes.IsInvoking(this, methodName);
+
+        public static void print(object message) => Debug.Log(message);
+    }
+
+    public partial class ScriptableObject : Object
+    {
+        public static T CreateInstance<T>() where T : ScriptableObject => (T)CreateInstance(typeof(T));
+
+        public static ScriptableObject CreateInstance(Type type)
+        {
+            var so = (ScriptableObject)Activator.CreateInstance(type, true);
+            so.name = "";
+            Messages.Send(so, "Awake");
+            Messages.Send(so, "OnEnable");
+            return so;
+        }
+    }
+}

@@ -1,1 +1,0 @@
-namespace UnityEngine { public struct Vector2 { public float x, y; } }
