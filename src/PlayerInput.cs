@@ -22,7 +22,7 @@ public class PlayerInput : IDisposable
     {
         m_Daifu = new InputActionMap("Daifu");
         m_Daifu_Horizontal = m_Daifu.AddAction("Horizontal", InputActionType.Value);
-        m_Daifu_MousePos = m_Daifu.AddAction("MousePos", InputActionType.Value);
+        m_Daifu_MousePos = m_Daifu.AddAction("MousePos", InputActionType.Value, "<Pointer>/position");
         m_Daifu_Fire = m_Daifu.AddAction("Fire", InputActionType.Button);
         m_Daifu_Melee = m_Daifu.AddAction("Melee", InputActionType.Button);
         m_Daifu_Jump = m_Daifu.AddAction("Jump", InputActionType.Button);

@@ -97,7 +97,7 @@ public abstract class Prefab : MonoBehaviour, IPoolObject, IpoolAddPool
     {
         if (shadow_Fx == null)
         {
-            shadow_Fx = PoolManager.Instance.GetFromPool<shadow_fx>();
+            shadow_Fx = PoolManager.Instance?.GetFromPool<shadow_fx>();
         }
         shadow_Fx?.SetFx(1, transform);
     }

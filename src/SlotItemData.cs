@@ -46,7 +46,13 @@ namespace Global.Save
                 return 0;
             }
 
-            var itemData = GameDataManager.Instance.GetAllItemdatas().FirstOrDefault(p => p.name == item.itemdataname);
+            var gameDataManager = GameDataManager.Instance;
+            if (gameDataManager == null)
+            {
+                return 0;
+            }
+
+            var itemData = gameDataManager.GetAllItemdatas().FirstOrDefault(p => p.name == item.itemdataname);
             return itemData == null ? 0 : itemData.SellPrice.x;
         }
 

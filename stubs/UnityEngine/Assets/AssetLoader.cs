@@ -32,7 +32,8 @@
 // Settable fields: game types follow Unity's rules (public or [SerializeField], not static/readonly/[NonSerialized],
 // base classes included, [FormerlySerializedAs] old names accepted); stand-in types: any instance field, a writable
 // property, or an auto-property by its name. Game fields left null get Unity's defaults ("" strings, empty arrays and
-// lists, new [Serializable] objects). Loading runs no Awake/OnEnable. Same path = same cached object.
+// lists, new [Serializable] objects). Prefab components get no messages (no Awake); ScriptableObjects are made by
+// ScriptableObject.CreateInstance before their fields are filled. Same path = same cached object (kept across resets).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -49,6 +50,7 @@ namespace UnityEngine
         static readonly Assembly StubsAssembly = typeof(AssetLoader).Assembly;
         static readonly Dictionary<string, Object> cache = new Dictionary<string, Object>();
         static readonly Dictionary<string, Type> typeCache = new Dictionary<string, Type>();
+        static bool triedGameAssembly;
         static readonly Type[] PlaceholderTypes = { typeof(Sprite), typeof(AudioClip), typeof(Material), typeof(Texture), typeof(Texture2D), typeof(Font), typeof(Shader) };
 
         // Loads the asset at assetPath (relative to EngineHost.AssetsPath, no extension); null if missing or not of type wanted.
@@ -452,6 +454,11 @@ namespace UnityEngine
         {
             if (string.IsNullOrEmpty(name)) return null;
             if (typeCache.TryGetValue(name, out var found)) return found;
+            if (!triedGameAssembly && !AppDomain.CurrentDomain.GetAssemblies().Any(a => a.GetName().Name == "Game"))
+            {
+                triedGameAssembly = true;
+                try { Assembly.Load("Game"); } catch (Exception) { } // not loaded yet when no game type has run so far
+            }
             var assemblies = AppDomain.CurrentDomain.GetAssemblies()
                 .Where(a => a != StubsAssembly && !a.IsDynamic && !IsSystem(a))
                 .OrderBy(a => a.GetName().Name == "Game" ? 0 : 1)
@@ -462,7 +469,7 @@ namespace UnityEngine
                 try { types = a.GetTypes(); }
                 catch (ReflectionTypeLoadException e) { types = e.Types.Where(x => x != null).ToArray(); }
                 found = types.Where(x => x.FullName == name || x.FullName.EndsWith("." + name) || x.FullName.EndsWith("+" + name))
-                    .OrderBy(x => x.FullName == name ? 0 : 1)
+                    .OrderBy(x => x.FullName == name ? 0 : x.FullName.EndsWith("." + name) ? 1 : 2)
                     .ThenBy(x => typeof(Object).IsAssignableFrom(x) ? 0 : 1)
                     .ThenBy(x => x.FullName.Length)
                     .FirstOrDefault();

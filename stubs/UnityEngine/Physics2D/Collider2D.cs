@@ -84,18 +84,39 @@ namespace UnityEngine
             return true;
         }
 
+        // World position, rotation and scale of a transform in one walk up its parents.
+        internal static void WorldPose(Transform t, out Vector3 position, out Quaternion rotation, out Vector3 scale)
+        {
+            position = t.localPositionField;
+            rotation = t.localRotationField;
+            scale = t.localScaleField;
+            for (Transform p = t.parentField; p != null; p = p.parentField)
+            {
+                position = p.localPositionField + p.localRotationField * Vector3.Scale(p.localScaleField, position);
+                rotation = p.localRotationField * rotation;
+                scale = Vector3.Scale(p.localScaleField, scale);
+            }
+        }
+
+        // Angle around z in degrees.
+        static float AngleZ(Quaternion q) =>
+            q.x == 0f && q.y == 0f ? (float)Math.Atan2(q.z, q.w) * 2f * Mathf.Rad2Deg : q.eulerAngles.z;
+
         // Offset scaled and turned by the transform, added to its position.
         internal Vector2 WorldCenter(Vector2 localOffset, out Vector2 absScale, out int quarterTurns)
         {
-            Transform t = transform;
-            Vector3 pos = t.position;
-            Vector3 s = t.lossyScale;
-            float angle = t.eulerAngles.z;
+            WorldPose(transform, out Vector3 pos, out Quaternion rot, out Vector3 s);
+            absScale = new Vector2(Math.Abs(s.x), Math.Abs(s.y));
+            if (rot.x == 0f && rot.y == 0f && rot.z == 0f)
+            {
+                quarterTurns = 0;
+                return new Vector2(pos.x + localOffset.x * s.x, pos.y + localOffset.y * s.y);
+            }
+            float angle = AngleZ(rot);
             quarterTurns = ((int)Math.Round(angle / 90f) % 4 + 4) % 4;
             Vector2 o = new Vector2(localOffset.x * s.x, localOffset.y * s.y);
             float rad = angle * Mathf.Deg2Rad;
             float cos = (float)Math.Cos(rad), sin = (float)Math.Sin(rad);
-            absScale = new Vector2(Math.Abs(s.x), Math.Abs(s.y));
             return new Vector2(pos.x + o.x * cos - o.y * sin, pos.y + o.x * sin + o.y * cos);
         }
 

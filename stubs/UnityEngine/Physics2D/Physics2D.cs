@@ -226,6 +226,10 @@ namespace UnityEngine
             return true;
         }
 
+        // Cheap first test: do the bounding boxes (grown by skin) meet?
+        static bool BoxesMeet(in Shape2D a, in Shape2D b, float skin) =>
+            Math.Abs(a.center.x - b.center.x) < a.half.x + b.half.x + skin && Math.Abs(a.center.y - b.center.y) < a.half.y + b.half.y + skin;
+
         static bool Intersects(Shape2D a, Shape2D b) => Penetration(a, b, 1e-6f, out _, out _);
 
         internal static bool ShapeContainsPoint(Shape2D s, Vector2 p)
@@ -290,13 +294,12 @@ namespace UnityEngine
 
         // ---------------------------------------------------------------- queries
 
+        // Layer, trigger and liveness tests; Accepted() finishes the checks for a collider whose shape matched.
         static bool Candidate(Collider2D c, int layerMask, float minDepth, float maxDepth)
         {
-            if (!c.IsLive()) return false;
-            if ((layerMask & (1 << (c.owner.layer & 31))) == 0) return false;
+            if (c.destroyed || c.owner == null || (layerMask & (1 << (c.owner.layer & 31))) == 0) return false;
             if (c.isTrigger && !queriesHitTriggers) return false;
-            Rigidbody2D body = c.FindBody();
-            if (body != null && !body.simulated) return false;
+            if (!c.IsLive()) return false;
             if (!float.IsNegativeInfinity(minDepth) || !float.IsPositiveInfinity(maxDepth))
             {
                 float z = c.transform.position.z;
@@ -305,12 +308,18 @@ namespace UnityEngine
             return true;
         }
 
+        static bool Accepted(Collider2D c)
+        {
+            Rigidbody2D body = c.FindBody();
+            return body == null || body.simulated;
+        }
+
         static List<Collider2D> Overlapping(Shape2D query, int layerMask, float minDepth, float maxDepth)
         {
             Prune();
             var found = new List<Collider2D>();
             foreach (Collider2D c in colliders)
-                if (Candidate(c, layerMask, minDepth, maxDepth) && Intersects(query, c.WorldShape())) found.Add(c);
+                if (Candidate(c, layerMask, minDepth, maxDepth) && Intersects(query, c.WorldShape()) && Accepted(c)) found.Add(c);
             return found;
         }
 
@@ -377,7 +386,7 @@ namespace UnityEngine
             Prune();
             var found = new List<Collider2D>();
             foreach (Collider2D c in colliders)
-                if (Candidate(c, layerMask, minDepth, maxDepth) && ShapeContainsPoint(c.WorldShape(), point)) found.Add(c);
+                if (Candidate(c, layerMask, minDepth, maxDepth) && ShapeContainsPoint(c.WorldShape(), point) && Accepted(c)) found.Add(c);
             return found.ToArray();
         }
 
@@ -398,7 +407,7 @@ namespace UnityEngine
             foreach (Collider2D c in colliders)
             {
                 if (!Candidate(c, layerMask, minDepth, maxDepth)) continue;
-                if (!RayShape(origin, d, distance, c.WorldShape(), out float t, out Vector2 n)) continue;
+                if (!RayShape(origin, d, distance, c.WorldShape(), out float t, out Vector2 n) || !Accepted(c)) continue;
                 hits.Add(new RaycastHit2D
                 {
                     collider = c,
@@ -461,9 +470,11 @@ namespace UnityEngine
         // ---------------------------------------------------------------- simulation
 
         /// <summary>One fixed step: move bodies, resolve penetrations, send contact messages.</summary>
+        public static double T1, T2, T3, T4;
         public static bool Simulate(float step)
         {
             EnsureSettings();
+            var sw = System.Diagnostics.Stopwatch.StartNew();
             Prune();
             foreach (Rigidbody2D b in bodies.ToArray())
                 if (b.IsLive()) Integrate(b, step);
@@ -487,6 +498,7 @@ namespace UnityEngine
                 }
             }
 
+            T1 += sw.Elapsed.TotalMilliseconds; sw.Restart();
             var solids = live.FindAll(c => !c.isTrigger);
             var dynamicBodies = new List<Rigidbody2D>();
             foreach (var kv in bodyColliders)
@@ -494,6 +506,9 @@ namespace UnityEngine
             var order = new Dictionary<Rigidbody2D, int>();
             var impactVelocity = new Dictionary<Rigidbody2D, Vector2>();
             for (int i = 0; i < dynamicBodies.Count; i++) { order[dynamicBodies[i]] = i; impactVelocity[dynamicBodies[i]] = dynamicBodies[i].velocity; }
+
+            var shifts = new Dictionary<Rigidbody2D, Vector2>();
+            foreach (Rigidbody2D b in bodyColliders.Keys) shifts[b] = Displacement(b);
 
             for (int iteration = 0; iteration < 3; iteration++)
             {
@@ -505,25 +520,27 @@ namespace UnityEngine
                         foreach (Collider2D o in solids)
                         {
                             Rigidbody2D ob = o.stepBody;
-                            if (ob == body || !Solid(c, o)) continue;
-                            bool otherDynamic = ob != null && order.TryGetValue(ob, out int oi);
+                            if (ReferenceEquals(ob, body) || !BoxesMeet(c.stepShape, o.stepShape, 0f) || !Solid(c, o)) continue;
+                            bool otherDynamic = ob != null && order.ContainsKey(ob);
                             if (otherDynamic && order[ob] < order[body]) continue;   // that pair was handled from the other side
-                            if (!Penetration(c.stepShape, o.stepShape, 0f, out Vector2 n, out float depth) || depth <= 1e-6f) continue;
+                            Vector2 shift = shifts[body] - (ob != null && shifts.TryGetValue(ob, out Vector2 os) ? os : Vector2.zero);
+                            if (!Resolve(c.stepShape, o.stepShape, shift, out Vector2 n, out float depth) || depth <= 1e-6f) continue;
                             if (otherDynamic)
                             {
                                 float share = ob.mass / Math.Max(body.mass + ob.mass, 1e-6f);
                                 MoveBody(body, bodyColliders[body], n * (depth * share));
                                 MoveBody(ob, bodyColliders[ob], -n * (depth * (1f - share)));
-                                StopInto(ob, -n);
+                                StopInto(ob, -n, Friction(c, o));
                             }
                             else MoveBody(body, bodyColliders[body], n * depth);
-                            StopInto(body, n);
+                            StopInto(body, n, Friction(c, o));
                             moved = true;
                         }
                     }
                 if (!moved) break;
             }
 
+            T2 += sw.Elapsed.TotalMilliseconds; sw.Restart();
             // Contacts: solid pairs touching a dynamic body, and trigger overlaps with at least one non-static body.
             var current = new Dictionary<long, Contact>();
             foreach (Rigidbody2D body in dynamicBodies)
@@ -532,7 +549,7 @@ namespace UnityEngine
                     if (c.isTrigger) continue;
                     foreach (Collider2D o in solids)
                     {
-                        if (o.stepBody == body || !Solid(c, o)) continue;
+                        if (ReferenceEquals(o.stepBody, body) || !BoxesMeet(c.stepShape, o.stepShape, ContactSkin) || !Solid(c, o)) continue;
                         long key = PairKey(c, o);
                         if (current.ContainsKey(key)) continue;
                         if (Penetration(c.stepShape, o.stepShape, ContactSkin, out Vector2 n, out _))
@@ -544,7 +561,8 @@ namespace UnityEngine
                 if (!t.isTrigger) continue;
                 foreach (Collider2D o in live)
                 {
-                    if (o == t || (t.stepBody != null && o.stepBody == t.stepBody)) continue;
+                    if (ReferenceEquals(o, t) || (t.stepBody != null && ReferenceEquals(o.stepBody, t.stepBody))) continue;
+                    if (!BoxesMeet(t.stepShape, o.stepShape, 0f)) continue;
                     if (!Moving(t.stepBody) && !Moving(o.stepBody)) continue;
                     if (!PairAllowed(t, o)) continue;
                     long key = PairKey(t, o);
@@ -553,6 +571,10 @@ namespace UnityEngine
                         current[key] = new Contact { a = t, b = o, trigger = true, normal = n, bodyA = t.stepBody, bodyB = o.stepBody };
                 }
             }
+
+            T3 += sw.Elapsed.TotalMilliseconds; sw.Restart();
+            foreach (Rigidbody2D b in bodies)
+                if (b.IsLive()) { b.lastStepPosition = b.position; b.hasLastStepPosition = true; }
 
             Dictionary<long, Contact> previous = contacts;
             contacts = current;
@@ -570,6 +592,7 @@ namespace UnityEngine
                 if (!current.ContainsKey(kv.Key)) events.Add(new KeyValuePair<Contact, int>(kv.Value, 2));
 
             foreach (var e in events) Dispatch(e.Key, e.Value, impactVelocity);
+            T4 += sw.Elapsed.TotalMilliseconds;
             return true;
         }
 
@@ -578,6 +601,38 @@ namespace UnityEngine
         static bool Solid(Collider2D c, Collider2D o) =>
             !ReferenceEquals(c.stepRoot, o.stepRoot) && PairAllowed(c, o);
 
+        // How far the body moved since the last step (by the step and by scripts); zero for a teleport.
+        static Vector2 Displacement(Rigidbody2D b)
+        {
+            if (b == null || !b.hasLastStepPosition) return Vector2.zero;
+            Vector2 d = b.position - b.lastStepPosition;
+            return d.sqrMagnitude > MaxTranslation * MaxTranslation ? Vector2.zero : d;
+        }
+
+        /// <summary>Push-out for a against b. Boxes leave along the axis on which they were apart before this
+        /// step's move (vertical first), so a body walking along a row of ground boxes does not catch on the seams.</summary>
+        static bool Resolve(Shape2D a, Shape2D b, Vector2 moved, out Vector2 normal, out float depth)
+        {
+            if (!Penetration(a, b, 0f, out normal, out depth)) return false;
+            if (a.circle || b.circle || moved.sqrMagnitude == 0f) return true;
+            float dx = a.center.x - b.center.x, dy = a.center.y - b.center.y;
+            float hx = a.half.x + b.half.x, hy = a.half.y + b.half.y;
+            float pdx = dx - moved.x, pdy = dy - moved.y;
+            if (hy - Math.Abs(pdy) <= 1e-3f)
+            {
+                float s = pdy < 0f ? -1f : 1f;
+                normal = new Vector2(0f, s);
+                depth = hy - s * dy;
+            }
+            else if (hx - Math.Abs(pdx) <= 1e-3f)
+            {
+                float s = pdx < 0f ? -1f : 1f;
+                normal = new Vector2(s, 0f);
+                depth = hx - s * dx;
+            }
+            return true;
+        }
+
         static void MoveBody(Rigidbody2D body, List<Collider2D> attached, Vector2 delta)
         {
             Transform t = body.transform;
@@ -585,10 +640,25 @@ namespace UnityEngine
             foreach (Collider2D c in attached) c.stepShape.center += delta;
         }
 
-        static void StopInto(Rigidbody2D body, Vector2 normal)
+        // Removes the velocity into the surface; friction takes off up to friction × that much along it
+        // and slows the spin.
+        static void StopInto(Rigidbody2D body, Vector2 normal, float friction)
         {
             float vn = Vector2.Dot(body.velocity, normal);
-            if (vn < 0f) body.velocity -= normal * vn;
+            if (vn >= 0f) return;
+            Vector2 v = body.velocity - normal * vn;
+            float along = v.magnitude, drop = -vn * friction;
+            body.velocity = along > drop ? v * (1f - drop / along) : Vector2.zero;
+            body.angularVelocity *= Math.Max(0f, 1f - friction * 0.5f);   // rolling stops on the ground too
+        }
+
+        static float Friction(Collider2D a, Collider2D b) => (float)Math.Sqrt(FrictionOf(a) * FrictionOf(b));
+
+        static float FrictionOf(Collider2D c)
+        {
+            if (c.sharedMaterial != null) return c.sharedMaterial.friction;
+            if (c.stepBody != null && c.stepBody.sharedMaterial != null) return c.stepBody.sharedMaterial.friction;
+            return 0.4f;
         }
 
         static void Integrate(Rigidbody2D b, float dt)

@@ -32,6 +32,8 @@ namespace UnityEngine
         [NonSerialized] internal bool hasMoveRotation;
         [NonSerialized] internal float moveRotationTarget;
         [NonSerialized] internal bool sleeping;
+        [NonSerialized] internal bool hasLastStepPosition;
+        [NonSerialized] internal Vector2 lastStepPosition;   // where the last step left it
 
         public Vector2 linearVelocity { get => velocity; set => velocity = value; }
         public float linearDamping { get => drag; set => drag = value; }

@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+
+/// <summary>
+/// Each test starts the game as the host does, on a clean engine and an empty save folder.
+/// </summary>
+public abstract class GameTest : IDisposable
+{
+    protected readonly List<string> Log = new List<string>();
+    readonly string saves = Path.Combine(Path.GetTempPath(), "zombie-saves-" + Guid.NewGuid().ToString("N"));
+
+    protected GameTest()
+    {
+        EngineHost.Reset();
+        EngineHost.Output = Log.Add;
+        EngineHost.PersistentDataPath = saves;
+        Scenes.DebugMode = false;
+    }
+
+    /// <summary>Starts at LoadDataScenes and runs frames until the scene is loaded and the condition holds.</summary>
+    protected void Boot(string scene, Func<bool> until = null, int maxFrames = 2000)
+    {
+        Program.Start();
+        RunUntil(() => EngineHost.ActiveScene == scene && (until == null || until()), maxFrames);
+    }
+
+    protected void RunUntil(Func<bool> condition, int maxFrames = 2000)
+    {
+        for (int i = 0; i < maxFrames && !condition(); i++) EngineHost.Step();
+        if (!condition()) throw new TimeoutException("not reached; log:\n" + string.Join("\n", Log));
+    }
+
+    public void Dispose()
+    {
+        EngineHost.Reset();
+        EngineHost.Output = Console.WriteLine;
+        if (Directory.Exists(saves)) Directory.Delete(saves, true);
+    }
+}
