@@ -300,7 +300,7 @@ namespace UnityEngine
         // Unity's rule for a game field: public or [SerializeField]/[SerializeReference], not static, const, readonly or [NonSerialized].
         internal static bool IsUnitySerialized(FieldInfo f)
         {
-            if (f.IsStatic || f.IsLiteral || f.IsInitOnly || f.IsNotSerialized) return false;
+            if (f.IsStatic || f.IsLiteral || f.IsInitOnly || f.IsDefined(typeof(NonSerializedAttribute), false)) return false;
             return f.IsPublic || f.CustomAttributes.Any(a => a.AttributeType.Name == "SerializeField"
                 || a.AttributeType.Name == "SerializeFieldAttribute" || a.AttributeType.Name == "SerializeReference");
         }
@@ -432,7 +432,7 @@ namespace UnityEngine
             if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)) return Activator.CreateInstance(t);
             if (typeof(Object).IsAssignableFrom(t) || typeof(Delegate).IsAssignableFrom(t) || t.IsAbstract || t.IsInterface
                 || t.ContainsGenericParameters || IsSystem(t.Assembly) || depth >= 7) return null;
-            bool serializable = t.Assembly == StubsAssembly ? t.GetConstructor(Type.EmptyTypes) != null : t.IsSerializable;
+            bool serializable = t.Assembly == StubsAssembly ? t.GetConstructor(Type.EmptyTypes) != null : t.IsDefined(typeof(SerializableAttribute), false);
             if (!serializable || t.GetConstructor(Declared & ~BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null) == null) return null;
             object value = Activator.CreateInstance(t, true);
             ApplyDefaults(value, depth + 1);

@@ -81,7 +81,7 @@ namespace UnityEngine
                 if (element != null)
                     return !element.IsArray && !(element.IsGenericType && element.GetGenericTypeDefinition() == typeof(List<>)) && Serializable(element);
                 if (AssetLoader.IsSystem(t.Assembly) || t.IsAbstract || t.IsInterface) return false;
-                return t.IsSerializable || (t.IsValueType && t.Assembly == typeof(JsonUtility).Assembly);
+                return t.IsDefined(typeof(SerializableAttribute), false) || (t.IsValueType && t.Assembly == typeof(JsonUtility).Assembly);
             }
         }
     }

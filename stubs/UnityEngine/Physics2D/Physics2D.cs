@@ -470,11 +470,9 @@ namespace UnityEngine
         // ---------------------------------------------------------------- simulation
 
         /// <summary>One fixed step: move bodies, resolve penetrations, send contact messages.</summary>
-        public static double T1, T2, T3, T4;
         public static bool Simulate(float step)
         {
             EnsureSettings();
-            var sw = System.Diagnostics.Stopwatch.StartNew();
             Prune();
             foreach (Rigidbody2D b in bodies.ToArray())
                 if (b.IsLive()) Integrate(b, step);
@@ -498,7 +496,6 @@ namespace UnityEngine
                 }
             }
 
-            T1 += sw.Elapsed.TotalMilliseconds; sw.Restart();
             var solids = live.FindAll(c => !c.isTrigger);
             var dynamicBodies = new List<Rigidbody2D>();
             foreach (var kv in bodyColliders)
@@ -540,7 +537,6 @@ namespace UnityEngine
                 if (!moved) break;
             }
 
-            T2 += sw.Elapsed.TotalMilliseconds; sw.Restart();
             // Contacts: solid pairs touching a dynamic body, and trigger overlaps with at least one non-static body.
             var current = new Dictionary<long, Contact>();
             foreach (Rigidbody2D body in dynamicBodies)
@@ -572,7 +568,6 @@ namespace UnityEngine
                 }
             }
 
-            T3 += sw.Elapsed.TotalMilliseconds; sw.Restart();
             foreach (Rigidbody2D b in bodies)
                 if (b.IsLive()) { b.lastStepPosition = b.position; b.hasLastStepPosition = true; }
 
@@ -592,7 +587,6 @@ namespace UnityEngine
                 if (!current.ContainsKey(kv.Key)) events.Add(new KeyValuePair<Contact, int>(kv.Value, 2));
 
             foreach (var e in events) Dispatch(e.Key, e.Value, impactVelocity);
-            T4 += sw.Elapsed.TotalMilliseconds;
             return true;
         }
 
