@@ -21,7 +21,7 @@ public static class Program
   press A / release A / tap A   press, release, or press for one frame an action of PlayerInput
                      (Horizontal, MousePos, Fire, Melee, Jump, Rush, Reload, Pick, Bag, Esc)
   stick X Y          set the Horizontal stick           pointer X Y  move the pointer (screen pixels)
-  click NAME         click the UI object named NAME (Button, Toggle)
+  click NAME         click the object named NAME (a Button, a Toggle, or a world object's OnMouseDown/Up)
   scene NAME         load a scene                       objects [TEXT]  list the live objects (name filter)
   button OBJECT COMPONENT METHOD   run an inspector button (a method of a component of a scene object)
   quit               end the host";
@@ -104,7 +104,12 @@ public static class Program
         if (go == null) { Console.WriteLine("  no object " + name); return; }
         if (go.GetComponent<Toggle>() is Toggle toggle) toggle.isOn = !toggle.isOn;
         else if (go.GetComponent<Button>() is Button button) button.onClick.Invoke();
-        else Console.WriteLine("  nothing to click on " + name);
+        else
+        {
+            // A world object under the pointer: the engine sends the mouse messages to its collider's object.
+            go.SendMessage("OnMouseDown", SendMessageOptions.DontRequireReceiver);
+            go.SendMessage("OnMouseUp", SendMessageOptions.DontRequireReceiver);
+        }
     }
 
     /// <summary>An inspector button: calls the method on the component of the named object.</summary>

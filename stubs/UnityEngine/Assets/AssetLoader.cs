@@ -25,7 +25,7 @@
 //  - a reference inside the same prefab: {"ref":"Body/Arm"} (child names from the root, "" = the root); the field type
 //    picks the GameObject, its Transform or its component of that type.
 //  - an asset: {"asset":"Resources/Foo"} or the plain string "Resources/Foo"; a prefab asset gives the GameObject or,
-//    for a component-typed field, its component. Sprite/AudioClip/Material/Texture/Font/Shader fields take any name:
+//    for a component-typed field, its component. Sprite/AudioClip/Material/Texture(2D)/Font fields take any name:
 //    with no such file, a blank placeholder named after the last path part.
 //  - an inline object of another type: {"$type":"AnimationRunEvent","name":"optional","fields":{...}} (ScriptableObjects,
 //    [SerializeReference] classes).
@@ -49,9 +49,12 @@ namespace UnityEngine
         const BindingFlags Declared = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
         static readonly Assembly StubsAssembly = typeof(AssetLoader).Assembly;
         static readonly Dictionary<string, Object> cache = new Dictionary<string, Object>();
+
+        // Game code may change a loaded asset (a ScriptableObject's fields): every run starts from the files again.
+        static void ResetForHost() => cache.Clear();
         static readonly Dictionary<string, Type> typeCache = new Dictionary<string, Type>();
         static bool triedGameAssembly;
-        static readonly Type[] PlaceholderTypes = { typeof(Sprite), typeof(AudioClip), typeof(Material), typeof(Texture), typeof(Texture2D), typeof(Font), typeof(Shader) };
+        static readonly Type[] PlaceholderTypes = { typeof(Sprite), typeof(AudioClip), typeof(Material), typeof(Texture), typeof(Texture2D), typeof(Font) };
 
         // Loads the asset at assetPath (relative to EngineHost.AssetsPath, no extension); null if missing or not of type wanted.
         internal static Object Load(string assetPath, Type wanted)

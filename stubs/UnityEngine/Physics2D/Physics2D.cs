@@ -1,8 +1,8 @@
 // Stand-in for the engine's (Unity's) Physics2D: queries (overlaps, raycasts) computed from the colliders' plain
 // shapes and the layer mask, and Simulate(step), which the frame loop calls every fixed step: it moves the bodies,
 // pushes dynamic bodies out of solid colliders along the shortest axis (zeroing the velocity into the surface, so
-// things rest on the ground) and sends the trigger and collision enter/stay/exit messages.
-// Not a solver: no friction, bounce, joints or rotation of shapes (boxes turn only by multiples of 90 degrees).
+// things rest on the ground; plain friction slows sliding) and sends the trigger and collision enter/stay/exit messages.
+// Not a solver: no bounce, no joints, no turned shapes (boxes turn only by multiples of 90 degrees).
 // Colliders of one hierarchy (same transform.root) never push each other. Ignored layer pairs can be listed in the
 // game's Assets/ProjectSettings/Physics2D.json: {"gravity":[x,y],"ignoreLayerCollisions":[["A","B"],…]}.
 using System;
