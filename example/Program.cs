@@ -21,9 +21,12 @@ public static class Program
   press A / release A / tap A   press, release, or press for one frame an action of PlayerInput
                      (Horizontal, MousePos, Fire, Melee, Jump, Rush, Reload, Pick, Bag, Esc)
   stick X Y          set the Horizontal stick           pointer X Y  move the pointer (screen pixels)
-  click NAME         click the object named NAME (a Button, a Toggle, or a world object's OnMouseDown/Up)
+  click NAME         click the object named NAME or the button labelled NAME (a Button, a Toggle, or a world object's OnMouseDown/Up)
+  type NAME TEXT     type into an input field (or set a slider)   show NAME  print a text, field, slider or toggle
+  drag NAME X Y      press on a UI object, move the pointer to X Y, release
   scene NAME         load a scene                       objects [TEXT]  list the live objects (name filter)
   button OBJECT COMPONENT METHOD   run an inspector button (a method of a component of a scene object)
+  spawn TYPE DX      spawn a zombie of ZombieTypes.json TYPE (Spawnner.SpawnZombie) DX units right of the player
   quit               end the host";
 
     public static int Main(string[] args)
@@ -35,17 +38,20 @@ public static class Program
             if (args[i] == "--script") script = args[++i];
             else if (args[i] == "--frames") frames = int.Parse(args[++i]);
             else if (args[i] == "--debug") Scenes.DebugMode = true;
-            else { Console.WriteLine(Usage); return args[i] == "--help" ? 0 : 2; }
+            else if (args[i] == "--help") { Console.WriteLine(Usage); return 0; }
+            else { Console.WriteLine(Usage); return 2; }
         }
         TextReader input = script != null ? File.OpenText(script) : Console.IsInputRedirected ? Console.In : null;
         Start();
-        if (input == null) EngineHost.Step(frames);
-        else
+        int commands = 0;
+        string line;
+        while (input != null && !EngineHost.QuitRequested && (line = input.ReadLine()) != null)
         {
-            string line;
-            while (!EngineHost.QuitRequested && (line = input.ReadLine()) != null)
-                if (!Run(line)) break;
+            commands++;
+            if (!Run(line)) break;
         }
+        // With no input the game runs on by itself for a while.
+        if (commands == 0) EngineHost.Step(frames);
         return 0;
     }
 
@@ -63,6 +69,22 @@ public static class Program
         string[] w = (hash >= 0 ? line.Substring(0, hash) : line).Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
         if (w.Length == 0) return true;
         Console.WriteLine("> " + string.Join(" ", w));
+        try { return Command(w); }
+        catch (Exception e) when (e is IndexOutOfRangeException || e is FormatException)
+        {
+            Console.WriteLine(Usage);
+            return true;
+        }
+        catch (Exception e)
+        {
+            // As the engine does with an exception thrown by an input or UI event: log it and go on.
+            Console.WriteLine("[exception] " + (e is TargetInvocationException t ? t.InnerException : e).Message);
+            return true;
+        }
+    }
+
+    static bool Command(string[] w)
+    {
         switch (w[0])
         {
             case "wait": EngineHost.Step(int.Parse(w[1])); break;
@@ -77,12 +99,16 @@ public static class Program
                 break;
             case "click": Click(string.Join(" ", w.Skip(1))); EngineHost.Step(); break;
             case "scene": SceneManager.LoadScene(w[1]); EngineHost.Step(); break;
+            case "type": Type(w[1], string.Join(" ", w.Skip(2))); EngineHost.Step(); break;
+            case "show": Show(w[1]); break;
+            case "drag": Drag(w[1], new Vector2(F(w[2]), F(w[3]))); break;
             case "objects":
                 foreach (GameObject go in EngineHost.LiveObjects())
                     if (w.Length < 2 || go.name.Contains(w[1]))
                         Console.WriteLine($"  {Path(go.transform)} active={go.activeInHierarchy} layer={go.layer} pos={go.transform.position}");
                 break;
             case "button": Button(w[1], w[2], w[3]); break;
+            case "spawn": Spawn(w[1], F(w[2])); EngineHost.Step(); break;
             case "quit": return false;
             default: Console.WriteLine(Usage); break;
         }
@@ -95,7 +121,9 @@ public static class Program
 
     static GameObject Find(string name) =>
         EngineHost.LiveObjects().FirstOrDefault(go => go.activeInHierarchy && (go.name == name || Path(go.transform) == name))
-        ?? EngineHost.LiveObjects().FirstOrDefault(go => go.name == name);
+        ?? EngineHost.LiveObjects().FirstOrDefault(go => go.name == name)
+        // else the shown button whose label reads NAME (e.g. a bag entry "手榴弹")
+        ?? EngineHost.LiveObjects().FirstOrDefault(go => go.activeInHierarchy && go.GetComponent<Button>() != null && go.GetComponentsInChildren<TMPro.TMP_Text>().Any(t => t.text == name));
 
     /// <summary>A click on a UI object, as the pointer gives it: a Button's onClick, or a Toggle flipped.</summary>
     public static void Click(string name)
@@ -110,6 +138,49 @@ public static class Program
             go.SendMessage("OnMouseDown", SendMessageOptions.DontRequireReceiver);
             go.SendMessage("OnMouseUp", SendMessageOptions.DontRequireReceiver);
         }
+    }
+
+    /// <summary>Typing into an input field, or dragging a slider to a value.</summary>
+    public static void Type(string name, string text)
+    {
+        GameObject go = Find(name);
+        if (go?.GetComponent<TMPro.TMP_InputField>() is TMPro.TMP_InputField field) field.text = text;
+        else if (go?.GetComponent<Slider>() is Slider slider) slider.value = F(text);
+        else Console.WriteLine("  no input field " + name);
+    }
+
+    /// <summary>Prints what the player sees on a UI object: its text, the value of a slider, a toggle's tick, where it stands.</summary>
+    public static void Show(string name)
+    {
+        GameObject go = Find(name);
+        string seen = go == null ? "no object" :
+            go.GetComponent<TMPro.TMP_Text>() is TMPro.TMP_Text text ? text.text :
+            go.GetComponent<TMPro.TMP_InputField>() is TMPro.TMP_InputField field ? field.text :
+            go.GetComponent<Slider>() is Slider slider ? slider.value.ToString(CultureInfo.InvariantCulture) :
+            go.GetComponent<Toggle>() is Toggle toggle ? (toggle.isOn ? "on" : "off") :
+            go.transform is RectTransform rect ? $"at {rect.anchoredPosition} scale {rect.localScale}" : go.transform.position.ToString();
+        Console.WriteLine($"  {name}: {seen} active={go?.activeInHierarchy}");
+    }
+
+    /// <summary>A finger on a UI object: pointer down on it, moved to a screen point over a frame, lifted.</summary>
+    public static void Drag(string name, Vector2 to)
+    {
+        GameObject go = Find(name);
+        if (go == null) { Console.WriteLine("  no object " + name); return; }
+        var data = new UnityEngine.EventSystems.PointerEventData(null) { position = to };
+        foreach (var h in go.GetComponents<UnityEngine.EventSystems.IPointerDownHandler>()) h.OnPointerDown(data);
+        InputHost.SetPointer(to);
+        EngineHost.Step();
+        foreach (var h in go.GetComponents<UnityEngine.EventSystems.IPointerUpHandler>()) h.OnPointerUp(data);
+        EngineHost.Step();
+    }
+
+    /// <summary>A zombie through the game's own spawner, DX units right of the player (in a level).</summary>
+    static void Spawn(string type, float dx)
+    {
+        if (GameCenter.instance == null || GameCenter.instance.Player == null) { Console.WriteLine("  no player to spawn by"); return; }
+        Zombie z = SingletonServiceLocator.GetService<Spawnner>().SpawnZombie(type, GameCenter.instance.Player.transform.position + Vector3.right * dx);
+        Console.WriteLine($"  spawned {z.name} at {z.transform.position}");
     }
 
     /// <summary>An inspector button: calls the method on the component of the named object.</summary>

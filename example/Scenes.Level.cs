@@ -4,6 +4,9 @@ using UnityEngine.UI;
 
 public static partial class Scenes
 {
+    /// <summary>Where the level's exit stands.</summary>
+    public const float ExitX = 3000;
+
     /// <summary>The endless level: the camera with its follow, shake and boundaries, the HUD, the air wall.</summary>
     static void Level()
     {
@@ -22,6 +25,16 @@ public static partial class Scenes
         center.UI_Brain_Prefab = New("UI_Brain", parent: New("Prefabs", active: false).transform);
         center.UI_Brain_Prefab.AddComponent<Image>();
 
-        New("AirWall").AddComponent<AirWall>();
+        // The wall the camera's left edge follows, kept this far behind the player; it starts left of the map and
+        // only moves right.
+        GameObject airWall = New("AirWall");
+        airWall.transform.position = new Vector3(-100, 0, 0);
+        Set(airWall.AddComponent<AirWall>(), "playerOffset", new Vector3(-12, 0, 0));
+        // The level's end: a trigger tagged Exit, far along the road.
+        GameObject exit = New("Exit", "Exit");
+        exit.transform.position = new Vector3(ExitX, 0, 0);
+        var exitTrigger = exit.AddComponent<BoxCollider2D>();
+        exitTrigger.isTrigger = true;
+        exitTrigger.size = new Vector2(2, 200);
     }
 }

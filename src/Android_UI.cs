@@ -1,5 +1,6 @@
 using Global;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -9,6 +10,7 @@ public class Android_UI : MonoBehaviour {
     public ControlData AndroidUIDefaultCenterLayout;
 
     void Start() {
+        CoroutineRunner.Instance.StartCoroutine(loadData());
         gameObject.SetActive(false);
     }
     public void CenterDefaultLayout()
@@ -17,8 +19,8 @@ public class Android_UI : MonoBehaviour {
     }
     System.Collections.IEnumerator loadData()
     {
-        // Controls are gathered only once the game is Ready; until then allcontrol stays null and
-        // LoadLayout would throw.
+        // Controls are gathered once the game is Ready (LoadLayout gathers them itself when called
+        // before that).
         while (GameCenter.instance == null || GameCenter.instance.Game_State != GameState.Ready)
         {
             yield return new WaitForFixedUpdate();
@@ -47,6 +49,7 @@ public class Android_UI : MonoBehaviour {
     }
     public void LoadLayout(ControlData controlData)
     {
+        if (allcontrol == null) allcontrol = MyTools.GetAllChildren(transform, 0).ToDictionary(c => c.gameObject.name, c => c.gameObject);
         Dictionary<string, position_scale> l = new Dictionary<string, position_scale>();
         List<ControlData.ControlDatastruct> controlDatastructs = controlData.AllControl;
       

@@ -153,8 +153,8 @@ public class Car : MonoBehaviour
         }
         uiSlot.transform.localPosition = Vector2.zero;
         uiSlot.EquipItem(slotItem);
-        // Pooled slots may still carry old listeners. The new listener moves the item once, then
-        // removes itself so further clicks do nothing.
+        // Pooled slots may still carry old listeners. The new listener moves the item; a moved
+        // slot goes back to the pool, one that could not move (full bag) stays clickable.
         uiSlot.ButtonButton.onClick.RemoveAllListeners();
         uiSlot.ButtonButton.onClick.AddListener(() =>
         {
@@ -166,7 +166,6 @@ public class Car : MonoBehaviour
             {
                 uiSlot.GiveBag();
             }
-            uiSlot.ButtonButton.onClick.RemoveAllListeners();
         });
 
     }

@@ -94,7 +94,7 @@ public class GameCenter : MonoBehaviour
         foreach (var item in SetPasueComboName)
         {
             var Data = CombieKills[item];
-            CombieKills[item] = (Data.Item1 + 1, Data.Item2 - Time.deltaTime);
+            CombieKills[item] = (Data.Item1, Data.Item2 - Time.deltaTime);
         }
         foreach (var item in RemoveName)
         {

@@ -51,13 +51,14 @@ public class Grenade : Weapon<Grenade>
                 {
                     action_lock = false;
                     GameDataManager.Instance.RemoveBagItem(slotItemData);
+                    var thrower = equiperData.parent_instanceid;
                     // SetGun returns the equipment it displaced; each one that is IDispose is
                     // disposed so it does not stay attached.
                     foreach (IEquipMent equipMent in GameCenter.instance.Player.SetGun(new SlotItemData("拳头",10)))
                     {
                         (equipMent as IDispose)?.Dispose();
                     }
-                    (SingletonServiceLocator.GetService<Spawnner>().SpawnItem("手榴弹扔出") as IBullet).Shoot(new IBullet.BulletData(equiperData.parent_instanceid, ShootPos.position, (ShootPos.position - HandHoldPos.position).normalized, 100, 3, 157832));
+                    (SingletonServiceLocator.GetService<Spawnner>().SpawnItem("手榴弹扔出") as IBullet).Shoot(new IBullet.BulletData(thrower, ShootPos.position, (ShootPos.position - HandHoldPos.position).normalized, 100, 3, 157832));
                     // Aiming was frozen by Shoot; it resumes here once the grenade is out.
                     canControl = true;
                 });

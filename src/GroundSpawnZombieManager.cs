@@ -57,8 +57,7 @@ public class GroundSpawnZombieManager
     /// <returns></returns>
     public static List<GroundSpawnZombieData> GetAllZombieSpawnDatas()
     {
-        // This path is the top-level file, while the constructor reads the one under ZombieData.
-        string filePath = Path.Combine(Application.streamingAssetsPath,"ZombieSpawnDatas.json");
+        string filePath = Path.Combine(Application.streamingAssetsPath,"ZombieData/ZombieSpawnDatas.json");
         string readJson = File.ReadAllText(filePath);
         return JsonUtility.FromJson<GroundSpawnZombieDataList>(readJson).AllGroundSpawnZombieDataList;
 

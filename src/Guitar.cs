@@ -79,6 +79,7 @@ public class guitar : Weapon<guitar>
                  {
                      attacked.Clear();
                      action_lock = false;
+                     equiper_runanimationeventcontroller.m_animator.gameObject.layer = 9;
                  });
                 equiper_runanimationeventcontroller.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0.1965812f, 0.8034188f, "Hand.rushback", () =>
                 {

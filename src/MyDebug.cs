@@ -6,13 +6,12 @@ public class MyDebug
     public bool Enable = false;
     public static MyDebug instance
     {
-        // Looked up on every call. If MyDebug was never registered, instance is null and Log
-        // throws.
+        // Looked up on every call; null where no MyDebug is registered, and then Log prints nothing.
         get { return SingletonServiceLocator.GetService<MyDebug>(); }
     }
     public static void Log(string information)
     {
-        if (instance.Enable)
+        if (instance != null && instance.Enable)
         {
             Debug.Log(information);
         }

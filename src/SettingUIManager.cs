@@ -59,8 +59,8 @@ public class SettingUIManager : MonoBehaviour
         }
         if (f)
         {
-            GameDataManager.Instance.RemoveAllBagData();
-            GameDataManager.Instance.RemoveAllStorageData();
+            Global.Save.BagData.SaveBagData(new Global.Save.BagData());
+            Global.Save.StorageData.SaveStorageData(new Global.Save.StorageData());
         }
 
     }

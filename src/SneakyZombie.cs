@@ -198,6 +198,8 @@ public class SneakyZombie : Zombie<SneakyZombie>
                 action = true;
                 MyTimerAction.Instance.AddTimingAction(3, cantaction: () =>
                 {
+                    // A thief shot down during the wind-up stays down.
+                    if (IsDie) return;
                     DarkTonic.MasterAudio.MasterAudio.PlaySound("bungee_scream");
                     MyDebug.Log("在叫");
                     this.bt_attack();

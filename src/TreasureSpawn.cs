@@ -102,8 +102,7 @@ public class TreasureSpawn : Prefab, IDispose
     public bool IsDispose { get ; set ; }
 
     /// <summary>
-    /// IsDispose is never reset in code shown here, so after the first time a reused spawn returns
-    /// early.
+    /// IsDispose is reset in OnGettingFromPool, so each use returns to the pool once.
     /// </summary>
     public void Dispose()
     {

@@ -255,7 +255,7 @@ public class Welvavel : Prefab,IHealth, IBodyOffset,Redcode.Pools.IPoolObject,IM
             {
                 if (GameDataManager.Instance.ItemInstance.GetItemInstance(c.itemId).types.Contains("weapon"))
                 {
-                      SetGun(c);
+                      SetGun(c).ForEach(p => (p as IDispose)?.Dispose());
                     MyDebug.Log("生成" + c.itemId);
                     break;
                 }
@@ -263,7 +263,7 @@ public class Welvavel : Prefab,IHealth, IBodyOffset,Redcode.Pools.IPoolObject,IM
             }
         }else
         {
-            SetGun(new SlotItemData("拳头", 100, 1));
+            SetGun(new SlotItemData("拳头", 100, 1)).ForEach(p => (p as IDispose)?.Dispose());
             MyDebug.Log("生成拳头");
         }
 
@@ -406,10 +406,9 @@ public class Welvavel : Prefab,IHealth, IBodyOffset,Redcode.Pools.IPoolObject,IM
     }
 
     /// <summary>
-    /// Touching the exit completes the game and makes the player invulnerable and uncontrollable;
-    /// this fires on every physics step while the player overlaps it.
+    /// Touching the exit completes the game and makes the player invulnerable and uncontrollable.
     /// </summary>
-    private void OnTriggerStay2D(Collider2D other)
+    private void OnTriggerEnter2D(Collider2D other)
     {
         if (other.gameObject.CompareTag("Exit"))
         {

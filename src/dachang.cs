@@ -25,9 +25,8 @@ public class dachang : Bullet<dachang>
     {
         if (!nouse)
         {
-            // Casts ahead by one frame of travel, using speed rather than the fixed 25 units per
-            // second the blade moves at.
-            hitnow = MyTools.CreateOffsetRaycast2D(transform.position,Vector2.zero, bulletdate.diretion, speed * Time.deltaTime, bulletdate.aim_layer);
+            // Casts ahead by one frame of travel (BulletMovement: 25 units per second along diretion).
+            hitnow = MyTools.CreateOffsetRaycast2D(transform.position,Vector2.zero, bulletdate.diretion, bulletdate.diretion.magnitude * 25 * Time.deltaTime, bulletdate.aim_layer);
             if (hitnow.collider != null)
             {
                 Attack(hitnow.collider.gameObject, hitnow.point);

@@ -48,12 +48,17 @@ public class freezyTilapia : Weapon<freezyTilapia>
             GameCenter.instance.Player.GetIkManager_Solver2D(Welvavel.IkHand.body).weight = 1;
             _runtimeAnimatorController = PrefabCenter.Instance.GetEntity(equiperData.parent_instanceid).im_eventcontroller.M_EventController;
             _rigidbody2D = _runtimeAnimatorController.m_animator.GetComponent<Rigidbody2D>();
-            // At 50% of the throw clip the fish leaves the bag, fists are equipped and the
-            // projectile is spawned. Any equipments returned by SetGun are disposed.
+            // At 50% of the throw clip the projectile is spawned (while the fish still has its
+            // wearer), then the fish leaves the bag and fists are equipped. Any equipments
+            // returned by SetGun are disposed.
             _runtimeAnimatorController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.5f, "Layer1.throw",
                 () =>
                 {
                     action_lock = false;
+                   IBullet bullet= SingletonServiceLocator.GetService<Spawnner>().SpawnItem("冰冻罗非鱼扔出") as IBullet;
+                    // The projectile starts at ShootPos heading away from the hand, at speed 10
+                    // over distance 3.
+                    bullet.Shoot(new IBullet.BulletData(equiperData.parent_instanceid, ShootPos.position,(ShootPos.position- HandHoldPos.position).normalized,speed:10,distance:3,mask: 157832)); ;
                     GameDataManager.Instance.RemoveBagItem(this.slotItemData);
                     var guns=GameCenter.instance.Player.SetGun(new SlotItemData("拳头", 10, 1));
                     foreach (IEquipMent gun in guns)
@@ -61,10 +66,6 @@ public class freezyTilapia : Weapon<freezyTilapia>
                         (gun as IDispose).Dispose();
                     }
 
-                   IBullet bullet= SingletonServiceLocator.GetService<Spawnner>().SpawnItem("冰冻罗非鱼扔出") as IBullet;
-                    // The projectile starts at ShootPos heading away from the hand, at speed 10
-                    // over distance 3.
-                    bullet.Shoot(new IBullet.BulletData(equiperData.parent_instanceid, ShootPos.position,(ShootPos.position- HandHoldPos.position).normalized,speed:10,distance:3,mask: 157832)); ;
                     canControl = true;
                 });
             _runtimeAnimatorController.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0, 1, "Layer0.rush", () =>

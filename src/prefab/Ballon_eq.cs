@@ -52,7 +52,8 @@ namespace prefab
 
         public override void OnUnEquip()
         {
-
+            // A popped balloon no longer dies with its zombie (nor, reused, with its former one).
+            if (parent.prefab is Zombie zombie) zombie.OnDieEvent -= Die;
         }
 
         protected override void OnUpdate()

@@ -1,5 +1,9 @@
-// Stand-in for the engine's (Unity's) UnityEngine.Events: persistent-less events that call their listeners in order.
+// Stand-in for the engine's (Unity's) UnityEngine.Events: events that call their listeners in order; a UnityEvent
+// also calls the persistent calls set as data (the inspector's list): "OnDie":{"calls":[{"target":{"ref":""},
+// "method":"PlayerOnDie"}]} — a parameterless method of the target component, or of a component of the target GameObject.
+using System;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace UnityEngine.Events
 {
@@ -9,6 +13,7 @@ namespace UnityEngine.Events
     public class UnityEvent
     {
         readonly List<UnityAction> listeners = new List<UnityAction>();
+        public List<PersistentCall> calls = new List<PersistentCall>();
 
         public void AddListener(UnityAction call) => listeners.Add(call);
 
@@ -18,6 +23,7 @@ namespace UnityEngine.Events
 
         public void Invoke()
         {
+            foreach (var pc in calls.ToArray()) pc.Call();
             foreach (var call in listeners.ToArray()) call();
         }
     }
@@ -35,6 +41,27 @@ namespace UnityEngine.Events
         public void Invoke(T0 arg0)
         {
             foreach (var call in listeners.ToArray()) call(arg0);
+        }
+    }
+
+    [Serializable]
+    public partial class PersistentCall
+    {
+        public Object target;
+        public string method;
+
+        internal void Call()
+        {
+            const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+            if (target == null || string.IsNullOrEmpty(method)) return;
+            Component[] targets = target is GameObject go ? go.GetComponents<Component>() : new[] { target as Component };
+            foreach (Component c in targets)
+                for (Type t = c?.GetType(); t != null; t = t.BaseType)
+                {
+                    MethodInfo m = t.GetMethod(method, all | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+                    if (m != null) { m.Invoke(c, null); return; }
+                }
+            Debug.LogWarning("UnityEvent: no method " + method + " on " + target.name);
         }
     }
 }

@@ -33,7 +33,7 @@
 // base classes included, [FormerlySerializedAs] old names accepted); stand-in types: any instance field, a writable
 // property, or an auto-property by its name. Game fields left null get Unity's defaults ("" strings, empty arrays and
 // lists, new [Serializable] objects). Prefab components get no messages (no Awake); ScriptableObjects are made by
-// ScriptableObject.CreateInstance before their fields are filled. Same path = same cached object (kept across resets).
+// ScriptableObject.CreateInstance before their fields are filled. Same path = same cached object (until EngineHost.Reset).
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,0 +1,254 @@
+using System.Linq;
+using Global.Save;
+using UnityEngine;
+using UnityEngine.InputSystem;
+using Xunit;
+
+/// <summary>
+/// J18–J23: katana, guitar, dachang, frozen tilapia, fuel can and mini cart, each taken from the bag
+/// (Spawnner.UseItem) in the level booted from the host and used on a Normal_Zombie in front of the player.
+/// </summary>
+public class WeaponTestsB : GameTest
+{
+    static Welvavel Player => GameCenter.instance.Player;
+    static Spawnner Spawnner => SingletonServiceLocator.GetService<Spawnner>();
+
+    /// <summary>Boots to the menu, saves map settings as the settings page does (a fixed seed, no zombies from
+    /// the map), starts the level and runs until the player has walked in and took control.</summary>
+    void StartLevel()
+    {
+        Random.InitState(1);
+        Boot("Menu", () => GameDataManager.IsRead);
+        var setting = ScriptableObject.CreateInstance<MapSetting>();
+        setting.IsOpenBackGround = true;
+        setting.MapSeed = 7;
+        setting.IsGroundSpawnZombie = false;
+        setting.IsSpawnDecZombie = false;
+        ES3.Save("MapSetting", setting);
+        UnityEngine.SceneManagement.SceneManager.LoadScene("Level_infinite_Grass");
+        RunUntil(() => EngineHost.ActiveScene == "Level_infinite_Grass" && GameCenter.instance?.Player != null
+                       && Player.CanControl);
+        EngineHost.Step(30);
+    }
+
+    /// <summary>Puts the item in the bag and uses it, as its bag entry does.</summary>
+    static T Equip<T>(string item, int amount = 1) where T : WeaponBase
+    {
+        var slot = new SlotItemData(item, 0, amount);
+        GameDataManager.Instance.AddBagItem(slot);
+        Spawnner.UseItem(slot);
+        EngineHost.Step();
+        return Assert.IsType<T>(Player.GetNowGun());
+    }
+
+    static bool InBag(string item) => GameDataManager.Instance.GetSlotItemList().Any(s => s.itemId == item);
+
+    static Zombie ZombieAhead(float dx) =>
+        Spawnner.SpawnZombie("Normal_Zombie", Player.transform.position + Vector3.right * dx - Vector3.up);
+
+    /// <summary>Health the zombie's limbs have lost.</summary>
+    static float Lost(Zombie z) => z.GetComponentsInChildren<limbs>(true).Sum(l => l.MaxHealth - l.CurrentHealth);
+
+    /// <summary>Every hurt limb was last hit by the player (the id Spawnner.AddSunCount credits).</summary>
+    static bool HitByPlayer(Zombie z) => z.GetComponentsInChildren<limbs>(true).Where(l => l.CurrentHealth < l.MaxHealth)
+        .All(l => l.GetAttackerData_.end_attacker_instanceid == Player.gameObject.GetInstanceID());
+
+    static void Tap(string action, int hold = 1)
+    {
+        InputHost.Press(action);
+        EngineHost.Step(hold);
+        InputHost.Release(action);
+        EngineHost.Step();
+    }
+
+    static void PointAt(Vector3 world) => InputHost.SetPointer(Camera.main.WorldToScreenPoint(world));
+
+    static T Live<T>() where T : Component =>
+        Object.FindObjectsOfType<T>().FirstOrDefault(c => c.gameObject.activeInHierarchy);
+
+    [Fact]
+    public void J18_KatanaChopAndChargedSlashCutTheZombie()
+    {
+        StartLevel();
+        Equip<tachsword>("武士刀");
+        Assert.Equal("Player_tachsword", Player.GetComponent<Animator>().runtimeAnimatorController.name);
+        // Up + Fire: chop_1 steps forward; the blade enters the zombie between 0.25 and 0.77 of the clip.
+        var z = ZombieAhead(7);
+        InputHost.SetValue("Horizontal", Vector2.up);
+        Tap("Fire");
+        InputHost.SetValue("Horizontal", Vector2.zero);
+        EngineHost.Step(30);
+        Assert.Equal(30, Lost(z));          // Final_Damage × 3 on the limb the blade met
+        Assert.True(HitByPlayer(z));
+
+        // Melee held past 0.9 of slash_before, then released: the slash dashes through, damage after it ends.
+        var z2 = ZombieAhead(6);
+        float x = Player.transform.position.x;
+        Tap("Melee", 30);
+        EngineHost.Step(40);
+        Assert.True(Player.transform.position.x > x + 20);
+        Assert.True(Lost(z2) >= 30);
+        Assert.Equal(9, Player.gameObject.layer);
+    }
+
+    [Fact]
+    public void J18_KatanaMeleeReleasedEarlyIsAPlainChop()
+    {
+        StartLevel();
+        Equip<tachsword>("武士刀");
+        float x = Player.transform.position.x;
+        Tap("Melee", 5);
+        EngineHost.Step();
+        Assert.True(Player.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("chop_0"));
+        EngineHost.Step(30);
+        Assert.True(Player.transform.position.x < x + 1);
+    }
+
+    [Fact]
+    public void J19_GuitarStrikeRushAndSoundWave()
+    {
+        StartLevel();
+        Equip<guitar>("吉他");
+        var z = ZombieAhead(2.5f);
+        Tap("Melee");
+        EngineHost.Step(40);
+        Assert.Equal(30, Lost(z));          // 10 on each limb within attack_range of attackpos
+        Assert.True(HitByPlayer(z));
+
+        // Rush: the zombies met are hit lightly and launched.
+        Tap("Rush");
+        EngineHost.Step(30);
+        Assert.True(z.transform.position.y > Player.transform.position.y + 5);
+        Assert.Equal(9, Player.gameObject.layer);   // back on the layer zombie weapons hit
+
+        // Fire: a sound wave flies to the pointer and hurts what it sweeps.
+        EngineHost.Step(60);
+        var far = ZombieAhead(6);
+        PointAt(far.transform.position + Vector3.up * 2);
+        Tap("Fire");
+        RunUntil(() => Live<soundwave_bullet>() != null, 10);
+        EngineHost.Step(30);
+        Assert.True(Lost(far) > 0);
+    }
+
+    [Fact]
+    public void J20_DachangThrowAndChargedThrow()
+    {
+        StartLevel();
+        Equip<Dachang_wp>("大肠");
+        var z = ZombieAhead(5);
+        PointAt(z.transform.position + Vector3.up * 2);
+        Tap("Fire");
+        EngineHost.Step(30);
+        Assert.Equal(10, Lost(z));          // one blade, one limb, Final_Damage
+        Assert.True(HitByPlayer(z));
+        z.Dispose();
+
+        // Melee held 1 s then released: a blade twice as big and fast, damage × charge (1), it pierces.
+        EngineHost.Step(40);
+        var z2 = ZombieAhead(7);
+        PointAt(z2.transform.position + Vector3.up * 2);
+        InputHost.Press("Melee");
+        EngineHost.Step(55);
+        InputHost.Release("Melee");
+        RunUntil(() => Live<dachang>() != null, 40);
+        Assert.Equal(2, Live<dachang>().transform.localScale.x, 2);
+        EngineHost.Step(20);
+        Assert.Equal(10, Lost(z2));
+    }
+
+    [Fact]
+    public void J21_FrozenTilapiaThrownOnReleaseHitsAndLeavesTheBag()
+    {
+        StartLevel();
+        Equip<freezyTilapia>("冰冻罗非鱼");
+        var z = ZombieAhead(4);
+        InputHost.Press("Fire");
+        EngineHost.Step(10);
+        Assert.IsType<freezyTilapia>(Player.GetNowGun());   // pressing only prepares
+        InputHost.Release("Fire");
+        EngineHost.Step(30);
+        Assert.IsType<Fist_wp>(Player.GetNowGun());
+        Assert.False(InBag("冰冻罗非鱼"));
+        Assert.True(Lost(z) >= 10);         // 10 each frame the fish passes through a limb
+        Assert.True(HitByPlayer(z));        // thrown with the wearer's id, before the fists replace it
+    }
+
+    [Fact]
+    public void J22_FuelCanThrownThenExplodesWhenHit()
+    {
+        StartLevel();
+        Equip<FuelCan>("汽油罐");
+        var z = ZombieAhead(4);
+        Tap("Fire", 10);
+        EngineHost.Step(40);
+        Assert.IsType<Fist_wp>(Player.GetNowGun());
+        Assert.False(InBag("汽油罐"));
+        var can = Live<FuelCan>();
+        Assert.True(can.transform.position.x > Player.transform.position.x + 0.5f);   // thrown forward
+        Assert.True(can.IsSky || can.transform.position.y < Player.transform.position.y + 1);
+        Assert.Equal(0, Lost(z));            // landing does not set it off
+
+        // A guitar strike hits the can: it explodes, 20 to every limb within 4 (the strike itself does 10).
+        Equip<guitar>("吉他");
+        Tap("Melee");
+        EngineHost.Step(30);
+        Assert.False(can.gameObject.activeInHierarchy);
+        Assert.NotNull(Live<Normal_fx>());
+        Assert.True(z.GetComponentsInChildren<limbs>().Max(l => l.MaxHealth - l.CurrentHealth) >= 20);
+    }
+
+    [Fact]
+    public void J22_FuelCanExplosionSetsOffCansNearby()
+    {
+        StartLevel();
+        var cans = Enumerable.Range(0, 2).Select(i => (FuelCan)Spawnner.SpawnItem("汽油罐")).ToArray();
+        cans[0].transform.position = Player.transform.position + new Vector3(3, 0.5f, 0);
+        cans[1].transform.position = Player.transform.position + new Vector3(6, 0.5f, 0);
+        EngineHost.Step(10);
+        cans[0].GetAttack(1, default);
+        Assert.All(cans, c => Assert.False(c.gameObject.activeInHierarchy));
+        Assert.All(cans, c => Assert.True(c.IsBoom));
+    }
+
+    [Fact]
+    public void J23_MiniCartChargeBurnsFuelKillsAndEndsInAnExplosion()
+    {
+        StartLevel();
+        var car = Equip<MiniCar>("小推车", 100);
+        Assert.Equal(100, car.GetFuel());
+        var z = ZombieAhead(6);
+        Tap("Melee");
+        Assert.True(Player.IsGod);
+        Assert.False(InBag("小推车"));
+        EngineHost.Step(30);
+        Assert.True(z.IsDie);               // 1000 to each limb in the hit circle
+        Assert.True(HitByPlayer(z));
+        Assert.InRange(car.GetFuel(), 60, 99);
+
+        // A second press ends the ride: "over", then 0.6 s later fists and the explosion.
+        Tap("Melee");
+        Assert.False(Player.IsGod);
+        EngineHost.Step(40);
+        Assert.IsType<Fist_wp>(Player.GetNowGun());
+        Assert.False(car.gameObject.activeInHierarchy);
+        Assert.NotNull(Live<Normal_fx>());
+    }
+
+    [Fact]
+    public void J23_MiniCartFuelIsKeptInTheItem()
+    {
+        StartLevel();
+        var cart = (MiniCar)Spawnner.SpawnItem("小推车");   // as the map lays one, with its fuel
+        cart.SetFuel(42.7f);
+        cart.transform.position = Player.transform.position + new Vector3(1, 0.5f, 0);
+        EngineHost.Step(5);
+        Tap("Pick");
+        Assert.False(cart.gameObject.activeInHierarchy);
+        var slot = GameDataManager.Instance.GetSlotItemList().Single(s => s.itemId == "小推车");
+        Assert.Equal(42, slot.Amount);
+        Spawnner.UseItem(slot);
+        EngineHost.Step();
+        Assert.Equal(42, Assert.IsType<MiniCar>(Player.GetNowGun()).GetFuel());
+    }
+}

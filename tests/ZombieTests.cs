@@ -1,0 +1,242 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.InputSystem;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+/// <summary>
+/// Zombies (J24–J28) and limbs and kills (J33): each type is spawned through the game's Spawnner beside the player in
+/// the endless level, finds and hurts the player through its behaviour tree, dies to the player's fists and goes back
+/// to its pool.
+/// </summary>
+public class ZombieTests : GameTest
+{
+    Welvavel player;
+
+    void Level()
+    {
+        UnityEngine.Random.InitState(7);
+        Boot("Menu");
+        SceneManager.LoadScene("Level_infinite_Grass");
+        RunUntil(() => EngineHost.ActiveScene == "Level_infinite_Grass" && GameCenter.instance != null
+                       && GameCenter.instance.Game_State == GameState.Run);
+        EngineHost.StepSeconds(3.5f); // the player's walk-in
+        player = GameCenter.instance.Player;
+        SingletonServiceLocator.GetService<Spawnner>().UseItem(new Global.Save.SlotItemData("拳头")); // the fists from the bag
+        EngineHost.Step();
+    }
+
+    Zombie Spawn(string type, float dx) =>
+        SingletonServiceLocator.GetService<Spawnner>().SpawnZombie(type, player.transform.position + Vector3.right * dx);
+
+    static T Field<T>(object o, string name)
+    {
+        for (Type t = o.GetType(); t != null; t = t.BaseType)
+        {
+            FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+            if (f != null) return (T)f.GetValue(o);
+        }
+        throw new MissingFieldException(name);
+    }
+
+    static bool InState(Zombie z, string state, int layer = 0) =>
+        z.M_Animator.GetCurrentAnimatorStateInfo(layer).fullPathHash == Animator.StringToHash(state);
+
+    /// <summary>The player's fists, aimed at the zombie, until it dies; a caught player first jumps free.</summary>
+    void Punch(Zombie z, int max = 40)
+    {
+        for (int i = 0; i < max && !z.IsDie; i++)
+        {
+            if (player.BeCaughted)
+                for (int j = 0; j < 6; j++) { InputHost.Press("Jump"); EngineHost.Step(); InputHost.Release("Jump"); EngineHost.Step(2); }
+            // the player faces right: punch when the zombie is just ahead, else step up to it
+            bool Ahead() { float dx = z.transform.position.x - player.transform.position.x; return dx > 0.3f && dx < 1.6f; }
+            for (int k = 0; k < 50 && !Ahead(); k++) EngineHost.Step();
+            if (!Ahead()) player.transform.position = z.transform.position + Vector3.left * 1.2f;
+            InputHost.SetPointer(Camera.main.WorldToScreenPoint(z.M_BodyOffset.body_centerbone.position));
+            InputHost.Press("Fire"); EngineHost.Step(2);
+            InputHost.Release("Fire"); EngineHost.StepSeconds(0.3f);
+        }
+        Assert.True(z.IsDie, "the fists did not kill " + z.name);
+    }
+
+    /// <summary>Dead: root on layer 8, tree and animator off; 7 s later back in its pool, and the next spawn reuses it.</summary>
+    void DiesAndGoesBackToPool(Zombie z, string type)
+    {
+        Assert.Equal(8, z.gameObject.layer);
+        Assert.False(z.GetComponent<TheKiwiCoder.BehaviourTreeRunner>().enabled);
+        RunUntil(() => !z.gameObject.activeSelf, 500);
+        Assert.True(z.IsDispose);
+        Zombie again = Spawn(type, 30);
+        Assert.Same(z, again);
+        Assert.False(again.IsDie);
+        Assert.All(again.GetComponentsInChildren<limbs>(), l =>
+        {
+            Assert.Equal(l.MaxHealth, l.CurrentHealth);
+            Assert.False(l.IsDrop);
+            Assert.NotNull(l.transform.parent);
+        });
+    }
+
+    [Fact]
+    public void J24_NormalZombieWalksUpBitesDiesToFistsAndGoesBackToPool()
+    {
+        Level();
+        Zombie z = Spawn("Normal_Zombie", 7);
+        RunUntil(() => player.CurrentHealth < 100, 500);
+        Assert.Contains("[sound] 吃", Log);
+        Assert.InRange(z.transform.position.x - player.transform.position.x, 0f, 2.1f);
+        Punch(z);
+        Assert.Contains("[sound] 僵尸死亡", Log);
+        DiesAndGoesBackToPool(z, "Normal_Zombie");
+    }
+
+    [Fact]
+    public void J25_DigZombieStaysHiddenLeapsOutOnAnArcAndHits()
+    {
+        Level();
+        player.transform.position += Vector3.right * 30; // ground on both sides of its leap
+        EngineHost.StepSeconds(0.3f);
+        Zombie z = Spawn("Dig_Zombie", 7.5f);
+        EngineHost.Step();
+        Assert.All(z.GetComponentsInChildren<SpriteRenderer>(), r => Assert.False(r.enabled));
+        float top = z.transform.position.y;
+        for (int i = 0; i < 1500 && player.CurrentHealth >= 100; i++) { EngineHost.Step(); top = Mathf.Max(top, z.transform.position.y); }
+        Assert.True(player.CurrentHealth < 100, "not hit");
+        for (int i = 0; i < 50; i++) { EngineHost.Step(); top = Mathf.Max(top, z.transform.position.y); }
+        Assert.True(top > player.transform.position.y + 1f, "no leap");
+        Assert.Contains("[sound] 挥舞", Log);
+        Assert.Contains("[sound] 拳打", Log);
+        Punch(z);
+        Assert.All(z.GetComponentsInChildren<SpriteRenderer>(), r => Assert.True(r.enabled));
+        DiesAndGoesBackToPool(z, "Dig_Zombie");
+    }
+
+    [Fact]
+    public void J26_PaperZombieLeapsAndIsEnragedWhenItsNewspaperIsLost()
+    {
+        Level();
+        Zombie z = Spawn("Paper_Zombie", 8);
+        Assert.True(z.GetComponentInChildren<paper_eq>().IsEquiped());
+        RunUntil(() => player.CurrentHealth < 100, 500);
+        Assert.Contains("[sound] 二爷叫", Log);
+        Punch(z);
+        DiesAndGoesBackToPool(z, "Paper_Zombie");
+
+        Zombie angry = Spawn("Paper_Zombie", 30);
+        paper_eq paper = angry.GetComponentInChildren<paper_eq>();
+        float speed = Field<float>(angry, "final_speed");
+        var hit = new IGetAttacked.AttackerData(player.gameObject.GetInstanceID(), 100, paper.transform.position, Vector2.right, 1);
+        (PrefabCenter.Instance.GetEntity(paper.gameObject.GetInstanceID()).prefab as IGetAttacked).GetAttack(100, hit);
+        Assert.False(paper.IsEquiped());
+        Assert.Contains("[sound] 僵尸疑惑", Log);
+        Assert.Equal(speed + 10, Field<float>(angry, "final_speed"));
+        EngineHost.Step(2);
+        Assert.True(InState(angry, "Base Layer.Angry"));
+        EngineHost.StepSeconds(1.2f); // after the rage it goes for the player however far
+        Assert.Equal(player.gameObject.GetInstanceID(), Field<int>(angry, "Aim"));
+    }
+
+    [Fact]
+    public void J27_RedEyeGiantDefendsStompsTheNearPlayerAndDies()
+    {
+        Level();
+        Zombie z = Spawn("Redeye_Zombie", 15);
+        EngineHost.StepSeconds(0.3f);
+        InputHost.Press("Fire"); EngineHost.Step(2); InputHost.Release("Fire");
+        Assert.True(InState(z, "Layer0.Defend"));
+
+        player.transform.position = z.transform.position + Vector3.right * 4;
+        RunUntil(() => player.CurrentHealth < 100, 500);
+        Assert.Contains("[sound] 拳打", Log);
+        Assert.Equal(80, player.CurrentHealth);
+        Punch(z);
+        Assert.Contains("[sound] 巨人死亡", Log);
+        DiesAndGoesBackToPool(z, "Redeye_Zombie");
+    }
+
+    [Fact]
+    public void J28_RugbyZombieChargesCatchesAndEatsThePlayer()
+    {
+        Level();
+        Zombie z = Spawn("RugbyZombie", 7);
+        RunUntil(() => player.BeCaughted, 500);
+        Assert.Contains("[log] [text] 连按跳!逃跑!", Log);
+        RunUntil(() => player.CurrentHealth < 100, 300);
+        Assert.Contains("[sound] 吃", Log);
+        Punch(z);
+        DiesAndGoesBackToPool(z, "RugbyZombie");
+    }
+
+    [Fact]
+    public void J33_HitsLandOnLimbsALimbDropsAFootMakesItCrawlAKillPays()
+    {
+        Level();
+        Zombie z = Spawn("Normal_Zombie", 1.5f);
+        EngineHost.StepSeconds(0.3f);
+        var limb = z.GetComponentsInChildren<limbs>().ToDictionary(l => l.name);
+        IGetAttacked Entity(limbs l) => PrefabCenter.Instance.GetEntity(l.gameObject.GetInstanceID()).prefab as IGetAttacked;
+        var byPlayer = new IGetAttacked.AttackerData(player.gameObject.GetInstanceID(), 100, z.transform.position, Vector2.right, 1);
+
+        InputHost.SetPointer(Camera.main.WorldToScreenPoint(z.M_BodyOffset.body_centerbone.position));
+        InputHost.Press("Fire"); EngineHost.Step(2); InputHost.Release("Fire"); EngineHost.StepSeconds(0.4f);
+        Assert.Contains(limb.Values, l => l.CurrentHealth < l.MaxHealth);
+        Assert.Contains(EngineHost.LiveObjects(), o => o.name == "Sunfx" && o.activeSelf);
+
+        Entity(limb["arm"]).GetAttack(100, byPlayer);
+        Assert.True(limb["arm"].IsDrop);
+        Assert.Null(limb["arm"].transform.parent);
+        Assert.Equal(10, limb["arm"].gameObject.layer);
+        Assert.False(limb["arm"].M_Rigidbody2D.isKinematic);
+        Assert.Contains(EngineHost.LiveObjects(), o => o.name == "booddrop_fx" && o.activeSelf);
+        Assert.False(z.IsDie);
+
+        Entity(limb["foot"]).GetAttack(100, byPlayer);
+        EngineHost.Step(2);
+        Assert.True(InState(z, "layer0.liewalkpre"));
+        Assert.Equal(4.67f, Field<float>(z, "maxattack_are"));
+        RunUntil(() => InState(z, "layer0.LieEat"), 300);
+
+        int sun = GameDataManager.Instance.SunCount;
+        var achievements = GameDataManager.Instance.achiveMent;
+        int kills = achievements.GetAchiveMent("杀敌总数"), normals = achievements.GetAchiveMent("Normal_Zombie");
+        Entity(limb["head"]).GetAttack(100, byPlayer);
+        Assert.True(z.IsDie);
+        Assert.Equal(11, limb["body"].gameObject.layer);
+        Assert.Equal(sun + 25, GameDataManager.Instance.SunCount);
+        Assert.Equal(kills + 1, achievements.GetAchiveMent("杀敌总数"));
+        Assert.Equal(normals + 1, achievements.GetAchiveMent("Normal_Zombie"));
+        Assert.Equal(1, GameCenter.instance.GetComboKill("Normal_Zombie"));
+    }
+
+    [Fact]
+    public void OnlyThePlayersKillsPaySunAndKillsInOneMomentMakeACombo()
+    {
+        Level();
+        Zombie a = Spawn("Normal_Zombie", 20), b = Spawn("Normal_Zombie", 25), c = Spawn("Normal_Zombie", 30);
+        EngineHost.Step();
+        limbs Limb(Zombie z, string name) => z.GetComponentsInChildren<limbs>().First(l => l.name == name);
+        void Hit(limbs l, int attacker) =>
+            (PrefabCenter.Instance.GetEntity(l.gameObject.GetInstanceID()).prefab as IGetAttacked)
+            .GetAttack(100, new IGetAttacked.AttackerData(attacker, 100, l.transform.position, Vector2.left, 1));
+        void Cut(Zombie z, int attacker) => Hit(Limb(z, "head"), attacker);
+        limbs aBody = Limb(a, "body");
+        int sun = GameDataManager.Instance.SunCount;
+        int kills = GameDataManager.Instance.achiveMent.GetAchiveMent("杀敌总数");
+
+        Cut(a, b.gameObject.GetInstanceID()); // not the player's kill: counted, unpaid
+        Assert.True(a.IsDie);
+        Assert.Equal(sun, GameDataManager.Instance.SunCount);
+        Cut(b, player.gameObject.GetInstanceID());
+        Cut(c, player.gameObject.GetInstanceID());
+        Assert.Equal(sun + 50, GameDataManager.Instance.SunCount);
+        Assert.Equal(kills + 3, GameDataManager.Instance.achiveMent.GetAchiveMent("杀敌总数"));
+        Assert.Equal(3, GameCenter.instance.GetComboKill("Normal_Zombie"));
+        EngineHost.StepSeconds(0.5f); // the combo window (0.3 s) closes
+        Assert.Equal(0, GameCenter.instance.GetComboKill("Normal_Zombie"));
+        Hit(aBody, player.gameObject.GetInstanceID()); // a dead zombie does not die twice
+        Assert.Equal(sun + 50, GameDataManager.Instance.SunCount);
+    }
+}
