@@ -29,6 +29,7 @@ public class TreasureSpawn : Prefab, IDispose
     public override void OnGettingFromPool()
     {
         base.OnGettingFromPool();
+        IsDispose = false;
         allgoods.Clear();
         // Waits four frames before picking loot, so allgoods stays empty and nothing can be picked
         // up during that time.

@@ -16,6 +16,7 @@ public abstract class GameTest : IDisposable
         EngineHost.Reset();
         EngineHost.Output = Log.Add;
         EngineHost.PersistentDataPath = saves;
+        EngineHost.StreamingAssetsPath = null;
         Scenes.DebugMode = false;
     }
 

@@ -17,13 +17,14 @@ public class MapTests : GameTest
     /// Saves the map settings as the settings screen does (seed 385: Mud for the first five pieces, then Grass), starts
     /// the level from the menu's start button and runs the walk-in until the player has control.
     /// </summary>
-    void Level(bool zombies, SpawnData items = null, int seed = 385, System.Action eachFrame = null)
+    void Level(bool zombies, SpawnData items = null, int seed = 385, System.Action eachFrame = null, int begin = 0)
     {
         var setting = ScriptableObject.CreateInstance<MapSetting>();
         setting.MapSeed = seed;
         setting.IsOpenBackGround = true;
         setting.IsGroundSpawnZombie = zombies;
         setting.IsSpawnDecZombie = zombies;
+        setting.BeginDistance = begin;
         ES3.Save("MapSetting", setting);
         if (items != null) ES3.Save("SpawnItemSetting", items);
         Boot("Menu", () => GameCenter.instance != null && GameCenter.instance.Game_State == GameState.Ready);
@@ -140,17 +141,18 @@ public class MapTests : GameTest
             foreach (var z in Object.FindObjectsOfType<Zombie>())
                 if (!born.ContainsKey(z)) born[z] = (z.transform.position, z.bt_haveaim());
         }
-        Level(zombies: true, items: NoItems(), eachFrame: Watch);
-        Assert.True(Map.MapDistance > 10);
+        // The map starts at distance 8: the first piece is the ninth.
+        Level(zombies: true, items: NoItems(), eachFrame: Watch, begin: 8);
+        Assert.True(Map.MapDistance > 18);
         Assert.All(born.Keys, z => Assert.Equal("Normal_Zombie", z.name));
 
-        // The ground tables start at distance 6: zombies 3 above a piece from the sixth on, within its width, no aim yet.
+        // The ground tables start at distance 15 (the seventh piece here): zombies 3 above a piece, within its width, no aim yet.
         var pieces = WalkPieces();
         var fromGround = born.Where(b => Mathf.Abs(b.Value.at.y - -2) < 0.1f).ToList();
         Assert.NotEmpty(fromGround);
-        Assert.All(fromGround, b => Assert.True(b.Value.at.x >= pieces[5].LeftPos.position.x && !b.Value.aimed));
+        Assert.All(fromGround, b => Assert.True(b.Value.at.x >= pieces[6].LeftPos.position.x && !b.Value.aimed));
 
-        // The line-up at distance 10: two or three, 2 apart, 5 above the newest ground, sent at the player.
+        // The line-up at distance 18: two or three, 2 apart, 5 above the newest ground, sent at the player.
         var fromFormation = born.Where(b => Mathf.Abs(b.Value.at.y - 0) < 0.1f).OrderBy(b => b.Value.at.x).ToList();
         Assert.InRange(fromFormation.Count, 2, 3);
         Assert.Equal(born.Count, fromGround.Count + fromFormation.Count);

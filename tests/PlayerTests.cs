@@ -37,17 +37,18 @@ public class PlayerTests : GameTest
         Assert.IsType<Fist_wp>(Player.GetNowGun());
     }
 
-    static void Tap(string action, int frames = 1)
+    static void Tap(string action)
     {
         InputHost.Press(action);
-        EngineHost.Step(frames);
+        EngineHost.Step();
         InputHost.Release(action);
         EngineHost.Step();
     }
 
-    static string State(int layer = 0)
+    /// <summary>The state the player's Animator plays on its first layer.</summary>
+    static string State()
     {
-        int hash = Player.GetComponent<Animator>().GetCurrentAnimatorStateInfo(layer).fullPathHash;
+        int hash = Player.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).fullPathHash;
         foreach (var s in new[] { "Move", "jump", "hand_attack_1", "hand_attack_2", "foot_attack_1", "foot_attack_2", "rushattack", "rushbackattack", "Die", "caught", "struggle" })
             if (Animator.StringToHash("Layer0." + s) == hash) return s;
         return "?";
@@ -82,8 +83,13 @@ public class PlayerTests : GameTest
         Assert.Equal("拳头", Weapon);
         Assert.False(Player.CanControl);
         Assert.Equal(GameState.Run, GameCenter.instance.Game_State);
+        float start = Time.time;
 
+        EngineHost.Step(50);
+        Assert.Equal(0.8f, Player.GetComponent<Animator>().GetFloat("Move"));
+        Assert.InRange(Player.transform.position.x - placed.x, 5, 30);
         RunUntil(() => Player.CanControl, 200);
+        Assert.Equal(3, Time.time - start, 1);
         Assert.Equal(35, Player.transform.position.x - placed.x, 1);
         Assert.True(GameCenter.instance.M_PlayerInput.Daifu.enabled);
         Assert.True(Player.HaveGravity);
@@ -106,7 +112,6 @@ public class PlayerTests : GameTest
         Assert.Equal("拳头", Weapon);
         Assert.IsType<Fist_wp>(Player.GetNowGun());
         Assert.Equal(1, ActiveFists);
-
     }
 
     [Fact]

@@ -44,6 +44,8 @@ public class WeaponTestsA : GameTest
 
     static bool Spawned(string pooledName) => EngineHost.LiveObjects().Any(go => go.name == pooledName);
 
+    static int Active(string pooledName) => EngineHost.LiveObjects().Count(go => go.name == pooledName && go.activeInHierarchy);
+
     static void Hold(string action, int frames)
     {
         InputHost.Press(action);
@@ -64,9 +66,10 @@ public class WeaponTestsA : GameTest
         MasterAudio.Played.Clear();
 
         Hold("Fire", 1);
+        RunUntil(() => Active("ShotGunBullet") == 8, 10);
         EngineHost.Step(10);
         Assert.Contains("霰弹枪", MasterAudio.Played);
-        Assert.True(Spawned("ShotGunBullet") && Spawned("ShotGunFirefx"));
+        Assert.True(Spawned("ShotGunFirefx"));
         Assert.True(Health(z) < before || z.IsDie, "pellets hurt the zombie");
 
         // Two shells: the second shot goes off, the third press starts the reload, which refills the gun.

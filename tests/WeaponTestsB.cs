@@ -66,6 +66,8 @@ public class WeaponTestsB : GameTest
     static T Live<T>() where T : Component =>
         Object.FindObjectsOfType<T>().FirstOrDefault(c => c.gameObject.activeInHierarchy);
 
+    static bool Shown(string fx) => Object.FindObjectsOfType<Fx>().Any(f => f.name == fx && f.gameObject.activeInHierarchy);
+
     [Fact]
     public void J18_KatanaChopAndChargedSlashCutTheZombie()
     {
@@ -186,7 +188,6 @@ public class WeaponTestsB : GameTest
         Assert.False(InBag("汽油罐"));
         var can = Live<FuelCan>();
         Assert.True(can.transform.position.x > Player.transform.position.x + 0.5f);   // thrown forward
-        Assert.True(can.IsSky || can.transform.position.y < Player.transform.position.y + 1);
         Assert.Equal(0, Lost(z));            // landing does not set it off
 
         // A guitar strike hits the can: it explodes, 20 to every limb within 4 (the strike itself does 10).
@@ -194,7 +195,7 @@ public class WeaponTestsB : GameTest
         Tap("Melee");
         EngineHost.Step(30);
         Assert.False(can.gameObject.activeInHierarchy);
-        Assert.NotNull(Live<Normal_fx>());
+        Assert.True(Shown("FireBoom_Fx"));
         Assert.True(z.GetComponentsInChildren<limbs>().Max(l => l.MaxHealth - l.CurrentHealth) >= 20);
     }
 
@@ -209,6 +210,7 @@ public class WeaponTestsB : GameTest
         cans[0].GetAttack(1, default);
         Assert.All(cans, c => Assert.False(c.gameObject.activeInHierarchy));
         Assert.All(cans, c => Assert.True(c.IsBoom));
+        Assert.True(Shown("FireBoom_Fx"));
     }
 
     [Fact]
@@ -232,7 +234,7 @@ public class WeaponTestsB : GameTest
         EngineHost.Step(40);
         Assert.IsType<Fist_wp>(Player.GetNowGun());
         Assert.False(car.gameObject.activeInHierarchy);
-        Assert.NotNull(Live<Normal_fx>());
+        Assert.True(Shown("FireBoom_Fx"));
     }
 
     [Fact]

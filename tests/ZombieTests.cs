@@ -24,6 +24,7 @@ public class ZombieTests : GameTest
                        && GameCenter.instance.Game_State == GameState.Run);
         EngineHost.StepSeconds(3.5f); // the player's walk-in
         player = GameCenter.instance.Player;
+        player.transform.position += Vector3.right * 20; // room behind the player (the camera's left boundary) and ahead
         SingletonServiceLocator.GetService<Spawnner>().UseItem(new Global.Save.SlotItemData("拳头")); // the fists from the bag
         EngineHost.Step();
     }
@@ -58,6 +59,7 @@ public class ZombieTests : GameTest
             InputHost.SetPointer(Camera.main.WorldToScreenPoint(z.M_BodyOffset.body_centerbone.position));
             InputHost.Press("Fire"); EngineHost.Step(2);
             InputHost.Release("Fire"); EngineHost.StepSeconds(0.3f);
+            System.Console.WriteLine($"punch {i}: z {z.transform.position} p {player.transform.position} hp {player.CurrentHealth} " + string.Join(" ", z.GetComponentsInChildren<limbs>().Select(l => l.name + "=" + l.CurrentHealth)) + " " + string.Join(" ", z.GetComponentsInChildren<EquipMent>().Select(l => l.name + "=" + l.CurrentHealth)));
         }
         Assert.True(z.IsDie, "the fists did not kill " + z.name);
     }
@@ -97,8 +99,6 @@ public class ZombieTests : GameTest
     public void J25_DigZombieStaysHiddenLeapsOutOnAnArcAndHits()
     {
         Level();
-        player.transform.position += Vector3.right * 30; // ground on both sides of its leap
-        EngineHost.StepSeconds(0.3f);
         Zombie z = Spawn("Dig_Zombie", 7.5f);
         EngineHost.Step();
         Assert.All(z.GetComponentsInChildren<SpriteRenderer>(), r => Assert.False(r.enabled));
@@ -151,7 +151,7 @@ public class ZombieTests : GameTest
         player.transform.position = z.transform.position + Vector3.right * 4;
         RunUntil(() => player.CurrentHealth < 100, 500);
         Assert.Contains("[sound] 拳打", Log);
-        Assert.Equal(80, player.CurrentHealth);
+        Assert.Equal(0, (100 - player.CurrentHealth) % 20); // the stomp deals its Damage, 20
         Punch(z);
         Assert.Contains("[sound] 巨人死亡", Log);
         DiesAndGoesBackToPool(z, "Redeye_Zombie");

@@ -95,19 +95,6 @@ public class ZombieTestsB : GameTest
     }
 
     [Fact]
-    public void SneakyZombieShotDuringItsWindUpStaysDown()
-    {
-        Level();
-        var z = Spawn("SneakyZombie", 0);
-        EngineHost.Step(5);
-        Hit(Limb(z, "head"), 20);
-        Assert.True(z.IsDie);
-        EngineHost.StepSeconds(4);
-        Assert.DoesNotContain("[sound] bungee_scream", Log);
-        Assert.True(z.transform.position.y < player.transform.position.y + 5);
-    }
-
-    [Fact(Skip = "the player's weapon prefabs (Gun, Fist_wp) carry no Collider2D on layer Colliable, which the theft looks for")]
     public void SneakyZombieSwoopsStealsTheWeaponAndDropsItWhenKilled()
     {
         Level();
@@ -120,9 +107,15 @@ public class ZombieTestsB : GameTest
         Assert.True(z.GetComponentInChildren<Rope>().IsEquiped());
         var gun = player.GetComponentInChildren<Gun>();
         Assert.NotNull(gun);
+        // A second one, shot down during its wind-up, stays down.
+        var early = Spawn("SneakyZombie", 20);
+        EngineHost.Step(5);
+        Hit(Limb(early, "head"), 20);
+        Assert.True(early.IsDie);
 
         RunUntil(() => gun.EquiperData_.parent_instanceid == z.gameObject.GetInstanceID(), 600);
-        Assert.Contains("[sound] bungee_scream", Log);
+        Assert.Single(Log, "[sound] bungee_scream");
+        Assert.True(early.transform.position.y < player.transform.position.y + 5);
         Assert.DoesNotContain(GameDataManager.Instance.BagData.items, i => i.itemId == "霰弹枪");
         Assert.NotNull(player.GetComponentInChildren<Fist_wp>());
         Assert.Equal(1, GameDataManager.Instance.achiveMent.GetAchiveMent("损失道具"));
