@@ -15,6 +15,7 @@ public class Normal_Zombie : Zombie<Normal_Zombie>
     protected float maxattack_are = 2;//僵尸进入攻击范围的范围
 
     protected bool next_state;//僵尸二段
+    private float upright_attack_are;//NextState 之前的攻击范围, 重生时还原
 
     #region 附属类
     struct Animation_Name
@@ -149,6 +150,7 @@ public class Normal_Zombie : Zombie<Normal_Zombie>
     {
         base.OnSpawn();
         ShowShadow();
+        if (next_state) maxattack_are = upright_attack_are;
         next_state = false;
         action = false;
         // Only walk and eat are filled in; idle and run stay null.
@@ -188,7 +190,8 @@ public class Normal_Zombie : Zombie<Normal_Zombie>
             next_state = true;
             animator.Play("liewalkpre");
             // The lying phase reaches farther: 4.67 replaces the serialized attack range for the
-            // rest of this life.
+            // rest of this life; OnSpawn puts the upright range back.
+            upright_attack_are = maxattack_are;
             maxattack_are = 4.67f;
             myaniamtion_runnig = new Animation_Name() { walk = "liewalk", eat = "LieEat" };
         }

@@ -82,7 +82,7 @@ public class Paper_Zombie : Zombie<Paper_Zombie>
     private bool jump;
     public override void NextState()
     {
-        if (IsDispose)
+        if (IsDispose || IsDie)
         {
             return;
         }

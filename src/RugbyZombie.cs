@@ -101,6 +101,7 @@ public class RugbyZombie : Zombie<RugbyZombie>,IDamage
         base.OnSpawn();
         ShowShadow();
         isNextState = false;
+        appendspeed = 0; caught = false; squat = false;//上一次 (二段, 抓住玩家) 留下的值
         aimBeCaughtAble = null;
         // The controller is rebuilt on each spawn, so events from an earlier life in the pool are
         // not registered twice.

@@ -458,6 +458,8 @@ public abstract class Zombie : Prefab, IBT, Ilayer_show, IEquipable, IM_EventCon
         // Guarded by IsDie, so a second call does nothing and the 7 s timer is not started twice.
         if (!IsDie)//防止重复death
         {
+            //死亡 (先于肢体脱落: 装备脱下时的 NextState 等看得到)
+            IsDie = true;
             foreach (limbs limb in AllLimb)
             {
                 limb.Die_Connect();//死亡的同时触发其他连接肢体的死亡函数
@@ -466,8 +468,6 @@ public abstract class Zombie : Prefab, IBT, Ilayer_show, IEquipable, IM_EventCon
             Bt.enabled = false;
             //关闭动画机
             M_Animator.enabled = false;
-            //死亡
-            IsDie = true;
             //关闭阴影
             CloseShadow();
             //表演专属死亡

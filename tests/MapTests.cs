@@ -17,7 +17,8 @@ public class MapTests : GameTest
     /// Saves the map settings as the settings screen does (seed 385: Mud for the first five pieces, then Grass), starts
     /// the level from the menu's start button and runs the walk-in until the player has control.
     /// </summary>
-    void Level(bool zombies, SpawnData items = null, int seed = 385, System.Action eachFrame = null, int begin = 0)
+    void Level(bool zombies, SpawnData items = null, int seed = 385, System.Action eachFrame = null, int begin = 0,
+               System.Action<MapSetting> tune = null)
     {
         var setting = ScriptableObject.CreateInstance<MapSetting>();
         setting.MapSeed = seed;
@@ -25,6 +26,7 @@ public class MapTests : GameTest
         setting.IsGroundSpawnZombie = zombies;
         setting.IsSpawnDecZombie = zombies;
         setting.BeginDistance = begin;
+        tune?.Invoke(setting);
         ES3.Save("MapSetting", setting);
         if (items != null) ES3.Save("SpawnItemSetting", items);
         Boot("Menu", () => GameCenter.instance != null && GameCenter.instance.Game_State == GameState.Ready);
@@ -79,6 +81,7 @@ public class MapTests : GameTest
         Assert.Equal(Map.MapDistance * 5 + "m", GameObject.Find("Mils").GetComponent<TMPro.TMP_Text>().text);
         Assert.Contains(Object.FindObjectsOfType<Dec_Ground>(), d => d.name == "Dec_Grass_0");
     }
+
     static SpawnData.ASpawnData Entry(string name, Ground.GroundType type, float probability, float up) =>
         new SpawnData.ASpawnData { spawnName = name, spawnGroundType = type, weight = 1, spawnProbility = probability, offsetPos = Vector3.up * up };
 
@@ -110,7 +113,7 @@ public class MapTests : GameTest
 
         // Four frames after it came out each chest holds a goods item of a "treasure" item.
         var treasures = GameDataManager.Instance.ItemInstance.GetItemsFromTypes_instante(new List<string> { "treasure" });
-        var chest = chests.First(c => c.transform.position.x > Player.transform.position.x + 1);
+        var chest = chests.First(c => c.transform.position.x > Player.transform.position.x + 7);
         var goods = chest.GetComponentInChildren<GoodsItem>();
         Assert.Contains(goods.slotItemData.itemId, treasures);
 
@@ -131,6 +134,7 @@ public class MapTests : GameTest
         Assert.Equal(goods.slotItemData.itemId, GameDataManager.Instance.GetSlotItemList().Last().itemId);
         Assert.Equal(1, GameDataManager.Instance.achiveMent.GetAchiveMent("拾荒专家"));
     }
+
     [Fact]
     public void ZombiesComeFromTheGroundTablesAndFormationsAndGoWhenLeftBehind()
     {
@@ -152,13 +156,14 @@ public class MapTests : GameTest
         Assert.NotEmpty(fromGround);
         Assert.All(fromGround, b => Assert.True(b.Value.at.x >= pieces[6].LeftPos.position.x && !b.Value.aimed));
 
-        // The line-up at distance 18: two or three, 2 apart, 5 above the newest ground, sent at the player.
+        // The line-up at distance 18: two or three, 2 apart, 5 above the newest ground, sent at the player, in cones.
         var fromFormation = born.Where(b => Mathf.Abs(b.Value.at.y - 0) < 0.1f).OrderBy(b => b.Value.at.x).ToList();
         Assert.InRange(fromFormation.Count, 2, 3);
         Assert.Equal(born.Count, fromGround.Count + fromFormation.Count);
         for (int i = 1; i < fromFormation.Count; i++)
             Assert.Equal(2f, fromFormation[i].Value.at.x - fromFormation[i - 1].Value.at.x, 2);
-        Assert.All(fromFormation, b => Assert.True(b.Value.aimed));
+        Assert.All(fromFormation, b => Assert.True(b.Value.aimed && b.Key.GetComponentInChildren<Normal_Head_eq>() != null));
+        Assert.All(fromGround, b => Assert.Null(b.Key.GetComponentInChildren<Normal_Head_eq>()));
 
         // A zombie more than 70 behind the player goes back to its pool; one 60 behind stays.
         var far = fromGround[0].Key;
@@ -169,6 +174,7 @@ public class MapTests : GameTest
         Assert.False(far.gameObject.activeSelf);
         Assert.True(near.gameObject.activeSelf);
     }
+
     [Fact]
     public void ItemsLeftFarBehindGoBackToTheirPoolsEveryTimeTheyAreUsed()
     {
@@ -195,5 +201,30 @@ public class MapTests : GameTest
             Assert.False(chest.gameObject.activeSelf);
             Assert.False(goods.gameObject.activeSelf);
         }
+    }
+
+    [Fact]
+    public void ALockedGroundTypeIsLaidAloneAndAHiddenBackgroundStillTintsTheCamera()
+    {
+        Level(zombies: false, items: NoItems(), tune: s =>
+        {
+            s.IsLockGround = true;
+            s.LoackGroundType = Ground.GroundType.Roof;
+            s.IsOpenBackGround = false;
+        });
+        // Roof pieces only; each keeps its predecessor's height and leaves a gap of up to 0.5 (its Offset_Width_range).
+        var pieces = WalkPieces();
+        Assert.True(pieces.Count > 8);
+        Assert.All(pieces, p => Assert.True(p is Roof_Walk_Ground && p.name == "Walk_Roof_0"));
+        for (int i = 1; i < pieces.Count; i++)
+        {
+            Assert.Equal(pieces[i - 1].transform.position.y, pieces[i].transform.position.y, 3);
+            Assert.InRange(pieces[i].LeftPos.position.x - pieces[i - 1].RightPos.position.x, 0f, 0.5f);
+        }
+        var background = Map.nowGround;
+        Assert.Equal("BackGround_Roof", background.name);
+        Assert.False(background.spriteRenderer.enabled);
+        Assert.Same(Camera.main.transform, background.transform.parent);
+        Assert.Equal((Color)new Color(0.2f, 0.25f, 0.45f), Camera.main.backgroundColor);
     }
 }

@@ -110,20 +110,19 @@ public class MenuTests : GameTest
     }
 
     [Fact]
-    public void TheTraderStandsInTheMenuAndGoodsOfferedForSaleCostNothingYet()
+    public void TheTraderShowsItsGoodsToBuyAndAClickBuys()
     {
         BootMenu();
-        Assert.NotNull(Object.FindObjectOfType<Trader>());
-        Assert.Equal("Trader", Assert.Single(GameDataManager.Instance.allTrader).name);
+        Trader trader = Object.FindObjectOfType<Trader>();
+        RunUntil(() => trader.transform.childCount == 2);
+        GoodsItem damage = trader.transform.GetChild(0).GetComponent<GoodsItem>();
+        Assert.Equal(("增加伤害", "购买", "价格:30"), (damage.itemId, damage.title.text, damage.price.text));
+        Assert.Equal("chocolate", trader.transform.GetChild(1).GetComponent<GoodsItem>().itemId);
 
-        GoodsItem goods = SingletonServiceLocator.GetService<Spawnner>().SpawnItem<GoodsItem>("sellgoods");
-        goods.SetBuyGoods(new SlotItemData("吉他", 40, 1));
-        Assert.Equal("购买", goods.title.text);
-        Assert.Equal("价格:40", goods.price.text);
-        goods.Buy();
-        Assert.False(goods.gameObject.activeSelf);
-        Assert.Equal(5, GameDataManager.Instance.Money);
-        Assert.Single(GameDataManager.Instance.BagData.items);
+        damage.SendMessage("OnMouseDown");
+        damage.SendMessage("OnMouseUp");
+        Assert.False(damage.gameObject.activeSelf);
+        Assert.Equal(1, trader.transform.childCount);
     }
 
     [Fact]

@@ -59,12 +59,11 @@ public class ZombieTests : GameTest
             InputHost.SetPointer(Camera.main.WorldToScreenPoint(z.M_BodyOffset.body_centerbone.position));
             InputHost.Press("Fire"); EngineHost.Step(2);
             InputHost.Release("Fire"); EngineHost.StepSeconds(0.3f);
-            System.Console.WriteLine($"punch {i}: z {z.transform.position} p {player.transform.position} hp {player.CurrentHealth} " + string.Join(" ", z.GetComponentsInChildren<limbs>().Select(l => l.name + "=" + l.CurrentHealth)) + " " + string.Join(" ", z.GetComponentsInChildren<EquipMent>().Select(l => l.name + "=" + l.CurrentHealth)));
         }
         Assert.True(z.IsDie, "the fists did not kill " + z.name);
     }
 
-    /// <summary>Dead: root on layer 8, tree and animator off; 7 s later back in its pool, and the next spawn reuses it.</summary>
+    /// <summary>Dead: root on layer 8, its tree off; 7 s later back in its pool, and the next spawn reuses it.</summary>
     void DiesAndGoesBackToPool(Zombie z, string type)
     {
         Assert.Equal(8, z.gameObject.layer);
@@ -137,6 +136,16 @@ public class ZombieTests : GameTest
         Assert.True(InState(angry, "Base Layer.Angry"));
         EngineHost.StepSeconds(1.2f); // after the rage it goes for the player however far
         Assert.Equal(player.gameObject.GetInstanceID(), Field<int>(angry, "Aim"));
+
+        // dying with the newspaper in hand drops it but does not enrage the corpse
+        Zombie calm = Spawn("Paper_Zombie", 40);
+        int confused = Log.Count(l => l == "[sound] 僵尸疑惑");
+        limbs head = calm.GetComponentsInChildren<limbs>().First(l => l.name == "head");
+        (PrefabCenter.Instance.GetEntity(head.gameObject.GetInstanceID()).prefab as IGetAttacked).GetAttack(100, hit);
+        Assert.True(calm.IsDie);
+        Assert.False(calm.GetComponentInChildren<paper_eq>(true)?.IsEquiped() ?? false);
+        Assert.Equal(confused, Log.Count(l => l == "[sound] 僵尸疑惑"));
+        Assert.Equal(speed, Field<float>(calm, "final_speed"));
     }
 
     [Fact]
@@ -154,7 +163,27 @@ public class ZombieTests : GameTest
         Assert.Equal(0, (100 - player.CurrentHealth) % 20); // the stomp deals its Damage, 20
         Punch(z);
         Assert.Contains("[sound] 巨人死亡", Log);
+        Assert.True(GameDataManager.Instance.achiveMent.GetAchiveMent("拳击高手") > 0); // fists on a giant's (巨人) limb
         DiesAndGoesBackToPool(z, "Redeye_Zombie");
+    }
+
+    [Fact]
+    public void RedEyeGiantPicksItsAttackByDistance()
+    {
+        Level();
+        Zombie z = Spawn("Redeye_Zombie", 9); // the player 9 to its left: found, in reach of the wave
+        RunUntil(() => InState(z, "Layer0.Wave_1_Attack"), 100);
+        player.transform.position = z.transform.position + Vector3.left * 14;
+        RunUntil(() => InState(z, "Layer0.Jump_shoot_Pre") || InState(z, "Layer0.Jump_shoot_Jump"), 100);
+        RunUntil(() => Log.Contains("[sound] 小鬼叫"), 200); // the mini ghosts fly at the player
+        Assert.Contains(EngineHost.LiveObjects(), o => o.name == "mini_ghost");
+        RunUntil(() => InState(z, "Layer0.Jump_Down"), 200); // lands (camera shake)
+        player.transform.position = z.transform.position + Vector3.left * 20;
+        RunUntil(() => InState(z, "Layer0.RushAttacking"), 200);
+        Assert.Contains("[sound] 巨人咆哮", Log);
+        float x = z.transform.position.x;
+        RunUntil(() => InState(z, "Layer0.RushAttackEnd"), 200);
+        Assert.True(z.transform.position.x < x - 5, "the rush carries it toward the player");
     }
 
     [Fact]
@@ -238,5 +267,25 @@ public class ZombieTests : GameTest
         Assert.Equal(0, GameCenter.instance.GetComboKill("Normal_Zombie"));
         Hit(aBody, player.gameObject.GetInstanceID()); // a dead zombie does not die twice
         Assert.Equal(sun + 50, GameDataManager.Instance.SunCount);
+    }
+
+    [Fact]
+    public void TheCrawlingPhaseEndsWithItsLife()
+    {
+        Level();
+        Zombie normal = Spawn("Normal_Zombie", 20), rugby = Spawn("RugbyZombie", 30);
+        EngineHost.Step();
+        void Hit(Zombie z, string limb) =>
+            (PrefabCenter.Instance.GetEntity(z.GetComponentsInChildren<limbs>().First(l => l.name == limb).gameObject.GetInstanceID()).prefab as IGetAttacked)
+            .GetAttack(100, new IGetAttacked.AttackerData(player.gameObject.GetInstanceID(), 100, z.transform.position, Vector2.left, 1));
+        foreach (Zombie z in new[] { normal, rugby }) { Hit(z, "foot"); Hit(z, "head"); }
+        Assert.Equal(4.67f, Field<float>(normal, "maxattack_are"));
+        Assert.Equal(-6f, Field<float>(rugby, "appendspeed"));
+        RunUntil(() => !normal.gameObject.activeSelf && !rugby.gameObject.activeSelf, 500);
+        Assert.Same(normal, Spawn("Normal_Zombie", 20));
+        Assert.Same(rugby, Spawn("RugbyZombie", 30));
+        Assert.Equal(2f, Field<float>(normal, "maxattack_are")); // the upright reach again
+        Assert.Equal(0f, Field<float>(rugby, "appendspeed"));    // full speed again
+        Assert.False(Field<bool>(rugby, "caught"));
     }
 }
