@@ -8,7 +8,6 @@ using Xunit;
 public class MapTests : GameTest
 {
     static MapSpawn Map => MapSpawn.Instance;
-    static Welvavel Player => GameCenter.instance.Player;
 
     /// <summary>Active walk pieces, left to right.</summary>
     static List<Walk_Ground> WalkPieces() => Object.FindObjectsOfType<Walk_Ground>().OrderBy(g => g.transform.position.x).ToList();

@@ -11,8 +11,6 @@ using Xunit;
 /// </summary>
 public class PlayerTests : GameTest
 {
-    static Welvavel Player => GameCenter.instance.Player;
-    static Spawnner Spawner => SingletonServiceLocator.GetService<Spawnner>();
     static string Weapon => ((ISlotItemDataSave)Player.GetNowGun()).slotItemData.itemId;
 
     void ToMenu() => Boot("Menu", () => GameCenter.instance != null && GameCenter.instance.Game_State == GameState.Ready);
@@ -37,14 +35,6 @@ public class PlayerTests : GameTest
         Assert.IsType<Fist_wp>(Player.GetNowGun());
     }
 
-    static void Tap(string action)
-    {
-        InputHost.Press(action);
-        EngineHost.Step();
-        InputHost.Release(action);
-        EngineHost.Step();
-    }
-
     /// <summary>The state the player's Animator plays on its first layer.</summary>
     static string State()
     {
@@ -59,15 +49,6 @@ public class PlayerTests : GameTest
     static int ActiveFists => EngineHost.LiveObjects().Count(go => go.activeInHierarchy && go.GetComponent<Fist_wp>() != null);
 
     static int Brains => GameCenter.instance.UI_Brain_Group.transform.childCount;
-
-    static Zombie ZombieAhead(float dx)
-    {
-        var z = Spawner.SpawnZombie("Normal_Zombie", Player.transform.position + Vector3.right * dx);
-        EngineHost.Step(5);
-        return z;
-    }
-
-    static float Health(Zombie z) => z.GetComponentsInChildren<limbs>(true).Sum(l => l.CurrentHealth);
 
     [Fact]
     public void J03_start_puts_the_player_on_the_first_ground_walks_in_and_equips_the_first_bag_weapon()

@@ -29,7 +29,7 @@ public class SaveTests : GameTest
         foreach (Zombie near in Object.FindObjectsOfType<Zombie>()) near.Dispose(); // safe to go home
         EngineHost.Step(2);
 
-        Play.Tap("Esc");
+        Tap("Esc");
         Program.Click("回家"); // saves bag, trunk (money, sun) and buffs; leaving the level, the achievements
         ToMenu();
         int walked = Data.achiveMent.GetAchiveMent("行走距离");

@@ -18,14 +18,6 @@ static class Play
                        && GameCenter.instance.Player != null && GameCenter.instance.Player.CanControl, 2000);
     }
 
-    public static void Tap(string action)
-    {
-        InputHost.Press(action);
-        EngineHost.Step();
-        InputHost.Release(action);
-        EngineHost.Step();
-    }
-
     public static string Text(string name) =>
         EngineHost.LiveObjects().First(go => go.name == name).GetComponent<TMP_Text>().text;
 }
@@ -49,7 +41,7 @@ public class UiTests : GameTest
         Assert.StartsWith("Seed:", Play.Text("SeedContent"));
         Assert.Equal("$0", Play.Text("Money"));
 
-        Play.Tap("Esc");
+        Tap("Esc");
         Assert.True(Center.Pause);
         Assert.Equal(0f, Time.timeScale);
         Assert.True(Ui.PauseUI.activeSelf);
@@ -62,7 +54,7 @@ public class UiTests : GameTest
         Assert.Equal(mils, Play.Text("Mils")); // the map stands still
         Assert.Equal(at, Center.Player.transform.position);
 
-        Play.Tap("Esc");
+        Tap("Esc");
         Assert.False(Center.Pause);
         Assert.Equal(1f, Time.timeScale);
         Assert.False(Ui.PauseUI.activeSelf);
@@ -79,7 +71,7 @@ public class UiTests : GameTest
         Zombie zombie = spawnner.SpawnZombie("Normal_Zombie", Center.Player.transform.position + Vector3.right * 5);
         EngineHost.Step(2);
 
-        Play.Tap("Esc");
+        Tap("Esc");
         Program.Click("回家");
         Assert.Equal("Level_infinite_Grass", EngineHost.ActiveScene);
         Assert.False(Ui.PauseUI.activeSelf); // the pause menu closed...
@@ -94,7 +86,7 @@ public class UiTests : GameTest
 
         foreach (Zombie near in Object.FindObjectsOfType<Zombie>()) near.Dispose(); // it and any other one
         EngineHost.Step(2);
-        Play.Tap("Esc");
+        Tap("Esc");
         Program.Click("回家");
         RunUntil(() => EngineHost.ActiveScene == "Menu", 5);
         Assert.Equal(1f, Time.timeScale);
@@ -131,7 +123,7 @@ public class UiTests : GameTest
         StartLevel();
         Assert.False(Ui.bag.gameObject.activeSelf);
 
-        Play.Tap("Bag");
+        Tap("Bag");
         Assert.True(Ui.bag.gameObject.activeSelf);
         UiItem[] entries = Ui.bag.GetComponentsInChildren<UiItem>();
         Assert.Equal(new[] { "霰弹枪", "chocolate" }, entries.Select(e => e.Title.text));
@@ -145,8 +137,8 @@ public class UiTests : GameTest
         EngineHost.Step();
         Assert.Equal(4, Center.UI_Brain_Group.transform.childCount); // 70 health: 4 brains
 
-        Play.Tap("Esc");
-        Play.Tap("Esc"); // continue hides the bag
+        Tap("Esc");
+        Tap("Esc"); // continue hides the bag
         Assert.False(Ui.bag.gameObject.activeSelf);
     }
 }

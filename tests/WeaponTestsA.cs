@@ -12,7 +12,6 @@ using Xunit;
 /// </summary>
 public class WeaponTestsA : GameTest
 {
-    static Welvavel Player => GameCenter.instance.Player;
 
     /// <summary>Menu → level, until the walk-in is over and the player takes input.</summary>
     void Level()
@@ -32,15 +31,6 @@ public class WeaponTestsA : GameTest
         SingletonServiceLocator.GetService<Spawnner>().UseItem(slot);
         EngineHost.Step(3);
     }
-
-    static Zombie ZombieAhead(float dx)
-    {
-        var z = SingletonServiceLocator.GetService<Spawnner>().SpawnZombie("Normal_Zombie", Player.transform.position + Vector3.right * dx);
-        EngineHost.Step(5);
-        return z;
-    }
-
-    static float Health(Zombie z) => z.GetComponentsInChildren<limbs>(true).Sum(l => l.CurrentHealth);
 
     static bool Spawned(string pooledName) => EngineHost.LiveObjects().Any(go => go.name == pooledName);
 

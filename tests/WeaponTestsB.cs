@@ -6,12 +6,10 @@ using Xunit;
 
 /// <summary>
 /// J18–J23: katana, guitar, dachang, frozen tilapia, fuel can and mini cart, each taken from the bag
-/// (Spawnner.UseItem) in the level booted from the host and used on a Normal_Zombie in front of the player.
+/// (Spawner.UseItem) in the level booted from the host and used on a Normal_Zombie in front of the player.
 /// </summary>
 public class WeaponTestsB : GameTest
 {
-    static Welvavel Player => GameCenter.instance.Player;
-    static Spawnner Spawnner => SingletonServiceLocator.GetService<Spawnner>();
 
     /// <summary>Boots to the menu, saves map settings as the settings page does (a fixed seed, no zombies from
     /// the map), starts the level and runs until the player has walked in and took control.</summary>
@@ -36,30 +34,22 @@ public class WeaponTestsB : GameTest
     {
         var slot = new SlotItemData(item, 0, amount);
         GameDataManager.Instance.AddBagItem(slot);
-        Spawnner.UseItem(slot);
+        Spawner.UseItem(slot);
         EngineHost.Step();
         return Assert.IsType<T>(Player.GetNowGun());
     }
 
     static bool InBag(string item) => GameDataManager.Instance.GetSlotItemList().Any(s => s.itemId == item);
 
-    static Zombie ZombieAhead(float dx) =>
-        Spawnner.SpawnZombie("Normal_Zombie", Player.transform.position + Vector3.right * dx - Vector3.up);
+    static Zombie ZombieBelowAhead(float dx) =>
+        Spawner.SpawnZombie("Normal_Zombie", Player.transform.position + Vector3.right * dx - Vector3.up);
 
     /// <summary>Health the zombie's limbs have lost.</summary>
     static float Lost(Zombie z) => z.GetComponentsInChildren<limbs>(true).Sum(l => l.MaxHealth - l.CurrentHealth);
 
-    /// <summary>Every hurt limb was last hit by the player (the id Spawnner.AddSunCount credits).</summary>
+    /// <summary>Every hurt limb was last hit by the player (the id Spawner.AddSunCount credits).</summary>
     static bool HitByPlayer(Zombie z) => z.GetComponentsInChildren<limbs>(true).Where(l => l.CurrentHealth < l.MaxHealth)
         .All(l => l.GetAttackerData_.end_attacker_instanceid == Player.gameObject.GetInstanceID());
-
-    static void Tap(string action, int hold = 1)
-    {
-        InputHost.Press(action);
-        EngineHost.Step(hold);
-        InputHost.Release(action);
-        EngineHost.Step();
-    }
 
     static void PointAt(Vector3 world) => InputHost.SetPointer(Camera.main.WorldToScreenPoint(world));
 
@@ -75,7 +65,7 @@ public class WeaponTestsB : GameTest
         Equip<tachsword>("武士刀");
         Assert.Equal("Player_tachsword", Player.GetComponent<Animator>().runtimeAnimatorController.name);
         // Up + Fire: chop_1 steps forward; the blade enters the zombie between 0.25 and 0.77 of the clip.
-        var z = ZombieAhead(7);
+        var z = ZombieBelowAhead(7);
         InputHost.SetValue("Horizontal", Vector2.up);
         Tap("Fire");
         InputHost.SetValue("Horizontal", Vector2.zero);
@@ -84,7 +74,7 @@ public class WeaponTestsB : GameTest
         Assert.True(HitByPlayer(z));
 
         // Melee held past 0.9 of slash_before, then released: the slash dashes through, damage after it ends.
-        var z2 = ZombieAhead(6);
+        var z2 = ZombieBelowAhead(6);
         float x = Player.transform.position.x;
         Tap("Melee", 30);
         EngineHost.Step(40);
@@ -111,7 +101,7 @@ public class WeaponTestsB : GameTest
     {
         StartLevel();
         Equip<guitar>("吉他");
-        var z = ZombieAhead(2.5f);
+        var z = ZombieBelowAhead(2.5f);
         Tap("Melee");
         EngineHost.Step(40);
         Assert.Equal(30, Lost(z));          // 10 on each limb within attack_range of attackpos
@@ -125,7 +115,7 @@ public class WeaponTestsB : GameTest
 
         // Fire: a sound wave flies to the pointer and hurts what it sweeps.
         EngineHost.Step(60);
-        var far = ZombieAhead(6);
+        var far = ZombieBelowAhead(6);
         PointAt(far.transform.position + Vector3.up * 2);
         Tap("Fire");
         RunUntil(() => Live<soundwave_bullet>() != null, 10);
@@ -138,7 +128,7 @@ public class WeaponTestsB : GameTest
     {
         StartLevel();
         Equip<Dachang_wp>("大肠");
-        var z = ZombieAhead(5);
+        var z = ZombieBelowAhead(5);
         PointAt(z.transform.position + Vector3.up * 2);
         Tap("Fire");
         EngineHost.Step(30);
@@ -148,7 +138,7 @@ public class WeaponTestsB : GameTest
 
         // Melee held 1 s then released: a blade twice as big and fast, damage × charge (1), it pierces.
         EngineHost.Step(40);
-        var z2 = ZombieAhead(7);
+        var z2 = ZombieBelowAhead(7);
         PointAt(z2.transform.position + Vector3.up * 2);
         InputHost.Press("Melee");
         EngineHost.Step(55);
@@ -164,7 +154,7 @@ public class WeaponTestsB : GameTest
     {
         StartLevel();
         Equip<freezyTilapia>("冰冻罗非鱼");
-        var z = ZombieAhead(4);
+        var z = ZombieBelowAhead(4);
         InputHost.Press("Fire");
         EngineHost.Step(10);
         Assert.IsType<freezyTilapia>(Player.GetNowGun());   // pressing only prepares
@@ -181,7 +171,7 @@ public class WeaponTestsB : GameTest
     {
         StartLevel();
         Equip<FuelCan>("汽油罐");
-        var z = ZombieAhead(4);
+        var z = ZombieBelowAhead(4);
         Tap("Fire", 10);
         EngineHost.Step(40);
         Assert.IsType<Fist_wp>(Player.GetNowGun());
@@ -203,7 +193,7 @@ public class WeaponTestsB : GameTest
     public void J22_FuelCanExplosionSetsOffCansNearby()
     {
         StartLevel();
-        var cans = Enumerable.Range(0, 2).Select(i => (FuelCan)Spawnner.SpawnItem("汽油罐")).ToArray();
+        var cans = Enumerable.Range(0, 2).Select(i => (FuelCan)Spawner.SpawnItem("汽油罐")).ToArray();
         cans[0].transform.position = Player.transform.position + new Vector3(3, 0.5f, 0);
         cans[1].transform.position = Player.transform.position + new Vector3(6, 0.5f, 0);
         EngineHost.Step(10);
@@ -219,7 +209,7 @@ public class WeaponTestsB : GameTest
         StartLevel();
         var car = Equip<MiniCar>("小推车", 100);
         Assert.Equal(100, car.GetFuel());
-        var z = ZombieAhead(6);
+        var z = ZombieBelowAhead(6);
         Tap("Melee");
         Assert.True(Player.IsGod);
         Assert.False(InBag("小推车"));
@@ -241,7 +231,7 @@ public class WeaponTestsB : GameTest
     public void J23_MiniCartFuelIsKeptInTheItem()
     {
         StartLevel();
-        var cart = (MiniCar)Spawnner.SpawnItem("小推车");   // as the map lays one, with its fuel
+        var cart = (MiniCar)Spawner.SpawnItem("小推车");   // as the map lays one, with its fuel
         cart.SetFuel(42.7f);
         cart.transform.position = Player.transform.position + new Vector3(1, 0.5f, 0);
         EngineHost.Step(5);
@@ -249,7 +239,7 @@ public class WeaponTestsB : GameTest
         Assert.False(cart.gameObject.activeInHierarchy);
         var slot = GameDataManager.Instance.GetSlotItemList().Single(s => s.itemId == "小推车");
         Assert.Equal(42, slot.Amount);
-        Spawnner.UseItem(slot);
+        Spawner.UseItem(slot);
         EngineHost.Step();
         Assert.Equal(42, Assert.IsType<MiniCar>(Player.GetNowGun()).GetFuel());
     }
