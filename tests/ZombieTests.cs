@@ -161,6 +161,12 @@ public class ZombieTests : GameTest
         RunUntil(() => player.CurrentHealth < 100, 500);
         Assert.Contains("[sound] 拳打", Log);
         Assert.Equal(0, (100 - player.CurrentHealth) % 20); // the stomp deals its Damage, 20
+        // out of the stomp's reach, the wave of its telegraph pole (电线杆, from equipMentTypes) still hurts
+        Assert.True(z.GetComponentInChildren<TelegraphPole_wp>().IsEquiped());
+        player.transform.position = z.transform.position + Vector3.right * 11;
+        RunUntil(() => InState(z, "Layer0.Wave_1_Attack"), 300);
+        float health = player.CurrentHealth;
+        RunUntil(() => player.CurrentHealth < health, 100);
         Punch(z);
         Assert.Contains("[sound] 巨人死亡", Log);
         Assert.True(GameDataManager.Instance.achiveMent.GetAchiveMent("拳击高手") > 0); // fists on a giant's (巨人) limb

@@ -177,6 +177,15 @@ public class ZombieTestsB : GameTest
         Assert.Equal("铁门_2", door.transform.GetChild(0).GetComponent<SpriteRenderer>().sprite.name);
         Assert.True(door.IsEquiped());
 
+        // A normal zombie carries the flag (旗子) in its hand until the flag breaks and falls.
+        var flag = (Flag_eq)Spawn("Normal_Zombie", 22).AddEquipment("旗子");
+        Assert.Equal("hand", flag.transform.parent.name);
+        Hit(flag, 10);
+        Assert.Equal("旗子_2", flag.transform.GetChild(0).GetComponent<SpriteRenderer>().sprite.name);
+        Hit(flag, 10);
+        Assert.True(flag.IsDie);
+        Assert.Null(flag.transform.parent);
+
         var sneaky = Spawn("SneakyZombie", 30);
         var rope = sneaky.GetComponentInChildren<Rope>();
         Vector3 at = rope.transform.position;
