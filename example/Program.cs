@@ -21,7 +21,7 @@ public static class Program
   press A / release A / tap A   press, release, or press for one frame an action of PlayerInput
                      (Horizontal, MousePos, Fire, Melee, Jump, Rush, Reload, Pick, Bag, Esc)
   stick X Y          set the Horizontal stick           pointer X Y  move the pointer (screen pixels)
-  click NAME         click the object named NAME or the button labelled NAME (a Button, a Toggle, or a world object's OnMouseDown/Up)
+  click NAME         click the shown object named NAME or the button labelled NAME (a Button, a Toggle, or a world object's OnMouseDown/Up)
   type NAME TEXT     type into an input field (or set a slider)   show NAME  print a text, field, slider or toggle
   drag NAME X Y      press on a UI object, move the pointer to X Y, release
   scene NAME         load a scene                       objects [TEXT]  list the live objects (name filter)
@@ -70,7 +70,7 @@ public static class Program
         if (w.Length == 0) return true;
         Console.WriteLine("> " + string.Join(" ", w));
         try { return Command(w); }
-        catch (Exception e) when (e is IndexOutOfRangeException || e is FormatException)
+        catch (Exception e) when ((e is IndexOutOfRangeException || e is FormatException) && ThrownByWords(e))
         {
             Console.WriteLine(Usage);
             return true;
@@ -82,6 +82,11 @@ public static class Program
             return true;
         }
     }
+
+    /// <summary>Whether the command's own words did not parse: the first frame outside the runtime is the host's, not the game's.</summary>
+    static bool ThrownByWords(Exception e) =>
+        new System.Diagnostics.StackTrace(e).GetFrames().Select(f => f.GetMethod()?.DeclaringType)
+            .FirstOrDefault(t => t != null && t.Assembly != typeof(int).Assembly) == typeof(Program);
 
     static bool Command(string[] w)
     {
@@ -119,9 +124,10 @@ public static class Program
 
     static string Path(Transform t) => t.parent == null ? t.name : Path(t.parent) + "/" + t.name;
 
-    static GameObject Find(string name) =>
+    /// <summary>The shown object named NAME (or at path NAME); a hidden one too where <paramref name="hidden"/> (show, inspector buttons).</summary>
+    static GameObject Find(string name, bool hidden = false) =>
         EngineHost.LiveObjects().FirstOrDefault(go => go.activeInHierarchy && (go.name == name || Path(go.transform) == name))
-        ?? EngineHost.LiveObjects().FirstOrDefault(go => go.name == name)
+        ?? EngineHost.LiveObjects().FirstOrDefault(go => hidden && go.name == name)
         // else the shown button whose label reads NAME (e.g. a bag entry "手榴弹")
         ?? EngineHost.LiveObjects().FirstOrDefault(go => go.activeInHierarchy && go.GetComponent<Button>() != null && go.GetComponentsInChildren<TMPro.TMP_Text>().Any(t => t.text == name));
 
@@ -152,7 +158,7 @@ public static class Program
     /// <summary>Prints what the player sees on a UI object: its text, the value of a slider, a toggle's tick, where it stands.</summary>
     public static void Show(string name)
     {
-        GameObject go = Find(name);
+        GameObject go = Find(name, true);
         string seen = go == null ? "no object" :
             go.GetComponent<TMPro.TMP_Text>() is TMPro.TMP_Text text ? text.text :
             go.GetComponent<TMPro.TMP_InputField>() is TMPro.TMP_InputField field ? field.text :
@@ -186,7 +192,7 @@ public static class Program
     /// <summary>An inspector button: calls the method on the component of the named object.</summary>
     public static void Button(string obj, string component, string method)
     {
-        GameObject go = Find(obj);
+        GameObject go = Find(obj, true);
         Component c = go == null ? null : go.GetComponents<Component>().FirstOrDefault(x => x.GetType().Name == component);
         MethodInfo m = c?.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
         if (m == null) { Console.WriteLine($"  no {component}.{method} on {obj}"); return; }

@@ -9,7 +9,7 @@ public static partial class Scenes
 
     /// <summary>
     /// The menu: the HUD's money and sun, the start, settings, achievements, quit and author buttons; the car with
-    /// its sell stands (AimSlots), page flips and the trunk panel (trunk and bag lists); the trader.
+    /// its sell stands (AimSlots), page flips and the trunk panel (trunk and bag lists, saved at each press of the trunk button); the trader.
     /// </summary>
     static void Menu()
     {
@@ -40,6 +40,7 @@ public static partial class Scenes
             car.UIShowStorageItem();
             storageAnimator.Show();
             hideShow.Show();
+            car.SaveStorageAndBag();
         });
 
         New("Trader").AddComponent<Trader>();

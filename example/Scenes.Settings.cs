@@ -112,6 +112,8 @@ public static partial class Scenes
         dec.OutPutFileName = "Tool_Line";
         dec.SetAimPlayer = true;
         dec.RandAmounts_ = new Vector2Int(1, 2);
+        // a serialized list field is an empty list before the first 获取, as the engine's serializer gives it
+        dec.zombieDecDataInfo.allAZombieDecData = new List<SpawnZombieDecTool.AZombieDecInfo>();
         New("Normal_Zombie", parent: dec.transform).transform.localPosition = new Vector3(-2, 0, 0);
         New("Normal_Zombie", parent: dec.transform).transform.localPosition = new Vector3(-4, 1, 0);
 

@@ -81,9 +81,10 @@ public class MenuTests : GameTest
         Assert.Equal(new[] { "霰弹枪" }, GameDataManager.Instance.BagData.items.Select(s => s.itemId));
         Assert.Equal(4, trunk.childCount);
 
-        // Closing returns the slots to their pool and shows the sell page again.
+        // Closing returns the slots to their pool, saves the moves and shows the sell page again.
         Click("后备箱");
         Assert.Equal(0, trunk.childCount + bag.childCount);
+        Assert.Equal(new[] { "霰弹枪" }, ES3.Load("BagData", new BagData()).items.Select(s => s.itemId));
         Assert.NotNull(GameObject.Find("Car/SellPage"));
     }
 

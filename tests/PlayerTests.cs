@@ -264,6 +264,11 @@ public class PlayerTests : GameTest
         Assert.True(UIManager.Instance.DieUI.activeSelf);
         Tap("Fire");
         Assert.Equal("Die", State());
+
+        // the death screen's restart (J43): a new level, a new player in control
+        Welvavel dead = Player;
+        Program.Click("重新开始");
+        RunUntil(() => GameCenter.instance?.Player != null && Player != dead && Player.CanControl);
     }
 
     [Fact]

@@ -45,12 +45,14 @@ public class ToolTests : GameTest, IDisposable
         var tool = Scenes.FindComponent<SpawnZombieDecTool>();
         Assert.False(tool.gameObject.activeSelf); // the editor tool switches itself off in play
 
+        Press(tool, "WriteZombieDecData"); // before 获取: an empty formation
         Press(tool, "GetZombieDecData");
         Press(tool, "WriteZombieDecData");
         Assert.Equal("Tool_Line0", tool.OutPutFileName);
         Assert.Contains("Tool_Line0.json", ReadData("ZombieData/ZombieDecFileList.json"));
 
         BootMenu();
+        Assert.Empty(Service<ZombieManager>().GetzombieDecDataIntance("Tool_Line.json").allAZombieDecData);
         ZombieDecData line = Service<ZombieManager>().GetzombieDecDataIntance("Tool_Line0.json");
         Assert.True(line.AimPlayer);
         Assert.Equal(new[] { "Normal_Zombie", "Normal_Zombie" }, line.allAZombieDecData.Select(z => z.ZombieType));
