@@ -15,9 +15,4 @@ namespace UnityEngine.Audio
 
         public bool GetFloat(string name, out float value) => parameters.TryGetValue(name, out value);
     }
-
-    public partial class AudioMixerGroup : Object
-    {
-        public AudioMixer audioMixer;
-    }
 }

@@ -32,7 +32,6 @@ namespace UnityEngine.EventSystems
 
         public Vector2 position;
         public Vector2 delta;
-        public int pointerId;
         public InputButton button;
     }
 

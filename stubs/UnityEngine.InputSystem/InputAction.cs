@@ -161,7 +161,6 @@ namespace UnityEngine.InputSystem
             public bool performed => m_Phase == InputActionPhase.Performed;
             public bool canceled => m_Phase == InputActionPhase.Canceled;
             public TValue ReadValue<TValue>() where TValue : struct => Convert<TValue>(m_Value);
-            public bool ReadValueAsButton() => m_Value.magnitude >= 0.5f;
         }
     }
 }

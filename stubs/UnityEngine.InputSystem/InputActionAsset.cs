@@ -8,7 +8,6 @@ namespace UnityEngine.InputSystem
     {
         [NonSerialized] internal readonly List<InputActionMap> m_Maps = new List<InputActionMap>();
 
-        public IReadOnlyList<InputActionMap> actionMaps => m_Maps;
         public bool enabled => m_Maps.Exists(m => m.enabled);
 
         public InputActionMap FindActionMap(string nameOrId, bool throwIfNotFound = false)

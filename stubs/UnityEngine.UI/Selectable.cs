@@ -7,7 +7,6 @@ namespace UnityEngine.UI
 {
     public partial class Selectable : MonoBehaviour
     {
-        public bool interactable = true;
     }
 
     public partial class Button : Selectable

@@ -29,8 +29,6 @@ namespace UnityEngine
 
         sealed class LayerRun
         {
-            public string name;
-            public float weight;
             public List<StateRun> states = new List<StateRun>();
             public StateRun current;
             public float time;
@@ -48,8 +46,6 @@ namespace UnityEngine
                 if (runLayers != null) Bind();
             }
         }
-
-        public int layerCount => runLayers?.Count ?? 0;
 
         // Any stable hash: the same string always gives the same value ("Layer.State" and bare names alike).
         public static int StringToHash(string name)
@@ -91,7 +87,7 @@ namespace UnityEngine
             for (int i = 0; i < m_Controller.layers.Count; i++)
             {
                 var layer = m_Controller.layers[i];
-                var run = new LayerRun { name = layer.name, weight = i == 0 ? 1 : layer.defaultWeight };
+                var run = new LayerRun();
                 if (layer.states != null)
                     foreach (var s in layer.states)
                     {
@@ -237,25 +233,6 @@ namespace UnityEngine
         {
             if (runLayers == null || layerIndex < 0 || layerIndex >= runLayers.Count) return default;
             return Info(runLayers[layerIndex]);
-        }
-
-        public int GetLayerIndex(string layerName)
-        {
-            if (runLayers != null)
-                for (int i = 0; i < runLayers.Count; i++)
-                    if (runLayers[i].name == layerName) return i;
-            return -1;
-        }
-
-        public string GetLayerName(int layerIndex) =>
-            runLayers != null && layerIndex >= 0 && layerIndex < runLayers.Count ? runLayers[layerIndex].name : null;
-
-        public float GetLayerWeight(int layerIndex) =>
-            runLayers != null && layerIndex >= 0 && layerIndex < runLayers.Count ? runLayers[layerIndex].weight : 0;
-
-        public void SetLayerWeight(int layerIndex, float weight)
-        {
-            if (runLayers != null && layerIndex >= 0 && layerIndex < runLayers.Count) runLayers[layerIndex].weight = weight;
         }
 
         // Parameters: by name or by StringToHash(name). Names the controller does not list are kept as well.

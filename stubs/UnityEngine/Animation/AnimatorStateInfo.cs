@@ -24,7 +24,6 @@ namespace UnityEngine
         public float normalizedTime => m_NormalizedTime;
         public float length => m_Length;
         public float speed => m_Speed;
-        public float speedMultiplier => 1;
         public bool loop => m_Loop;
 
         public bool IsName(string name)

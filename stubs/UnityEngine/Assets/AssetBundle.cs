@@ -55,8 +55,5 @@ namespace UnityEngine
             string file = Files().FirstOrDefault(f => string.Equals(Path.GetFileNameWithoutExtension(f), Path.GetFileNameWithoutExtension(name), StringComparison.OrdinalIgnoreCase));
             return file == null ? null : AssetLoader.LoadFile(file, type);
         }
-
-        // Loaded assets stay cached (they are immutable data): nothing to free.
-        public void Unload(bool unloadAllLoadedObjects) { }
     }
 }

@@ -40,8 +40,6 @@ namespace UnityEngine
             return JsonConvert.DeserializeObject(json, type, Settings);
         }
 
-        public static void FromJsonOverwrite(string json, object objectToOverwrite) => JsonConvert.PopulateObject(json, objectToOverwrite, Settings);
-
         sealed class UnityFieldResolver : DefaultContractResolver
         {
             protected override List<MemberInfo> GetSerializableMembers(Type objectType)

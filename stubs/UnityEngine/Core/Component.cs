@@ -68,8 +68,6 @@ namespace UnityEngine
                 if (owner != null) Lifecycle.RefreshComponent(this);
             }
         }
-
-        public bool isActiveAndEnabled => enabledField && owner != null && owner.activeInHierarchy;
     }
 
     public partial class MonoBehaviour : Behaviour
@@ -87,11 +85,7 @@ namespace UnityEngine
 
         public void StopCoroutine(IEnumerator routine) => Coroutines.Stop(this, routine);
 
-        public void StopAllCoroutines() => Coroutines.StopAll(this);
-
         public void Invoke(string methodName, float time) => Invokes.Add(this, methodName, time, -1f);
-
-        public void InvokeRepeating(string methodName, float time, float repeatRate) => Invokes.Add(this, methodName, time, repeatRate);
 
         public void CancelInvoke() => Invokes.Cancel(this, null);
 

@@ -11,19 +11,13 @@ namespace UnityEngine
 
         public static void Log(object message, Object context) => Log(message);
 
-        public static void LogFormat(string format, params object[] args) => Log(string.Format(format, args));
-
         public static void LogWarning(object message) => EngineHost.Log("[warn] " + Text(message));
 
         public static void LogWarning(object message, Object context) => LogWarning(message);
 
-        public static void LogWarningFormat(string format, params object[] args) => LogWarning(string.Format(format, args));
-
         public static void LogError(object message) => EngineHost.Log("[error] " + Text(message));
 
         public static void LogError(object message, Object context) => LogError(message);
-
-        public static void LogErrorFormat(string format, params object[] args) => LogError(string.Format(format, args));
 
         public static void LogException(Exception exception) => EngineHost.Log("[exception] " + exception.GetType().Name + ": " + exception.Message);
 

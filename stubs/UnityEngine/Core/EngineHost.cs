@@ -82,7 +82,6 @@ namespace UnityEngine
                 if (!go.destroyed && go.transform.parentField == null && !go.dontDestroyOnLoad) Lifecycle.DestroyNow(go);
             Lifecycle.ProcessDestroys();
             ActiveScene = name;
-            Time.levelLoadTime = Time.timeField;
             Log("[scene] " + name);
             SceneBuilder?.Invoke(name);
             OnSceneLoaded?.Invoke(name);

@@ -10,9 +10,5 @@ namespace UnityEngine
         public static void DrawLine(Vector3 from, Vector3 to) { }
 
         public static void DrawWireSphere(Vector3 center, float radius) { }
-
-        public static void DrawSphere(Vector3 center, float radius) { }
-
-        public static void DrawWireCube(Vector3 center, Vector3 size) { }
     }
 }

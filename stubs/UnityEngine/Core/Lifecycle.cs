@@ -41,17 +41,6 @@ namespace UnityEngine
             return list;
         }
 
-        internal static int RootIndex(GameObject go)
-        {
-            int i = 0;
-            foreach (GameObject o in objects)
-            {
-                if (ReferenceEquals(o, go)) return i;
-                if (Live(o) && o.transform.parentField == null) i++;
-            }
-            return 0;
-        }
-
         internal static IEnumerable<Object> FindAll(Type type, bool includeInactive)
         {
             if (type == typeof(GameObject))

@@ -7,10 +7,6 @@ namespace UnityEngine.SceneManagement
         internal string sceneName;
 
         public string name => sceneName;
-
-        public bool isLoaded => sceneName != null;
-
-        public bool IsValid() => sceneName != null;
     }
 
     public partial class SceneManager

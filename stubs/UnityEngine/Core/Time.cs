@@ -3,7 +3,7 @@ namespace UnityEngine
 {
     public partial class Time
     {
-        internal static float timeField, deltaField, unscaledTimeField, unscaledDeltaField, fixedTimeField, levelLoadTime;
+        internal static float timeField, deltaField, unscaledTimeField, unscaledDeltaField, fixedTimeField;
         internal static int frameCountField;
         internal static bool inFixedStep;
         static float scale = 1f;
@@ -11,7 +11,7 @@ namespace UnityEngine
 
         static void ResetForHost()
         {
-            timeField = deltaField = unscaledTimeField = unscaledDeltaField = fixedTimeField = levelLoadTime = 0f;
+            timeField = deltaField = unscaledTimeField = unscaledDeltaField = fixedTimeField = 0f;
             frameCountField = 0;
             inFixedStep = false;
             scale = 1f;
@@ -28,10 +28,6 @@ namespace UnityEngine
         public static float unscaledTime => unscaledTimeField;
 
         public static float realtimeSinceStartup => unscaledTimeField;
-
-        public static float fixedTime => fixedTimeField;
-
-        public static float timeSinceLevelLoad => timeField - levelLoadTime;
 
         public static int frameCount => frameCountField;
 

@@ -89,8 +89,6 @@ namespace UnityEngine
             }
         }
 
-        public Matrix4x4 worldToLocalMatrix => localToWorldMatrix.inverse;
-
         public Vector3 TransformPoint(Vector3 p)
         {
             Vector3 inParent = localPositionField + localRotationField * Vector3.Scale(localScaleField, p);
@@ -111,12 +109,6 @@ namespace UnityEngine
         static float Div(float a, float b) => b == 0f ? 0f : a / b;
 
         public Vector3 TransformDirection(Vector3 d) => rotation * d;
-
-        public Vector3 InverseTransformDirection(Vector3 d) => Quaternion.Inverse(rotation) * d;
-
-        public Vector3 TransformVector(Vector3 v) => TransformPoint(v) - TransformPoint(Vector3.zero);
-
-        public Vector3 InverseTransformVector(Vector3 v) => InverseTransformPoint(v) - InverseTransformPoint(Vector3.zero);
 
         // ---- movement ----
 
@@ -149,12 +141,6 @@ namespace UnityEngine
             Quaternion q = Quaternion.AngleAxis(angle, axis);
             if (relativeTo == Space.Self) localRotationField = localRotationField * q;
             else rotation = q * rotation;
-        }
-
-        public void SetPositionAndRotation(Vector3 position, Quaternion rotation)
-        {
-            this.position = position;
-            this.rotation = rotation;
         }
 
         // ---- hierarchy ----
@@ -203,11 +189,6 @@ namespace UnityEngine
             if (!owner.isAsset) Lifecycle.RefreshTree(owner);
         }
 
-        public void DetachChildren()
-        {
-            foreach (Transform c in children.ToArray()) c.SetParent(null, true);
-        }
-
         public Transform Find(string n)
         {
             Transform t = this;
@@ -222,15 +203,6 @@ namespace UnityEngine
             return t;
         }
 
-        public bool IsChildOf(Transform p)
-        {
-            for (Transform t = this; t != null; t = t.parentField)
-                if (ReferenceEquals(t, p)) return true;
-            return false;
-        }
-
-        public int GetSiblingIndex() => parentField == null ? Lifecycle.RootIndex(owner) : parentField.children.IndexOf(this);
-
         public void SetSiblingIndex(int index)
         {
             if (parentField == null) return;
@@ -238,10 +210,6 @@ namespace UnityEngine
             list.Remove(this);
             list.Insert(Math.Max(0, Math.Min(index, list.Count)), this);
         }
-
-        public void SetAsFirstSibling() => SetSiblingIndex(0);
-
-        public void SetAsLastSibling() => SetSiblingIndex(int.MaxValue);
 
         public IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
     }

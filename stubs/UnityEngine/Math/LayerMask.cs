@@ -48,8 +48,6 @@ namespace UnityEngine
         // Called by EngineHost.Reset: the table is read again on next use (the host may change AssetsPath).
         static void ResetForHost() { names = null; }
 
-        public static string LayerToName(int layer) => layer >= 0 && layer < 32 ? Names[layer] : "";
-
         public static int NameToLayer(string layerName)
         {
             if (string.IsNullOrEmpty(layerName)) return -1;

@@ -50,16 +50,6 @@ namespace UnityEngine
             return (int)(minInclusive - (long)(NextUInt() % (uint)((long)minInclusive - maxExclusive)));
         }
 
-        public static Vector2 insideUnitCircle
-        {
-            get
-            {
-                float angle = Range(0f, 2f * Mathf.PI);
-                float r = (float)Math.Sqrt(value);
-                return new Vector2(r * (float)Math.Cos(angle), r * (float)Math.Sin(angle));
-            }
-        }
-
         public static Vector3 onUnitSphere
         {
             get
@@ -70,8 +60,6 @@ namespace UnityEngine
                 return new Vector3(r * (float)Math.Cos(angle), r * (float)Math.Sin(angle), z);
             }
         }
-
-        public static Vector3 insideUnitSphere => onUnitSphere * (float)Math.Pow(value, 1.0 / 3.0);
 
         public static Quaternion rotation => Quaternion.Euler(Range(0f, 360f), Range(0f, 360f), Range(0f, 360f));
     }

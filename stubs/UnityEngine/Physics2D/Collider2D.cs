@@ -10,7 +10,6 @@ namespace UnityEngine
     public partial class PhysicsMaterial2D : Object
     {
         public float friction = 0.4f;
-        public float bounciness;
 
         public PhysicsMaterial2D() { }
         public PhysicsMaterial2D(string name) { this.name = name; }
@@ -36,8 +35,6 @@ namespace UnityEngine
         public bool isTrigger;
         public Vector2 offset;
         public PhysicsMaterial2D sharedMaterial;
-        public bool usedByEffector;
-        public float density = 1f;
 
         [NonSerialized] internal Rigidbody2D stepBody;      // attached body during a simulation step
         [NonSerialized] internal Shape2D stepShape;         // world shape during a simulation step
@@ -135,7 +132,6 @@ namespace UnityEngine
     {
         public Vector2 size = Vector2.one;
         public float edgeRadius;
-        public bool autoTiling;
 
         internal override Shape2D WorldShape() => BoxShape(size, edgeRadius);
     }
@@ -176,19 +172,6 @@ namespace UnityEngine
         }
 
         public Vector2[] GetPath(int index) => index == 0 ? points : extraPaths[index - 1];
-
-        public void SetPath(int index, Vector2[] path)
-        {
-            if (index == 0) points = path;
-            else { if (index >= pathCount) pathCount = index + 1; extraPaths[index - 1] = path; }
-        }
-
-        public int GetTotalPointCount()
-        {
-            int n = 0;
-            for (int i = 0; i < pathCount; i++) n += GetPath(i)?.Length ?? 0;
-            return n;
-        }
 
         // The polygon counts as the box around its points.
         internal override Shape2D WorldShape()

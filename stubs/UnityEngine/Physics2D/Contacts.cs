@@ -1,5 +1,4 @@
 // Stand-in for the engine's (Unity's) 2D query and contact results: RaycastHit2D, Collision2D, ContactPoint2D.
-using System;
 
 namespace UnityEngine
 {
@@ -22,9 +21,7 @@ namespace UnityEngine
     {
         public Vector2 point;
         public Vector2 normal;
-        public float separation;
         public Vector2 relativeVelocity;
-        public float normalImpulse;
         public Collider2D collider;
         public Collider2D otherCollider;
 
@@ -47,15 +44,5 @@ namespace UnityEngine
         public GameObject gameObject => collider != null ? collider.gameObject : null;
         public Transform transform => collider != null ? collider.transform : null;
         public ContactPoint2D[] contacts => (ContactPoint2D[])contactPoints.Clone();
-        public int contactCount => contactPoints.Length;
-
-        public ContactPoint2D GetContact(int index) => contactPoints[index];
-
-        public int GetContacts(ContactPoint2D[] contacts)
-        {
-            int n = Math.Min(contacts.Length, contactPoints.Length);
-            Array.Copy(contactPoints, contacts, n);
-            return n;
-        }
     }
 }

@@ -19,10 +19,4 @@ namespace UnityEngine
     }
 
     public enum CapsuleDirection2D { Vertical = 0, Horizontal = 1 }
-
-    public enum RigidbodyInterpolation2D { None = 0, Interpolate = 1, Extrapolate = 2 }
-
-    public enum CollisionDetectionMode2D { Discrete = 0, Continuous = 1 }
-
-    public enum RigidbodySleepMode2D { NeverSleep = 0, StartAwake = 1, StartAsleep = 2 }
 }

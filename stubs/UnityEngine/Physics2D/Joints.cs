@@ -6,9 +6,6 @@ namespace UnityEngine
     public partial class Joint2D : Behaviour
     {
         public Rigidbody2D connectedBody;
-        public bool enableCollision;
-        public float breakForce = float.PositiveInfinity;
-        public float breakTorque = float.PositiveInfinity;
 
         public Rigidbody2D attachedRigidbody => GetComponent<Rigidbody2D>();
     }
@@ -29,8 +26,6 @@ namespace UnityEngine
 
     public partial class HingeJoint2D : AnchoredJoint2D
     {
-        public bool useLimits;
-        public bool useMotor;
         public JointAngleLimits2D limits;
     }
 }

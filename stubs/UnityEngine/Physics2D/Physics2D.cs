@@ -26,8 +26,6 @@ namespace UnityEngine
         public static bool queriesHitTriggers = true;
         public static bool queriesStartInColliders = true;
         public static bool callbacksOnDisable = true;
-        public static bool autoSyncTransforms = true;
-        public static float defaultContactOffset = ContactSkin;
 
         static readonly List<Collider2D> colliders = new List<Collider2D>();
         static readonly HashSet<Collider2D> colliderSet = new HashSet<Collider2D>();
@@ -131,9 +129,6 @@ namespace UnityEngine
             if (ignore) ignoredPairs.Add(key); else ignoredPairs.Remove(key);
         }
 
-        public static bool GetIgnoreCollision(Collider2D collider1, Collider2D collider2) =>
-            collider1 != null && collider2 != null && ignoredPairs.Contains(PairKey(collider1, collider2));
-
         public static void IgnoreLayerCollision(int layer1, int layer2, bool ignore = true)
         {
             EnsureSettings();
@@ -147,20 +142,6 @@ namespace UnityEngine
                 layerCollisionMasks[layer1] |= 1 << layer2;
                 layerCollisionMasks[layer2] |= 1 << layer1;
             }
-        }
-
-        public static bool GetIgnoreLayerCollision(int layer1, int layer2)
-        {
-            EnsureSettings();
-            return (layerCollisionMasks[layer1] & (1 << layer2)) == 0;
-        }
-
-        public static int GetLayerCollisionMask(int layer) { EnsureSettings(); return layerCollisionMasks[layer]; }
-
-        public static void SetLayerCollisionMask(int layer, int layerMask)
-        {
-            EnsureSettings();
-            for (int other = 0; other < 32; other++) IgnoreLayerCollision(layer, other, (layerMask & (1 << other)) == 0);
         }
 
         static bool PairAllowed(Collider2D a, Collider2D b) =>
@@ -330,55 +311,19 @@ namespace UnityEngine
             return n;
         }
 
-        static Shape2D BoxQuery(Vector2 point, Vector2 size, float angle)
-        {
-            Vector2 half = new Vector2(Math.Abs(size.x) / 2f, Math.Abs(size.y) / 2f);
-            if ((((int)Math.Round(angle / 90f) % 4 + 4) % 4) % 2 == 1) half = new Vector2(half.y, half.x);
-            return Shape2D.Box(point, half);
-        }
-
         static Shape2D AreaQuery(Vector2 a, Vector2 b) => Shape2D.Box((a + b) / 2f, new Vector2(Math.Abs(a.x - b.x) / 2f, Math.Abs(a.y - b.y) / 2f));
 
         public static Collider2D[] OverlapCircleAll(Vector2 point, float radius, int layerMask = DefaultRaycastLayers,
             float minDepth = float.NegativeInfinity, float maxDepth = float.PositiveInfinity) =>
             Overlapping(Shape2D.Circle(point, radius), layerMask, minDepth, maxDepth).ToArray();
 
-        public static Collider2D OverlapCircle(Vector2 point, float radius, int layerMask = DefaultRaycastLayers,
-            float minDepth = float.NegativeInfinity, float maxDepth = float.PositiveInfinity)
-        {
-            List<Collider2D> found = Overlapping(Shape2D.Circle(point, radius), layerMask, minDepth, maxDepth);
-            return found.Count > 0 ? found[0] : null;
-        }
-
         public static int OverlapCircleNonAlloc(Vector2 point, float radius, Collider2D[] results, int layerMask = DefaultRaycastLayers,
             float minDepth = float.NegativeInfinity, float maxDepth = float.PositiveInfinity) =>
             CopyInto(Overlapping(Shape2D.Circle(point, radius), layerMask, minDepth, maxDepth), results);
 
-        public static Collider2D[] OverlapBoxAll(Vector2 point, Vector2 size, float angle, int layerMask = DefaultRaycastLayers,
-            float minDepth = float.NegativeInfinity, float maxDepth = float.PositiveInfinity) =>
-            Overlapping(BoxQuery(point, size, angle), layerMask, minDepth, maxDepth).ToArray();
-
-        public static Collider2D OverlapBox(Vector2 point, Vector2 size, float angle, int layerMask = DefaultRaycastLayers,
-            float minDepth = float.NegativeInfinity, float maxDepth = float.PositiveInfinity)
-        {
-            List<Collider2D> found = Overlapping(BoxQuery(point, size, angle), layerMask, minDepth, maxDepth);
-            return found.Count > 0 ? found[0] : null;
-        }
-
-        public static int OverlapBoxNonAlloc(Vector2 point, Vector2 size, float angle, Collider2D[] results, int layerMask = DefaultRaycastLayers,
-            float minDepth = float.NegativeInfinity, float maxDepth = float.PositiveInfinity) =>
-            CopyInto(Overlapping(BoxQuery(point, size, angle), layerMask, minDepth, maxDepth), results);
-
         public static Collider2D[] OverlapAreaAll(Vector2 pointA, Vector2 pointB, int layerMask = DefaultRaycastLayers,
             float minDepth = float.NegativeInfinity, float maxDepth = float.PositiveInfinity) =>
             Overlapping(AreaQuery(pointA, pointB), layerMask, minDepth, maxDepth).ToArray();
-
-        public static Collider2D OverlapArea(Vector2 pointA, Vector2 pointB, int layerMask = DefaultRaycastLayers,
-            float minDepth = float.NegativeInfinity, float maxDepth = float.PositiveInfinity)
-        {
-            List<Collider2D> found = Overlapping(AreaQuery(pointA, pointB), layerMask, minDepth, maxDepth);
-            return found.Count > 0 ? found[0] : null;
-        }
 
         public static Collider2D[] OverlapPointAll(Vector2 point, int layerMask = DefaultRaycastLayers,
             float minDepth = float.NegativeInfinity, float maxDepth = float.PositiveInfinity)
@@ -428,19 +373,6 @@ namespace UnityEngine
             RaycastHit2D[] hits = RaycastAll(origin, direction, distance, layerMask, minDepth, maxDepth);
             return hits.Length > 0 ? hits[0] : default;
         }
-
-        public static int RaycastNonAlloc(Vector2 origin, Vector2 direction, RaycastHit2D[] results, float distance = float.PositiveInfinity,
-            int layerMask = DefaultRaycastLayers, float minDepth = float.NegativeInfinity, float maxDepth = float.PositiveInfinity)
-        {
-            RaycastHit2D[] hits = RaycastAll(origin, direction, distance, layerMask, minDepth, maxDepth);
-            int n = Math.Min(hits.Length, results.Length);
-            Array.Copy(hits, results, n);
-            return n;
-        }
-
-        public static RaycastHit2D Linecast(Vector2 start, Vector2 end, int layerMask = DefaultRaycastLayers,
-            float minDepth = float.NegativeInfinity, float maxDepth = float.PositiveInfinity) =>
-            Raycast(start, end - start, (end - start).magnitude, layerMask, minDepth, maxDepth);
 
         // ---------------------------------------------------------------- touching (from the last step's contacts)
 

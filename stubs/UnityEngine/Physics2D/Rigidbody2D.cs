@@ -1,7 +1,6 @@
 // Stand-in for the engine's (Unity's) Rigidbody2D: a plain body that Physics2D.Simulate moves each fixed step
 // (dynamic: gravity, forces, impulses, damping, angular velocity; kinematic: its velocity only; static: never).
 using System;
-using System.Collections.Generic;
 
 namespace UnityEngine
 {
@@ -14,12 +13,7 @@ namespace UnityEngine
         public float angularDrag = 0.05f;
         public RigidbodyConstraints2D constraints;
         public bool simulated = true;
-        public bool useAutoMass;
-        public bool useFullKinematicContacts;
         public PhysicsMaterial2D sharedMaterial;
-        public RigidbodyInterpolation2D interpolation;
-        public CollisionDetectionMode2D collisionDetectionMode;
-        public RigidbodySleepMode2D sleepMode = RigidbodySleepMode2D.StartAwake;
         public Vector2 centerOfMass;
 
         [NonSerialized] public Vector2 velocity;
@@ -35,20 +29,10 @@ namespace UnityEngine
         [NonSerialized] internal bool hasLastStepPosition;
         [NonSerialized] internal Vector2 lastStepPosition;   // where the last step left it
 
-        public Vector2 linearVelocity { get => velocity; set => velocity = value; }
-        public float linearDamping { get => drag; set => drag = value; }
-        public float angularDamping { get => angularDrag; set => angularDrag = value; }
-
         public bool isKinematic
         {
             get => bodyType == RigidbodyType2D.Kinematic;
             set => bodyType = value ? RigidbodyType2D.Kinematic : RigidbodyType2D.Dynamic;
-        }
-
-        public bool freezeRotation
-        {
-            get => (constraints & RigidbodyConstraints2D.FreezeRotation) != 0;
-            set => constraints = value ? constraints | RigidbodyConstraints2D.FreezeRotation : constraints & ~RigidbodyConstraints2D.FreezeRotation;
         }
 
         public Vector2 position
@@ -63,8 +47,6 @@ namespace UnityEngine
             get => transform.eulerAngles.z;
             set { Vector3 e = transform.eulerAngles; transform.eulerAngles = new Vector3(e.x, e.y, value); }
         }
-
-        public Vector2 worldCenterOfMass => position + centerOfMass;
 
         public float inertia
         {
@@ -88,11 +70,6 @@ namespace UnityEngine
             else pendingForce += force;
         }
 
-        public void AddRelativeForce(Vector2 relativeForce, ForceMode2D mode = ForceMode2D.Force) =>
-            AddForce(transform.TransformDirection(relativeForce), mode);
-
-        public void AddForceAtPosition(Vector2 force, Vector2 position, ForceMode2D mode = ForceMode2D.Force) => AddForce(force, mode);
-
         public void AddTorque(float torque) => AddTorque(torque, ForceMode2D.Force);
 
         public void AddTorque(float torque, ForceMode2D mode)
@@ -103,12 +80,6 @@ namespace UnityEngine
             else pendingTorque += torque;
         }
 
-        public void MovePosition(Vector2 position)
-        {
-            hasMovePosition = true;
-            movePositionTarget = position;
-        }
-
         public void MoveRotation(float angle)
         {
             hasMoveRotation = true;
@@ -117,25 +88,8 @@ namespace UnityEngine
 
         public void MoveRotation(Quaternion rotation) => MoveRotation(rotation.eulerAngles.z);
 
-        public void Sleep() { sleeping = true; }
-        public void WakeUp() { sleeping = false; }
-        public bool IsSleeping() => sleeping;
-        public bool IsAwake() => !sleeping;
-
-        public Vector2 GetPoint(Vector2 point) => transform.InverseTransformPoint(point);
-        public Vector2 GetRelativePoint(Vector2 relativePoint) => transform.TransformPoint(relativePoint);
-        public Vector2 GetPointVelocity(Vector2 point) => velocity;
-
         public bool IsTouching(Collider2D collider) => Physics2D.BodyTouches(this, collider, Physics2D.AllLayers);
         public bool IsTouchingLayers(int layerMask = Physics2D.AllLayers) => Physics2D.BodyTouches(this, null, layerMask);
-
-        public int GetAttachedColliders(List<Collider2D> results)
-        {
-            results.Clear();
-            foreach (Collider2D c in GetComponentsInChildren<Collider2D>())
-                if (c.FindBody() == this) results.Add(c);
-            return results.Count;
-        }
 
         void Awake() { Physics2D.Register(this); }
         void OnEnable() { Physics2D.Register(this); }

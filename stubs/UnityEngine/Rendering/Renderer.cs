@@ -35,12 +35,6 @@ namespace UnityEngine
         }
 
         public bool enabled { get => m_Enabled; set => m_Enabled = value; }
-
-        public string sortingLayerName
-        {
-            get => SortingLayer.IDToName(sortingLayerID);
-            set => sortingLayerID = SortingLayer.NameToID(value);
-        }
     }
 
     public partial class SpriteRenderer : Renderer
