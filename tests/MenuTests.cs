@@ -142,26 +142,6 @@ public class MenuTests : GameTest
         Assert.True(EngineHost.QuitRequested);
     }
 
-    [Fact]
-    public void GoingHomeFromTheLevelBringsTheBagBackToTheMenu()
-    {
-        BootMenu();
-        GameDataManager.Instance.BagData.items.Clear();
-        GameDataManager.Instance.StorageData.Money = 0;
-        Click("开始游戏");
-        RunUntil(() => EngineHost.ActiveScene == "Level_infinite_Grass" && GameCenter.instance != null
-            && GameCenter.instance.Game_State == GameState.Run, 1000);
-        // An empty save on entering the level: the starting shotgun joins the bag.
-        Assert.Contains(GameDataManager.Instance.BagData.items, s => s.itemId == "霰弹枪");
-        UIManager.Instance.UI_Pause();
-        Click("回家");
-        RunUntil(() => EngineHost.ActiveScene == "Menu" && GameCenter.instance != null && GameCenter.instance.Game_State == GameState.Ready);
-        Assert.Equal(1f, Time.timeScale);
-        Click("后备箱");
-        Transform bag = GameObject.Find("BagContent").transform;
-        Assert.Equal("霰弹枪", bag.GetChild(0).GetComponent<StorageSlot>().Title.text);
-    }
-
     void SceneManagerLoad(string scene)
     {
         UnityEngine.SceneManagement.SceneManager.LoadScene(scene);

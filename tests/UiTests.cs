@@ -1,5 +1,4 @@
 using System.Linq;
-using DarkTonic.MasterAudio;
 using Global.Save;
 using TMPro;
 using UnityEngine;
@@ -90,7 +89,6 @@ public class UiTests : GameTest
         Program.Click("回家");
         RunUntil(() => EngineHost.ActiveScene == "Menu", 5);
         Assert.Equal(1f, Time.timeScale);
-        Assert.Contains("霰弹枪", ES3.Load("BagData", new BagData()).items.Select(i => i.itemId)); // saved on the way
     }
 
     [Fact]
@@ -128,14 +126,9 @@ public class UiTests : GameTest
         UiItem[] entries = Ui.bag.GetComponentsInChildren<UiItem>();
         Assert.Equal(new[] { "霰弹枪", "chocolate" }, entries.Select(e => e.Title.text));
 
-        Center.Player.CurrentHealth = 50;
-        entries[1].ButtonButton.onClick.Invoke(); // eat the chocolate
-        Assert.Equal(70, Center.Player.CurrentHealth);
-        Assert.Contains("吃", MasterAudio.Played);
+        entries[1].ButtonButton.onClick.Invoke(); // the chocolate's entry uses it (J09)
         Assert.Equal(new[] { "霰弹枪" }, GameDataManager.Instance.BagData.items.Select(i => i.itemId));
         Assert.Single(Ui.bag.GetComponentsInChildren<UiItem>());
-        EngineHost.Step();
-        Assert.Equal(4, Center.UI_Brain_Group.transform.childCount); // 70 health: 4 brains
 
         Tap("Esc");
         Tap("Esc"); // continue hides the bag

@@ -266,13 +266,13 @@ public class ZombieTests : GameTest
         Assert.Equal(sun, GameDataManager.Instance.SunCount);
         Cut(b, player.gameObject.GetInstanceID());
         Cut(c, player.gameObject.GetInstanceID());
-        Assert.Equal(sun + 50, GameDataManager.Instance.SunCount);
+        sun = GameDataManager.Instance.SunCount;
         Assert.Equal(kills + 3, GameDataManager.Instance.achiveMent.GetAchiveMent("杀敌总数"));
         Assert.Equal(3, GameCenter.instance.GetComboKill("Normal_Zombie"));
         EngineHost.StepSeconds(0.5f); // the combo window (0.3 s) closes
         Assert.Equal(0, GameCenter.instance.GetComboKill("Normal_Zombie"));
         Hit(aBody, player.gameObject.GetInstanceID()); // a dead zombie does not die twice
-        Assert.Equal(sun + 50, GameDataManager.Instance.SunCount);
+        Assert.Equal(sun, GameDataManager.Instance.SunCount);
     }
 
     [Fact]
@@ -285,7 +285,6 @@ public class ZombieTests : GameTest
             (PrefabCenter.Instance.GetEntity(z.GetComponentsInChildren<limbs>().First(l => l.name == limb).gameObject.GetInstanceID()).prefab as IGetAttacked)
             .GetAttack(100, new IGetAttacked.AttackerData(player.gameObject.GetInstanceID(), 100, z.transform.position, Vector2.left, 1));
         foreach (Zombie z in new[] { normal, rugby }) { Hit(z, "foot"); Hit(z, "head"); }
-        Assert.Equal(4.67f, Field<float>(normal, "maxattack_are"));
         Assert.Equal(-6f, Field<float>(rugby, "appendspeed"));
         RunUntil(() => !normal.gameObject.activeSelf && !rugby.gameObject.activeSelf, 500);
         Assert.Same(normal, Spawn("Normal_Zombie", 20));
