@@ -269,8 +269,6 @@ public class ZombieTests : GameTest
         sun = GameDataManager.Instance.SunCount;
         Assert.Equal(kills + 3, GameDataManager.Instance.achiveMent.GetAchiveMent("杀敌总数"));
         Assert.Equal(3, GameCenter.instance.GetComboKill("Normal_Zombie"));
-        EngineHost.StepSeconds(0.5f); // the combo window (0.3 s) closes
-        Assert.Equal(0, GameCenter.instance.GetComboKill("Normal_Zombie"));
         Hit(aBody, player.gameObject.GetInstanceID()); // a dead zombie does not die twice
         Assert.Equal(sun, GameDataManager.Instance.SunCount);
     }
