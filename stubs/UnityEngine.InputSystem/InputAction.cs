@@ -31,10 +31,8 @@ namespace UnityEngine.InputSystem
         }
 
         public string name => m_Name;
-        public InputActionType type => m_Type;
         public InputActionMap actionMap => m_Map;
         public bool enabled => m_Phase != InputActionPhase.Disabled;
-        public InputActionPhase phase => m_Phase;
         internal string binding => m_Binding;
 
         public event Action<CallbackContext> started;
@@ -120,7 +118,7 @@ namespace UnityEngine.InputSystem
         void Fire(Action<CallbackContext> callbacks, InputActionPhase phase)
         {
             if (callbacks == null) return;
-            var context = new CallbackContext(this, phase, m_Value);
+            var context = new CallbackContext();
             foreach (Action<CallbackContext> callback in callbacks.GetInvocationList())
             {
                 try { callback(context); }
@@ -142,25 +140,6 @@ namespace UnityEngine.InputSystem
             return (TValue)result;
         }
 
-        public partial struct CallbackContext
-        {
-            readonly InputAction m_Action;
-            readonly InputActionPhase m_Phase;
-            readonly Vector2 m_Value;
-
-            internal CallbackContext(InputAction action, InputActionPhase phase, Vector2 value)
-            {
-                m_Action = action;
-                m_Phase = phase;
-                m_Value = value;
-            }
-
-            public InputAction action => m_Action;
-            public InputActionPhase phase => m_Phase;
-            public bool started => m_Phase == InputActionPhase.Started;
-            public bool performed => m_Phase == InputActionPhase.Performed;
-            public bool canceled => m_Phase == InputActionPhase.Canceled;
-            public TValue ReadValue<TValue>() where TValue : struct => Convert<TValue>(m_Value);
-        }
+        public partial struct CallbackContext { }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Input System package's InputActionMap and its setup extension methods (AddAction, AddActionMap):
+// Stand-in for the Input System package's InputActionMap and its setup extension method (AddAction):
 // not the package, a plain replacement holding named InputActions.
 using System;
 using System.Collections.Generic;
@@ -9,7 +9,6 @@ namespace UnityEngine.InputSystem
     {
         readonly string m_Name;
         internal readonly List<InputAction> m_Actions = new List<InputAction>();
-        internal InputActionAsset m_Asset;
 
         public InputActionMap(string name = null)
         {
@@ -17,12 +16,7 @@ namespace UnityEngine.InputSystem
         }
 
         public string name => m_Name;
-        public InputActionAsset asset => m_Asset;
-        public IReadOnlyList<InputAction> actions => m_Actions;
         public bool enabled => m_Actions.Exists(a => a.enabled);
-
-        public InputAction this[string actionNameOrId] =>
-            FindAction(actionNameOrId) ?? throw new KeyNotFoundException($"Cannot find action '{actionNameOrId}' in '{this}'");
 
         public InputAction FindAction(string actionNameOrId, bool throwIfNotFound = false)
         {
@@ -44,7 +38,7 @@ namespace UnityEngine.InputSystem
 
         public void Dispose() => Disable();
 
-        public override string ToString() => m_Asset != null ? m_Asset.name + ":" + m_Name : m_Name;
+        public override string ToString() => m_Name;
     }
 
     public static partial class InputActionSetupExtensions
@@ -61,23 +55,6 @@ namespace UnityEngine.InputSystem
             var action = new InputAction(name, type, binding, interactions, processors, expectedControlLayout) { m_Map = map };
             map.m_Actions.Add(action);
             return action;
-        }
-
-        public static InputActionMap AddActionMap(this InputActionAsset asset, string name)
-        {
-            var map = new InputActionMap(name);
-            asset.AddActionMap(map);
-            return map;
-        }
-
-        public static void AddActionMap(this InputActionAsset asset, InputActionMap map)
-        {
-            if (asset == null) throw new ArgumentNullException(nameof(asset));
-            if (map == null) throw new ArgumentNullException(nameof(map));
-            if (asset.FindActionMap(map.name) != null)
-                throw new InvalidOperationException($"Cannot add action map with duplicate name '{map.name}' to asset '{asset.name}'");
-            map.m_Asset = asset;
-            asset.m_Maps.Add(map);
         }
     }
 }

@@ -26,14 +26,12 @@ namespace UnityEngine.Networking
 
         public string error { get; private set; }
 
-        public bool isDone => result != Result.InProgress;
-
         public UnityWebRequestAsyncOperation SendWebRequest()
         {
             string path = AssetBundle.LocalPath(url);
             error = path == null ? "Cannot connect to destination host" : downloadHandler?.Receive(path);
             result = error == null ? Result.Success : Result.ConnectionError;
-            return new UnityWebRequestAsyncOperation(this) { isDone = true };
+            return new UnityWebRequestAsyncOperation { isDone = true };
         }
 
         public void Dispose() { }
@@ -41,9 +39,7 @@ namespace UnityEngine.Networking
 
     public partial class UnityWebRequestAsyncOperation : AsyncOperation
     {
-        internal UnityWebRequestAsyncOperation(UnityWebRequest webRequest) { this.webRequest = webRequest; }
-
-        public UnityWebRequest webRequest { get; }
+        internal UnityWebRequestAsyncOperation() { }
     }
 
     public partial class DownloadHandler : IDisposable

@@ -17,6 +17,4 @@ namespace UnityEngine.U2D.IK
     public partial class LimbSolver2D : Solver2D { }
 
     public partial class CCDSolver2D : Solver2D { }
-
-    public partial class FabrikSolver2D : Solver2D { }
 }

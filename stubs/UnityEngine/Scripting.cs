@@ -10,8 +10,5 @@ namespace UnityEngine.Scripting
 namespace UnityEngine.Scripting.APIUpdating
 {
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Enum | AttributeTargets.Interface | AttributeTargets.Delegate)]
-    public class MovedFromAttribute : Attribute
-    {
-        public MovedFromAttribute(string sourceNamespace) { }
-    }
+    public class MovedFromAttribute : Attribute { }
 }

@@ -14,7 +14,7 @@ namespace DarkTonic.MasterAudio
         {
             Played.Add(sType);
             EngineHost.Log("[sound] " + sType);
-            return new PlaySoundResult { SoundPlayed = true };
+            return new PlaySoundResult();
         }
 
         public static PlaySoundResult PlaySound(string sType, float volumePercentage = 1f, float? pitch = null,
@@ -35,10 +35,7 @@ namespace DarkTonic.MasterAudio
         static void ResetForHost() => Played.Clear();
     }
 
-    public partial class PlaySoundResult
-    {
-        public bool SoundPlayed;
-    }
+    public partial class PlaySoundResult { }
 
     /// <summary>Marks a string field as naming a sound group (an inspector drop-down in the package).</summary>
     [AttributeUsage(AttributeTargets.Field)]

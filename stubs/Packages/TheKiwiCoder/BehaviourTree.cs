@@ -67,10 +67,9 @@ namespace TheKiwiCoder
     public partial class Context
     {
         public GameObject gameObject;
-        public Transform transform;
 
         public static Context CreateFromGameObject(GameObject gameObject) =>
-            new Context { gameObject = gameObject, transform = gameObject.transform };
+            new Context { gameObject = gameObject };
     }
 
     /// <summary>Runs its own copy of <see cref="tree"/>: cloned and bound in Start, ticked each Update while enabled.</summary>

@@ -59,45 +59,4 @@ namespace TheKiwiCoder
             }
         }
     }
-
-    /// <summary>Swaps its child's Success and Failure.</summary>
-    public partial class Inverter : DecoratorNode
-    {
-        protected override void OnStart() { }
-        protected override void OnStop() { }
-
-        protected override State OnUpdate()
-        {
-            var result = child != null ? child.Update() : State.Success;
-            if (result == State.Success) return State.Failure;
-            if (result == State.Failure) return State.Success;
-            return State.Running;
-        }
-    }
-
-    /// <summary>Turns its child's Failure into Success.</summary>
-    public partial class Succeed : DecoratorNode
-    {
-        protected override void OnStart() { }
-        protected override void OnStop() { }
-
-        protected override State OnUpdate()
-        {
-            var result = child != null ? child.Update() : State.Success;
-            return result == State.Failure ? State.Success : result;
-        }
-    }
-
-    /// <summary>Turns its child's Success into Failure.</summary>
-    public partial class Failure : DecoratorNode
-    {
-        protected override void OnStart() { }
-        protected override void OnStop() { }
-
-        protected override State OnUpdate()
-        {
-            var result = child != null ? child.Update() : State.Failure;
-            return result == State.Success ? State.Failure : result;
-        }
-    }
 }

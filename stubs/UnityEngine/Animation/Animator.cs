@@ -17,7 +17,6 @@ namespace UnityEngine
 
         [NonSerialized] List<LayerRun> runLayers;
         [NonSerialized] Dictionary<int, float> floats;
-        [NonSerialized] Dictionary<int, int> ints;
         [NonSerialized] Dictionary<int, bool> bools;
 
         sealed class StateRun
@@ -71,7 +70,6 @@ namespace UnityEngine
         void Bind()
         {
             floats = new Dictionary<int, float>();
-            ints = new Dictionary<int, int>();
             bools = new Dictionary<int, bool>();
             runLayers = new List<LayerRun>();
             if (m_Controller == null) return;
@@ -80,8 +78,7 @@ namespace UnityEngine
                 {
                     int h = StringToHash(p.name);
                     if (p.type == AnimatorControllerParameterType.Float) floats[h] = p.defaultFloat;
-                    else if (p.type == AnimatorControllerParameterType.Int) ints[h] = p.defaultInt;
-                    else bools[h] = p.defaultBool;
+                    else if (p.type != AnimatorControllerParameterType.Int) bools[h] = p.defaultBool;
                 }
             if (m_Controller.layers == null) return;
             for (int i = 0; i < m_Controller.layers.Count; i++)
@@ -118,13 +115,6 @@ namespace UnityEngine
             if (runLayers == null) return;
             if (!Goto(StringToHash(stateName), layer, normalizedTime))
                 Debug.LogWarning($"Animator.GotoState: State could not be found ({stateName}) on {name}");
-        }
-
-        public void Play(int stateNameHash, int layer = -1, float normalizedTime = float.NegativeInfinity)
-        {
-            if (runLayers == null) return;
-            if (!Goto(stateNameHash, layer, normalizedTime))
-                Debug.LogWarning($"Animator.GotoState: State could not be found ({stateNameHash}) on {name}");
         }
 
         bool Goto(int hash, int layer, float normalizedTime)
@@ -226,7 +216,7 @@ namespace UnityEngine
         {
             var s = run.current;
             if (s == null) return default;
-            return new AnimatorStateInfo(s.fullHash, s.shortHash, run.time, s.data.length, s.data.speed, s.data.loop);
+            return new AnimatorStateInfo(s.fullHash, s.shortHash, run.time, s.data.loop);
         }
 
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)
@@ -241,19 +231,7 @@ namespace UnityEngine
         public float GetFloat(string name) => GetFloat(StringToHash(name));
         public float GetFloat(int id) => floats != null && floats.TryGetValue(id, out var v) ? v : 0;
 
-        public void SetInteger(string name, int value) => SetInteger(StringToHash(name), value);
-        public void SetInteger(int id, int value) { if (ints != null) ints[id] = value; }
-        public int GetInteger(string name) => GetInteger(StringToHash(name));
-        public int GetInteger(int id) => ints != null && ints.TryGetValue(id, out var v) ? v : 0;
-
         public void SetBool(string name, bool value) => SetBool(StringToHash(name), value);
         public void SetBool(int id, bool value) { if (bools != null) bools[id] = value; }
-        public bool GetBool(string name) => GetBool(StringToHash(name));
-        public bool GetBool(int id) => bools != null && bools.TryGetValue(id, out var v) && v;
-
-        public void SetTrigger(string name) => SetBool(name, true);
-        public void SetTrigger(int id) => SetBool(id, true);
-        public void ResetTrigger(string name) => SetBool(name, false);
-        public void ResetTrigger(int id) => SetBool(id, false);
     }
 }

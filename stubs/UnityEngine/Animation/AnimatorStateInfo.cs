@@ -4,26 +4,21 @@ namespace UnityEngine
     public partial struct AnimatorStateInfo
     {
         readonly int m_FullPath, m_ShortName;
-        readonly float m_NormalizedTime, m_Length, m_Speed;
+        readonly float m_NormalizedTime;
         readonly bool m_Loop;
 
-        internal AnimatorStateInfo(int fullPath, int shortName, float normalizedTime, float length, float speed, bool loop)
+        internal AnimatorStateInfo(int fullPath, int shortName, float normalizedTime, bool loop)
         {
             m_FullPath = fullPath;
             m_ShortName = shortName;
             m_NormalizedTime = normalizedTime;
-            m_Length = length;
-            m_Speed = speed;
             m_Loop = loop;
         }
 
         public int fullPathHash => m_FullPath;
         public int shortNameHash => m_ShortName;
-        public int nameHash => m_FullPath;
         // Grows past 1 as the state goes on: the integer part counts the finished loops.
         public float normalizedTime => m_NormalizedTime;
-        public float length => m_Length;
-        public float speed => m_Speed;
         public bool loop => m_Loop;
 
         public bool IsName(string name)

@@ -2,10 +2,10 @@
 // stand-in Animator plays (layers of named states with a length, a loop flag and the state that follows).
 //
 // Asset file ("$type":"RuntimeAnimatorController"), fields:
-//   layers:     [ { name, defaultState, defaultWeight (1),
+//   layers:     [ { name, defaultState,
 //                   states: [ { name, length (seconds, 1), loop (false), next ("" = stay), speed (1),
 //                               behaviours: [ {"$type":"SomeStateMachineBehaviour","fields":{…}} ] } ] } ]
-//   parameters: [ { name, type ("Float"/"Int"/"Bool"/"Trigger"), defaultFloat, defaultInt, defaultBool } ] (optional;
+//   parameters: [ { name, type ("Float"/"Int"/"Bool"/"Trigger"), defaultFloat, defaultBool } ] (optional;
 //                 the Animator also accepts parameters that are not listed)
 // A state is played by "Layer.State" or by its bare name, e.g. "Layer1.ShotGun_Shoot" or "ShotGun_Shoot".
 using System;
@@ -23,7 +23,6 @@ namespace UnityEngine
         {
             public string name;
             public string defaultState;
-            public float defaultWeight = 1;
             public List<State> states = new List<State>();
         }
 
@@ -47,9 +46,6 @@ namespace UnityEngine
         public string name;
         public AnimatorControllerParameterType type = AnimatorControllerParameterType.Float;
         public float defaultFloat;
-        public int defaultInt;
         public bool defaultBool;
-
-        public int nameHash => Animator.StringToHash(name);
     }
 }

@@ -38,8 +38,6 @@ namespace UnityEngine
         string[] Files() => Directory.GetFiles(folder, "*.json", SearchOption.AllDirectories)
             .OrderBy(f => f, StringComparer.Ordinal).ToArray();
 
-        public Object[] LoadAllAssets() => LoadAllAssets(typeof(Object));
-
         public T[] LoadAllAssets<T>() where T : Object => LoadAllAssets(typeof(T)).Cast<T>().ToArray();
 
         public Object[] LoadAllAssets(Type type)

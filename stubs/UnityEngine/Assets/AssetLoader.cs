@@ -18,7 +18,7 @@
 // Game assembly, then other non-system assemblies, then the stand-ins.
 // Field values ("fields" of components, assets, inline objects); a name that is no settable field gives a [warn]:
 //  - numbers, strings, bools; enums by name ("A, B" for flags) or number; null.
-//  - Vector2/3/4, Vector2Int/3Int, Color ([r,g,b] or [r,g,b,a]), Color32, Rect: JSON arrays (constructor args);
+//  - Vector2/3/4, Vector2Int, Color ([r,g,b] or [r,g,b,a]), Rect: JSON arrays (constructor args);
 //    Quaternion: [x,y,z] euler degrees or [x,y,z,w]; structs may also be objects {"x":1,"y":2}.
 //  - LayerMask: an int or a list of layer names (["Ground","Player"]).
 //  - arrays and List<T>: JSON arrays. [Serializable] classes/structs: objects of their fields.

@@ -4,7 +4,5 @@ namespace UnityEngine
     public partial class AsyncOperation : YieldInstruction
     {
         public bool isDone { get; internal set; }
-
-        public float progress => isDone ? 1f : 0f;
     }
 }

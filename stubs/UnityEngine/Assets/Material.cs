@@ -5,19 +5,11 @@ namespace UnityEngine
 {
     public partial class Material : Object
     {
-        // Replaced, never changed in place, so a copy made by Instantiate or new Material(m) never shares changes.
+        // Replaced, never changed in place, so a copy made by Instantiate never shares changes.
         Dictionary<string, float> floats = new Dictionary<string, float>();
 
         internal Material() { }
 
-        public Material(Material source)
-        {
-            name = source.name;
-            floats = source.floats;
-        }
-
         public void SetFloat(string name, float value) => floats = new Dictionary<string, float>(floats) { [name] = value };
-
-        public float GetFloat(string name) => floats.TryGetValue(name, out float value) ? value : 0f;
     }
 }

@@ -1,6 +1,4 @@
 // Stand-in for the engine's (Unity's) Resources: loads "Resources/<path>" assets from the JSON data (see AssetLoader).
-using System;
-
 namespace UnityEngine
 {
     public static partial class Resources
@@ -8,7 +6,5 @@ namespace UnityEngine
         public static T Load<T>(string path) where T : Object => AssetLoader.Load("Resources/" + path, typeof(T)) as T;
 
         public static Object Load(string path) => AssetLoader.Load("Resources/" + path, typeof(Object));
-
-        public static Object Load(string path, Type systemTypeInstance) => AssetLoader.Load("Resources/" + path, systemTypeInstance);
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the engine's (Unity's) Camera: not the engine, a plain replacement with no rendering. An orthographic
 // camera looking along +z (its rotation is ignored) over the Screen; it converts between screen, viewport and world
 // points. Camera.main is the first enabled camera tagged "MainCamera".
-// Prefab data: {"type":"Camera","fields":{"orthographicSize":5,"backgroundColor":[r,g,b,a],"cullingMask":-1}}.
+// Prefab data: {"type":"Camera","fields":{"orthographicSize":5,"backgroundColor":[r,g,b,a]}}.
 using System;
 using System.Collections.Generic;
 
@@ -11,10 +11,8 @@ namespace UnityEngine
     {
         static readonly List<Camera> enabledCameras = new List<Camera>();
 
-        public bool orthographic = true;
         public float orthographicSize = 5;
         public Color backgroundColor = new Color(0.19f, 0.3f, 0.47f, 0f);
-        public int cullingMask = -1;
 
         public static Camera main
         {

@@ -27,8 +27,6 @@ namespace UnityEngine
 
         public static RuntimePlatform platform => RuntimePlatform.WindowsPlayer;
 
-        public static bool isPlaying => true;
-
         /// <summary>Asks the host to stop: prints "[quit]"; OnApplicationQuit is sent at the end of the frame.</summary>
         public static void Quit() => EngineHost.RequestQuit();
 

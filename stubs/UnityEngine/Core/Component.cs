@@ -1,7 +1,6 @@
 // Stand-in for the engine's (Unity's) component classes: not the engine, a plain replacement that lets the game run.
 using System;
 using System.Collections;
-using System.Collections.Generic;
 
 namespace UnityEngine
 {
@@ -28,30 +27,16 @@ namespace UnityEngine
             if (owner != null) owner.name = value; else base.SetObjectName(value);
         }
 
-        public bool CompareTag(string tag) => owner.CompareTag(tag);
-
         public T GetComponent<T>() => owner.GetComponent<T>();
 
-        public Component GetComponent(Type type) => owner.GetComponent(type);
-
         public bool TryGetComponent<T>(out T component) => owner.TryGetComponent(out component);
-
-        public T[] GetComponents<T>() => owner.GetComponents<T>();
-
-        public void GetComponents<T>(List<T> results) => owner.GetComponents(results);
 
         public T GetComponentInChildren<T>(bool includeInactive = false) => owner.GetComponentInChildren<T>(includeInactive);
 
         public T[] GetComponentsInChildren<T>(bool includeInactive = false) => owner.GetComponentsInChildren<T>(includeInactive);
 
-        public T GetComponentInParent<T>(bool includeInactive = false) => owner.GetComponentInParent<T>(includeInactive);
-
-        public T[] GetComponentsInParent<T>(bool includeInactive = false) => owner.GetComponentsInParent<T>(includeInactive);
-
         public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) =>
             owner.SendMessage(methodName, value, options);
-
-        public void SendMessage(string methodName, SendMessageOptions options) => owner.SendMessage(methodName, null, options);
     }
 
     public partial class Behaviour : Component
@@ -74,28 +59,9 @@ namespace UnityEngine
     {
         public Coroutine StartCoroutine(IEnumerator routine) => Coroutines.Start(this, routine);
 
-        public Coroutine StartCoroutine(string methodName, object value = null)
-        {
-            var m = Messages.FindMethod(GetType(), methodName, value == null ? 0 : 1);
-            if (m == null) { Debug.LogError("Coroutine '" + methodName + "' couldn't be started!"); return null; }
-            return StartCoroutine((IEnumerator)m.Invoke(this, value == null ? null : new[] { value }));
-        }
-
-        public void StopCoroutine(Coroutine routine) => Coroutines.Stop(this, routine);
-
-        public void StopCoroutine(IEnumerator routine) => Coroutines.Stop(this, routine);
-
-        public void Invoke(string methodName, float time) => Invokes.Add(this, methodName, time, -1f);
-
-        public void CancelInvoke() => Invokes.Cancel(this, null);
+        public void Invoke(string methodName, float time) => Invokes.Add(this, methodName, time);
 
         public void CancelInvoke(string methodName) => Invokes.Cancel(this, methodName);
-
-        public bool IsInvoking() => Invokes.IsInvoking(this, null);
-
-        public bool IsInvoking(string methodName) => Invokes.IsInvoking(this, methodName);
-
-        public static void print(object message) => Debug.Log(message);
     }
 
     public partial class ScriptableObject : Object

@@ -10,7 +10,6 @@ namespace UnityEngine
     public sealed partial class Coroutine : YieldInstruction
     {
         internal MonoBehaviour owner;
-        internal IEnumerator routine;
         internal readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
         internal bool done;
         internal object waitingOn;
@@ -30,55 +29,6 @@ namespace UnityEngine
     public sealed partial class WaitForFixedUpdate : YieldInstruction { }
 
     public sealed partial class WaitForEndOfFrame : YieldInstruction { }
-
-    public abstract partial class CustomYieldInstruction : IEnumerator
-    {
-        public abstract bool keepWaiting { get; }
-
-        public object Current => null;
-
-        public bool MoveNext() => keepWaiting;
-
-        public virtual void Reset() { }
-    }
-
-    public partial class WaitForSecondsRealtime : CustomYieldInstruction
-    {
-        float until = -1f;
-
-        public float waitTime { get; set; }
-
-        public WaitForSecondsRealtime(float time) { waitTime = time; }
-
-        public override bool keepWaiting
-        {
-            get
-            {
-                if (until < 0f) until = Time.realtimeSinceStartup + waitTime;
-                if (Time.realtimeSinceStartup + 1e-5f < until) return true;
-                until = -1f;
-                return false;
-            }
-        }
-    }
-
-    public sealed partial class WaitUntil : CustomYieldInstruction
-    {
-        readonly Func<bool> predicate;
-
-        public WaitUntil(Func<bool> predicate) { this.predicate = predicate; }
-
-        public override bool keepWaiting => !predicate();
-    }
-
-    public sealed partial class WaitWhile : CustomYieldInstruction
-    {
-        readonly Func<bool> predicate;
-
-        public WaitWhile(Func<bool> predicate) { this.predicate = predicate; }
-
-        public override bool keepWaiting => predicate();
-    }
 
     internal enum CoroutinePhase { Fixed, Update, EndOfFrame }
 
@@ -100,7 +50,7 @@ namespace UnityEngine
                 Debug.LogError("Coroutine couldn't be started because the the game object '" + owner.name + "' is inactive!");
                 return null;
             }
-            var co = new Coroutine { owner = owner, routine = routine };
+            var co = new Coroutine { owner = owner };
             co.stack.Push(routine);
             running.Add(co);
             Advance(co);
@@ -129,7 +79,7 @@ namespace UnityEngine
                     continue;
                 }
                 object y = top.Current;
-                if (y is IEnumerator inner && !(y is CustomYieldInstruction))
+                if (y is IEnumerator inner)
                 {
                     co.stack.Push(inner);
                     continue;
@@ -152,7 +102,6 @@ namespace UnityEngine
             switch (co.waitingOn)
             {
                 case WaitForSeconds _: return Time.timeField + 1e-5f >= co.resumeTime;
-                case CustomYieldInstruction c: return !c.keepWaiting;
                 case AsyncOperation op: return op.isDone;
                 case Coroutine other: return other.done;
                 default: return true;
@@ -178,17 +127,6 @@ namespace UnityEngine
             running.RemoveAll(c => c.done);
         }
 
-        internal static void Stop(MonoBehaviour owner, Coroutine co)
-        {
-            if (co != null && ReferenceEquals(co.owner, owner)) co.done = true;
-        }
-
-        internal static void Stop(MonoBehaviour owner, IEnumerator routine)
-        {
-            foreach (Coroutine co in running)
-                if (ReferenceEquals(co.owner, owner) && ReferenceEquals(co.routine, routine)) co.done = true;
-        }
-
         internal static void StopAll(MonoBehaviour owner)
         {
             foreach (Coroutine co in running)
@@ -202,7 +140,7 @@ namespace UnityEngine
         {
             public MonoBehaviour target;
             public string name;
-            public float due, rate;
+            public float due;
             public bool cancelled;
         }
 
@@ -210,20 +148,13 @@ namespace UnityEngine
 
         static void ResetForHost() => entries.Clear();
 
-        internal static void Add(MonoBehaviour target, string name, float delay, float rate) =>
-            entries.Add(new Entry { target = target, name = name, due = Time.timeField + Math.Max(0f, delay), rate = rate });
+        internal static void Add(MonoBehaviour target, string name, float delay) =>
+            entries.Add(new Entry { target = target, name = name, due = Time.timeField + Math.Max(0f, delay) });
 
         internal static void Cancel(MonoBehaviour target, string name)
         {
             foreach (Entry e in entries)
                 if (ReferenceEquals(e.target, target) && (name == null || e.name == name)) e.cancelled = true;
-        }
-
-        internal static bool IsInvoking(MonoBehaviour target, string name)
-        {
-            foreach (Entry e in entries)
-                if (!e.cancelled && ReferenceEquals(e.target, target) && (name == null || e.name == name)) return true;
-            return false;
         }
 
         internal static void Run()
@@ -233,7 +164,7 @@ namespace UnityEngine
                 if (e.cancelled) continue;
                 if (e.target.destroyed) { e.cancelled = true; continue; }
                 if (Time.timeField + 1e-5f < e.due) continue;
-                if (e.rate > 0f) e.due += e.rate; else e.cancelled = true;
+                e.cancelled = true;
                 var m = Messages.FindMethod(e.target.GetType(), e.name, 0);
                 if (m == null) Debug.LogError("Trying to Invoke method: " + e.target.GetType().Name + "." + e.name + " couldn't be called.");
                 else Messages.Call(e.target, m);

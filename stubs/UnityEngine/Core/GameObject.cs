@@ -13,18 +13,11 @@ namespace UnityEngine
         internal bool activeSelfField = true;
         internal bool isAsset;
         internal bool dontDestroyOnLoad;
-        internal bool registered;
-        internal bool destroyScheduled;
         string tagField = "Untagged";
 
         public GameObject() : this("New Game Object") { }
 
         public GameObject(string name) : this(name, false) { }
-
-        public GameObject(string name, params Type[] components) : this(name, false)
-        {
-            foreach (Type t in components) AddComponent(t);
-        }
 
         GameObject(string name, bool asset)
         {
@@ -137,12 +130,6 @@ namespace UnityEngine
             return component != null;
         }
 
-        public bool TryGetComponent(Type type, out Component component)
-        {
-            component = GetComponent(type);
-            return component != null;
-        }
-
         public T[] GetComponents<T>()
         {
             var list = new List<T>();
@@ -155,14 +142,6 @@ namespace UnityEngine
             results.Clear();
             foreach (Component c in components)
                 if (c is T t && !c.destroyed) results.Add(t);
-        }
-
-        public Component[] GetComponents(Type type)
-        {
-            var list = new List<Component>();
-            foreach (Component c in components)
-                if (type.IsInstanceOfType(c) && !c.destroyed) list.Add(c);
-            return list.ToArray();
         }
 
         public T GetComponentInChildren<T>(bool includeInactive = false)
@@ -191,29 +170,6 @@ namespace UnityEngine
             foreach (Component c in components)
                 if (c is T t && !c.destroyed) list.Add(t);
             foreach (Transform child in transform.children) child.owner.CollectInChildren(list, includeInactive);
-        }
-
-        public T GetComponentInParent<T>(bool includeInactive = false)
-        {
-            for (Transform t = transform; t != null; t = t.parentField)
-            {
-                if (!includeInactive && !t.owner.activeInHierarchy) continue;
-                T found = t.owner.GetComponent<T>();
-                if (found != null) return found;
-            }
-            return default;
-        }
-
-        public T[] GetComponentsInParent<T>(bool includeInactive = false)
-        {
-            var list = new List<T>();
-            for (Transform t = transform; t != null; t = t.parentField)
-            {
-                if (!includeInactive && !t.owner.activeInHierarchy) continue;
-                foreach (Component c in t.owner.components)
-                    if (c is T x && !c.destroyed) list.Add(x);
-            }
-            return list.ToArray();
         }
 
         // ---- messages ----

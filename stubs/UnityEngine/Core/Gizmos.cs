@@ -5,8 +5,6 @@ namespace UnityEngine
     {
         public static Color color { get; set; }
 
-        public static Matrix4x4 matrix { get; set; }
-
         public static void DrawLine(Vector3 from, Vector3 to) { }
 
         public static void DrawWireSphere(Vector3 center, float radius) { }

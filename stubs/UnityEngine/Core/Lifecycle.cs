@@ -22,7 +22,6 @@ namespace UnityEngine
 
         internal static void Register(GameObject go)
         {
-            go.registered = true;
             objects.Add(go);
         }
 

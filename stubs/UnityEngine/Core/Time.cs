@@ -27,8 +27,6 @@ namespace UnityEngine
 
         public static float unscaledTime => unscaledTimeField;
 
-        public static float realtimeSinceStartup => unscaledTimeField;
-
         public static int frameCount => frameCountField;
 
         public static float timeScale

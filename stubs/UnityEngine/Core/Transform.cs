@@ -78,8 +78,6 @@ namespace UnityEngine
             set => rotation = Quaternion.Euler(0f, 0f, Mathf.Atan2(-value.x, value.y) * Mathf.Rad2Deg);
         }
 
-        public Vector3 forward => rotation * Vector3.forward;
-
         public Matrix4x4 localToWorldMatrix
         {
             get
@@ -95,16 +93,12 @@ namespace UnityEngine
             return parentField == null ? inParent : parentField.TransformPoint(inParent);
         }
 
-        public Vector3 TransformPoint(float x, float y, float z) => TransformPoint(new Vector3(x, y, z));
-
         public Vector3 InverseTransformPoint(Vector3 p)
         {
             Vector3 inParent = parentField == null ? p : parentField.InverseTransformPoint(p);
             Vector3 v = Quaternion.Inverse(localRotationField) * (inParent - localPositionField);
             return new Vector3(Div(v.x, localScaleField.x), Div(v.y, localScaleField.y), Div(v.z, localScaleField.z));
         }
-
-        public Vector3 InverseTransformPoint(float x, float y, float z) => InverseTransformPoint(new Vector3(x, y, z));
 
         static float Div(float a, float b) => b == 0f ? 0f : a / b;
 
@@ -118,21 +112,6 @@ namespace UnityEngine
         {
             position += relativeTo == Space.Self ? TransformDirection(translation) : translation;
         }
-
-        public void Translate(float x, float y, float z) => Translate(new Vector3(x, y, z), Space.Self);
-
-        public void Translate(float x, float y, float z, Space relativeTo) => Translate(new Vector3(x, y, z), relativeTo);
-
-        public void Rotate(Vector3 eulers) => Rotate(eulers, Space.Self);
-
-        public void Rotate(Vector3 eulers, Space relativeTo)
-        {
-            Quaternion q = Quaternion.Euler(eulers);
-            if (relativeTo == Space.Self) localRotationField = localRotationField * q;
-            else rotation = q * rotation;
-        }
-
-        public void Rotate(float x, float y, float z) => Rotate(new Vector3(x, y, z), Space.Self);
 
         public void Rotate(Vector3 axis, float angle) => Rotate(axis, angle, Space.Self);
 
@@ -201,14 +180,6 @@ namespace UnityEngine
                 t = next;
             }
             return t;
-        }
-
-        public void SetSiblingIndex(int index)
-        {
-            if (parentField == null) return;
-            List<Transform> list = parentField.children;
-            list.Remove(this);
-            list.Insert(Math.Max(0, Math.Min(index, list.Count)), this);
         }
 
         public IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();

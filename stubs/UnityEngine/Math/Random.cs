@@ -1,7 +1,5 @@
 // Stand-in for the engine's (Unity's) Random: a seedable static xorshift128 generator.
 // Range(int, int) excludes the upper bound; Range(float, float) and value include it.
-using System;
-
 namespace UnityEngine
 {
     public static partial class Random
@@ -49,18 +47,5 @@ namespace UnityEngine
             // Reversed bounds: (max, min], as the engine does.
             return (int)(minInclusive - (long)(NextUInt() % (uint)((long)minInclusive - maxExclusive)));
         }
-
-        public static Vector3 onUnitSphere
-        {
-            get
-            {
-                float z = Range(-1f, 1f);
-                float angle = Range(0f, 2f * Mathf.PI);
-                float r = (float)Math.Sqrt(1f - z * z);
-                return new Vector3(r * (float)Math.Cos(angle), r * (float)Math.Sin(angle), z);
-            }
-        }
-
-        public static Quaternion rotation => Quaternion.Euler(Range(0f, 360f), Range(0f, 360f), Range(0f, 360f));
     }
 }

@@ -12,7 +12,6 @@ namespace UnityEngine
         public float friction = 0.4f;
 
         public PhysicsMaterial2D() { }
-        public PhysicsMaterial2D(string name) { this.name = name; }
     }
 
     /// <summary>A collider's shape in world space: a circle or an axis-aligned box.</summary>
@@ -40,8 +39,6 @@ namespace UnityEngine
         [NonSerialized] internal Shape2D stepShape;         // world shape during a simulation step
         [NonSerialized] internal Transform stepRoot;        // its hierarchy root during a simulation step
 
-        public Rigidbody2D attachedRigidbody => FindBody();
-
         public Bounds bounds
         {
             get
@@ -51,16 +48,6 @@ namespace UnityEngine
                 return new Bounds(new Vector3(s.center.x, s.center.y, z), new Vector3(s.half.x * 2f, s.half.y * 2f, 0f));
             }
         }
-
-        public PhysicsMaterial2D material { get => sharedMaterial; set => sharedMaterial = value; }
-
-        public bool OverlapPoint(Vector2 point) => Physics2D.ShapeContainsPoint(WorldShape(), point);
-
-        public Vector2 ClosestPoint(Vector2 position) => Physics2D.ClosestPointOnShape(WorldShape(), position);
-
-        public bool IsTouching(Collider2D collider) => Physics2D.AreTouching(this, collider);
-
-        public bool IsTouchingLayers(int layerMask = Physics2D.AllLayers) => Physics2D.IsTouchingLayers(this, layerMask);
 
         void Awake() { Physics2D.Register(this); }
         void OnEnable() { Physics2D.Register(this); }

@@ -25,7 +25,6 @@ namespace UnityEngine
         static Vector2 gravityField = new Vector2(0f, -9.81f);
         public static bool queriesHitTriggers = true;
         public static bool queriesStartInColliders = true;
-        public static bool callbacksOnDisable = true;
 
         static readonly List<Collider2D> colliders = new List<Collider2D>();
         static readonly HashSet<Collider2D> colliderSet = new HashSet<Collider2D>();
@@ -38,9 +37,8 @@ namespace UnityEngine
 
         sealed class Contact
         {
-            public Collider2D a, b;     // b's normal points from b to a
+            public Collider2D a, b;
             public bool trigger;
-            public Vector2 normal;
             public Rigidbody2D bodyA, bodyB;
         }
 
@@ -54,7 +52,6 @@ namespace UnityEngine
             gravityField = new Vector2(0f, -9.81f);
             queriesHitTriggers = true;
             queriesStartInColliders = true;
-            callbacksOnDisable = true;
         }
 
         public static Vector2 gravity
@@ -213,26 +210,10 @@ namespace UnityEngine
 
         static bool Intersects(Shape2D a, Shape2D b) => Penetration(a, b, 1e-6f, out _, out _);
 
-        internal static bool ShapeContainsPoint(Shape2D s, Vector2 p)
-        {
-            if (s.circle) return (p - s.center).sqrMagnitude <= s.radius * s.radius;
-            Vector2 min = s.Min, max = s.Max;
-            return p.x >= min.x && p.x <= max.x && p.y >= min.y && p.y <= max.y;
-        }
-
-        internal static Vector2 ClosestPointOnShape(Shape2D s, Vector2 p)
-        {
-            if (ShapeContainsPoint(s, p)) return p;
-            if (s.circle) return s.center + (p - s.center).normalized * s.radius;
-            Vector2 min = s.Min, max = s.Max;
-            return new Vector2(Mathf.Clamp(p.x, min.x, max.x), Mathf.Clamp(p.y, min.y, max.y));
-        }
-
-        /// <summary>Ray (unit direction) against a shape: entry distance and surface normal; 0 when it starts inside.</summary>
-        static bool RayShape(Vector2 o, Vector2 d, float maxDistance, Shape2D s, out float t, out Vector2 normal)
+        /// <summary>Ray (unit direction) against a shape: entry distance; 0 when it starts inside.</summary>
+        static bool RayShape(Vector2 o, Vector2 d, float maxDistance, Shape2D s, out float t)
         {
             t = 0f;
-            normal = -d;
             if (s.circle)
             {
                 Vector2 m = o - s.center;
@@ -242,12 +223,10 @@ namespace UnityEngine
                 if (disc < 0f) return false;
                 t = -b - (float)Math.Sqrt(disc);
                 if (t < 0f || t > maxDistance) return false;
-                normal = (o + d * t - s.center).normalized;
                 return true;
             }
             Vector2 min = s.Min, max = s.Max;
             float tEnter = float.NegativeInfinity, tExit = float.PositiveInfinity;
-            Vector2 enterNormal = -d;
             for (int axis = 0; axis < 2; axis++)
             {
                 float oa = o[axis], da = d[axis], lo = min[axis], hi = max[axis];
@@ -258,18 +237,13 @@ namespace UnityEngine
                 }
                 float t1 = (lo - oa) / da, t2 = (hi - oa) / da;
                 float near = Math.Min(t1, t2), far = Math.Max(t1, t2);
-                if (near > tEnter)
-                {
-                    tEnter = near;
-                    enterNormal = axis == 0 ? new Vector2(da > 0f ? -1f : 1f, 0f) : new Vector2(0f, da > 0f ? -1f : 1f);
-                }
+                if (near > tEnter) tEnter = near;
                 if (far < tExit) tExit = far;
             }
             if (tExit < Math.Max(tEnter, 0f)) return false;
             if (tEnter <= 0f) return queriesStartInColliders;
             if (tEnter > maxDistance) return false;
             t = tEnter;
-            normal = enterNormal;
             return true;
         }
 
@@ -325,23 +299,6 @@ namespace UnityEngine
             float minDepth = float.NegativeInfinity, float maxDepth = float.PositiveInfinity) =>
             Overlapping(AreaQuery(pointA, pointB), layerMask, minDepth, maxDepth).ToArray();
 
-        public static Collider2D[] OverlapPointAll(Vector2 point, int layerMask = DefaultRaycastLayers,
-            float minDepth = float.NegativeInfinity, float maxDepth = float.PositiveInfinity)
-        {
-            Prune();
-            var found = new List<Collider2D>();
-            foreach (Collider2D c in colliders)
-                if (Candidate(c, layerMask, minDepth, maxDepth) && ShapeContainsPoint(c.WorldShape(), point) && Accepted(c)) found.Add(c);
-            return found.ToArray();
-        }
-
-        public static Collider2D OverlapPoint(Vector2 point, int layerMask = DefaultRaycastLayers,
-            float minDepth = float.NegativeInfinity, float maxDepth = float.PositiveInfinity)
-        {
-            Collider2D[] found = OverlapPointAll(point, layerMask, minDepth, maxDepth);
-            return found.Length > 0 ? found[0] : null;
-        }
-
         public static RaycastHit2D[] RaycastAll(Vector2 origin, Vector2 direction, float distance = float.PositiveInfinity,
             int layerMask = DefaultRaycastLayers, float minDepth = float.NegativeInfinity, float maxDepth = float.PositiveInfinity)
         {
@@ -352,15 +309,12 @@ namespace UnityEngine
             foreach (Collider2D c in colliders)
             {
                 if (!Candidate(c, layerMask, minDepth, maxDepth)) continue;
-                if (!RayShape(origin, d, distance, c.WorldShape(), out float t, out Vector2 n) || !Accepted(c)) continue;
+                if (!RayShape(origin, d, distance, c.WorldShape(), out float t) || !Accepted(c)) continue;
                 hits.Add(new RaycastHit2D
                 {
                     collider = c,
                     point = origin + d * t,
-                    centroid = origin + d * t,
-                    normal = n,
-                    distance = t,
-                    fraction = float.IsPositiveInfinity(distance) || distance == 0f ? 0f : t / distance
+                    distance = t
                 });
             }
             hits.Sort((a, b) => a.distance.CompareTo(b.distance));
@@ -372,31 +326,6 @@ namespace UnityEngine
         {
             RaycastHit2D[] hits = RaycastAll(origin, direction, distance, layerMask, minDepth, maxDepth);
             return hits.Length > 0 ? hits[0] : default;
-        }
-
-        // ---------------------------------------------------------------- touching (from the last step's contacts)
-
-        internal static bool AreTouching(Collider2D a, Collider2D b) => a != null && b != null && contacts.ContainsKey(PairKey(a, b));
-
-        internal static bool IsTouchingLayers(Collider2D c, int layerMask)
-        {
-            foreach (Contact k in contacts.Values)
-            {
-                Collider2D other = k.a == c ? k.b : k.b == c ? k.a : null;
-                if (other != null && other.owner != null && (layerMask & (1 << (other.owner.layer & 31))) != 0) return true;
-            }
-            return false;
-        }
-
-        internal static bool BodyTouches(Rigidbody2D body, Collider2D collider, int layerMask)
-        {
-            foreach (Contact k in contacts.Values)
-            {
-                Collider2D other = k.bodyA == body ? k.b : k.bodyB == body ? k.a : null;
-                if (other == null || other.owner == null) continue;
-                if (collider != null ? other == collider : (layerMask & (1 << (other.owner.layer & 31))) != 0) return true;
-            }
-            return false;
         }
 
         // ---------------------------------------------------------------- simulation
@@ -433,8 +362,7 @@ namespace UnityEngine
             foreach (var kv in bodyColliders)
                 if (kv.Key.bodyType == RigidbodyType2D.Dynamic && kv.Value.Exists(c => !c.isTrigger)) dynamicBodies.Add(kv.Key);
             var order = new Dictionary<Rigidbody2D, int>();
-            var impactVelocity = new Dictionary<Rigidbody2D, Vector2>();
-            for (int i = 0; i < dynamicBodies.Count; i++) { order[dynamicBodies[i]] = i; impactVelocity[dynamicBodies[i]] = dynamicBodies[i].velocity; }
+            for (int i = 0; i < dynamicBodies.Count; i++) order[dynamicBodies[i]] = i;
 
             var shifts = new Dictionary<Rigidbody2D, Vector2>();
             foreach (Rigidbody2D b in bodyColliders.Keys) shifts[b] = Displacement(b);
@@ -480,8 +408,8 @@ namespace UnityEngine
                         if (ReferenceEquals(o.stepBody, body) || !BoxesMeet(c.stepShape, o.stepShape, ContactSkin) || !Solid(c, o)) continue;
                         long key = PairKey(c, o);
                         if (current.ContainsKey(key)) continue;
-                        if (Penetration(c.stepShape, o.stepShape, ContactSkin, out Vector2 n, out _))
-                            current[key] = new Contact { a = c, b = o, normal = n, bodyA = body, bodyB = o.stepBody };
+                        if (Penetration(c.stepShape, o.stepShape, ContactSkin, out _, out _))
+                            current[key] = new Contact { a = c, b = o, bodyA = body, bodyB = o.stepBody };
                     }
                 }
             foreach (Collider2D t in live)
@@ -495,8 +423,8 @@ namespace UnityEngine
                     if (!PairAllowed(t, o)) continue;
                     long key = PairKey(t, o);
                     if (current.ContainsKey(key)) continue;
-                    if (Penetration(t.stepShape, o.stepShape, 0f, out Vector2 n, out _))
-                        current[key] = new Contact { a = t, b = o, trigger = true, normal = n, bodyA = t.stepBody, bodyB = o.stepBody };
+                    if (Penetration(t.stepShape, o.stepShape, 0f, out _, out _))
+                        current[key] = new Contact { a = t, b = o, trigger = true, bodyA = t.stepBody, bodyB = o.stepBody };
                 }
             }
 
@@ -518,7 +446,7 @@ namespace UnityEngine
             foreach (var kv in previous)
                 if (!current.ContainsKey(kv.Key)) events.Add(new KeyValuePair<Contact, int>(kv.Value, 2));
 
-            foreach (var e in events) Dispatch(e.Key, e.Value, impactVelocity);
+            foreach (var e in events) Dispatch(e.Key, e.Value);
             return true;
         }
 
@@ -595,11 +523,10 @@ namespace UnityEngine
                 b.angularVelocity = 0f;
                 b.pendingForce = Vector2.zero;
                 b.pendingTorque = 0f;
-                b.hasMovePosition = b.hasMoveRotation = false;
                 return;
             }
             bool dynamic = b.bodyType == RigidbodyType2D.Dynamic;
-            if (dynamic && !b.sleeping)
+            if (dynamic)
             {
                 float mass = Math.Max(b.mass, 1e-4f);
                 b.velocity += (gravityField * b.gravityScale + b.pendingForce / mass) * dt;
@@ -612,70 +539,35 @@ namespace UnityEngine
             if ((b.constraints & RigidbodyConstraints2D.FreezePositionX) != 0) b.velocity.x = 0f;
             if ((b.constraints & RigidbodyConstraints2D.FreezePositionY) != 0) b.velocity.y = 0f;
             if ((b.constraints & RigidbodyConstraints2D.FreezeRotation) != 0) b.angularVelocity = 0f;
-            if (dynamic && b.sleeping) return;
 
             Transform t = b.transform;
-            if (b.hasMovePosition)
-            {
-                b.hasMovePosition = false;
-                Vector3 p = t.position;
-                t.position = new Vector3(b.movePositionTarget.x, b.movePositionTarget.y, p.z);
-            }
-            else if (b.velocity.x != 0f || b.velocity.y != 0f)
+            if (b.velocity.x != 0f || b.velocity.y != 0f)
             {
                 Vector2 move = b.velocity * dt;
                 if (move.sqrMagnitude > MaxTranslation * MaxTranslation) move = move.normalized * MaxTranslation;
                 t.position += new Vector3(move.x, move.y, 0f);
             }
 
-            if (b.hasMoveRotation)
-            {
-                b.hasMoveRotation = false;
-                b.rotation = b.moveRotationTarget;
-            }
-            else if (b.angularVelocity != 0f)
+            if (b.angularVelocity != 0f)
             {
                 float turn = Mathf.Clamp(b.angularVelocity * dt, -MaxRotation, MaxRotation);
                 b.rotation = b.rotation + turn;
             }
         }
 
-        static void Dispatch(Contact k, int phase, Dictionary<Rigidbody2D, Vector2> impactVelocity)
+        static void Dispatch(Contact k, int phase)
         {
             string name = (k.trigger ? "OnTrigger" : "OnCollision") + (phase == 0 ? "Enter2D" : phase == 1 ? "Stay2D" : "Exit2D");
-            SendSide(k.a, k.bodyA, k.b, k.bodyB, k.normal, k.trigger, name, phase, impactVelocity);
-            SendSide(k.b, k.bodyB, k.a, k.bodyA, -k.normal, k.trigger, name, phase, impactVelocity);
+            SendSide(k.a, k.bodyA, k.b, k.trigger, name, phase);
+            SendSide(k.b, k.bodyB, k.a, k.trigger, name, phase);
         }
 
-        static void SendSide(Collider2D self, Rigidbody2D selfBody, Collider2D other, Rigidbody2D otherBody, Vector2 normal, bool trigger,
-            string message, int phase, Dictionary<Rigidbody2D, Vector2> impactVelocity)
+        static void SendSide(Collider2D self, Rigidbody2D selfBody, Collider2D other, bool trigger, string message, int phase)
         {
             if (self.destroyed || self.owner == null || self.owner.destroyed) return;
             if (phase != 2 && (!self.enabled || !self.owner.activeInHierarchy)) return;   // turned off by an earlier message this step
             object arg = other;
-            if (!trigger)
-            {
-                Vector2 vs = selfBody == null ? Vector2.zero : impactVelocity.TryGetValue(selfBody, out Vector2 v1) ? v1 : selfBody.velocity;
-                Vector2 vo = otherBody == null ? Vector2.zero : impactVelocity.TryGetValue(otherBody, out Vector2 v2) ? v2 : otherBody.velocity;
-                var collision = new Collision2D
-                {
-                    collider = other,
-                    otherCollider = self,
-                    rigidbody = otherBody,
-                    otherRigidbody = selfBody,
-                    relativeVelocity = vo - vs
-                };
-                if (phase != 2)
-                {
-                    Shape2D s = self.stepShape;
-                    Vector2 point = s.circle ? s.center - normal * s.radius : s.center - new Vector2(normal.x * s.half.x, normal.y * s.half.y);
-                    collision.contactPoints = new[]
-                    {
-                        new ContactPoint2D { point = point, normal = normal, collider = other, otherCollider = self, relativeVelocity = vo - vs }
-                    };
-                }
-                arg = collision;
-            }
+            if (!trigger) arg = new Collision2D();
             GameObject go = self.owner;
             go.SendMessage(message, arg, SendMessageOptions.DontRequireReceiver);
             if (selfBody != null && !selfBody.destroyed && selfBody.owner != null && !ReferenceEquals(selfBody.owner, go) && !selfBody.owner.destroyed)

@@ -14,18 +14,12 @@ namespace UnityEngine
         public RigidbodyConstraints2D constraints;
         public bool simulated = true;
         public PhysicsMaterial2D sharedMaterial;
-        public Vector2 centerOfMass;
 
         [NonSerialized] public Vector2 velocity;
         [NonSerialized] public float angularVelocity;
 
         [NonSerialized] internal Vector2 pendingForce;
         [NonSerialized] internal float pendingTorque;
-        [NonSerialized] internal bool hasMovePosition;
-        [NonSerialized] internal Vector2 movePositionTarget;
-        [NonSerialized] internal bool hasMoveRotation;
-        [NonSerialized] internal float moveRotationTarget;
-        [NonSerialized] internal bool sleeping;
         [NonSerialized] internal bool hasLastStepPosition;
         [NonSerialized] internal Vector2 lastStepPosition;   // where the last step left it
 
@@ -65,7 +59,6 @@ namespace UnityEngine
         public void AddForce(Vector2 force, ForceMode2D mode)
         {
             if (bodyType != RigidbodyType2D.Dynamic) return;
-            sleeping = false;
             if (mode == ForceMode2D.Impulse) velocity += force / Math.Max(mass, 1e-4f);
             else pendingForce += force;
         }
@@ -75,21 +68,9 @@ namespace UnityEngine
         public void AddTorque(float torque, ForceMode2D mode)
         {
             if (bodyType != RigidbodyType2D.Dynamic) return;
-            sleeping = false;
             if (mode == ForceMode2D.Impulse) angularVelocity += torque / inertia * Mathf.Rad2Deg;
             else pendingTorque += torque;
         }
-
-        public void MoveRotation(float angle)
-        {
-            hasMoveRotation = true;
-            moveRotationTarget = angle;
-        }
-
-        public void MoveRotation(Quaternion rotation) => MoveRotation(rotation.eulerAngles.z);
-
-        public bool IsTouching(Collider2D collider) => Physics2D.BodyTouches(this, collider, Physics2D.AllLayers);
-        public bool IsTouchingLayers(int layerMask = Physics2D.AllLayers) => Physics2D.BodyTouches(this, null, layerMask);
 
         void Awake() { Physics2D.Register(this); }
         void OnEnable() { Physics2D.Register(this); }

@@ -57,8 +57,6 @@ namespace UnityEngine
             names.Add(name);
             return names.Count - 1;
         }
-
-        public static string IDToName(int id) => id >= 0 && id < names.Count ? names[id] : "";
     }
 }
 
