@@ -127,7 +127,7 @@ public static class Program
     /// <summary>The shown object named NAME (or at path NAME); a hidden one too where <paramref name="hidden"/> (show, inspector buttons).</summary>
     static GameObject Find(string name, bool hidden = false) =>
         EngineHost.LiveObjects().FirstOrDefault(go => go.activeInHierarchy && (go.name == name || Path(go.transform) == name))
-        ?? EngineHost.LiveObjects().FirstOrDefault(go => hidden && go.name == name)
+        ?? (hidden ? EngineHost.LiveObjects().FirstOrDefault(go => go.name == name) : null)
         // else the shown button whose label reads NAME (e.g. a bag entry "手榴弹")
         ?? EngineHost.LiveObjects().FirstOrDefault(go => go.activeInHierarchy && go.GetComponent<Button>() != null && go.GetComponentsInChildren<TMPro.TMP_Text>().Any(t => t.text == name));
 
