@@ -87,16 +87,12 @@ public class GameDataManager : IDispose
 
         public List<Global.Save.SlotItemData> GetSlotItemList()
         {
-            // Reads the backing field directly, so this returns null or throws unless BagData has
-            // been read at least once.
-            return _bagData.items;
+            return BagData.items;
         }
 
         public void SetSlotItemList(List<Global.Save.SlotItemData> newSlotItemDatas)
         {
-            // Same as above: with no prior BagData access the backing field is null and this
-            // throws.
-            this._bagData.items = newSlotItemDatas;
+            this.BagData.items = newSlotItemDatas;
 
             if (UIManager.Instance != null)
             {
@@ -109,7 +105,7 @@ public class GameDataManager : IDispose
         {
             // Remove matches the first entry equal to the argument, so with duplicates only one is
             // removed.
-            bool result = _bagData.items.Remove(slotItemData);
+            bool result = BagData.items.Remove(slotItemData);
 
             if (UIManager.Instance != null)
             {
@@ -211,6 +207,7 @@ public class GameDataManager : IDispose
         public void RemoveBuffData()
         {
             Global.Save.BuffData.SaveBuffData(new BuffData());
+            _buffData = null;
         }
 
         public int SunCount
@@ -222,9 +219,8 @@ public class GameDataManager : IDispose
 
             set
             {
-                // Zero or negative values are ignored, so sun can never be set to zero through
-                // this setter.
-                if (value > 0)
+                // Negative values are ignored, so sun never goes below zero through this setter.
+                if (value >= 0)
                 {
                     StorageData.Sun = value;
 
@@ -253,9 +249,8 @@ public class GameDataManager : IDispose
 
             set
             {
-                // Zero or negative values are ignored, so money cannot be spent down to exactly
-                // zero here.
-                if (value > 0)
+                // Negative values are ignored, so money never goes below zero here.
+                if (value >= 0)
                 {
 
                     MyDebug.Log($"Money_value:{value},money:{StorageData.Money}");
@@ -281,8 +276,8 @@ public class GameDataManager : IDispose
 
         public void AddSunCount(int count)
         {
-            // A negative count that would leave the total at zero or below is dropped by the
-            // setter, so the sun count stays the same.
+            // A negative count that would leave the total below zero is dropped by the setter, so
+            // the sun count stays the same.
             SunCount += count;
         }
 

@@ -117,8 +117,6 @@ public class GoodsItem : Items<GoodsItem>, IPickAble
 
         MyDebug.Log(string.Format("Gooditems,Money:{0}", GameDataManager.Instance.Money));
 
-        // The money setter ignores non-positive totals, so a zero price with zero money changes
-        // nothing.
         GameDataManager.Instance.Money += slotItemData.Price;
 
         // Removes by equality, so the data passed to SetSellGoods has to be the storage entry

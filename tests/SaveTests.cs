@@ -115,6 +115,27 @@ public class SaveTests : GameTest
     }
 
     [Fact]
+    public void TheBagIsReadWhenFirstAskedForAndMoneyAndSunCanBeSpentToZero()
+    {
+        ES3.Save("BagData", new BagData { items = { new SlotItemData("霰弹枪", 20) } });
+        ES3.Save("StorageData", new StorageData { Money = 9, Sun = 3 });
+        Program.Start();
+        RunUntil(() => GameObject.Find("Slider")?.GetComponent<UnityEngine.UI.Slider>().value >= 0.7f); // the game data just registered
+        SlotItemData shotgun = Data.GetSlotItemList().Single();
+        Assert.Equal("霰弹枪", shotgun.itemId);
+        Assert.True(Data.RemoveBagItem(shotgun));
+
+        ToMenu();
+        Data.Money -= 9; // all of it spent
+        Data.AddSunCount(-3);
+        Assert.Equal("$0", Play.Text("Money"));
+        Assert.Equal("0", Play.Text("SunCount"));
+        Data.SaveStorageData();
+        StorageData trunk = ES3.Load("StorageData", new StorageData());
+        Assert.Equal((0, 0), (trunk.Money, trunk.Sun));
+    }
+
+    [Fact]
     public void AMovedControlIsInPlaceWhenTheScreenOpensAgain()
     {
         Program.Start();
