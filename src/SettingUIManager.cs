@@ -39,8 +39,9 @@ public class SettingUIManager : MonoBehaviour
     public void PressSetting()
     {
         MapSetting setting = new MapSetting();
-        // int.Parse throws on empty or non-numeric text, and then none of the saves below run.
-        setting.MapSeed = int.Parse(mapSeedText.text);
+        // Empty or non-numeric text keeps the new setting's seed (-1, a random seed), so the saves
+        // below still run.
+        setting.MapSeed = int.TryParse(mapSeedText.text, out int seed) ? seed : setting.MapSeed;
         setting.IsOpenBackGround = OpenBackGroundToggle.isOn;
         setting.AudioStrenth = AudioStrenthSlider.value;
         ES3.Save("MapSetting", setting);

@@ -109,9 +109,14 @@ public class SaveTests : GameTest
         StorageData trunk = ES3.Load("StorageData", new StorageData());
         Assert.Equal((0, 0, 0), (trunk.Money, trunk.Sun, trunk.items.Count));
 
+        // a seed that is no number: a random seed, and the other settings and the reset still go through
         Program.Type("Seed", "not a number");
-        Assert.Throws<System.FormatException>(() => Object.FindObjectOfType<SettingUIManager>().PressSetting());
-        Assert.Equal(-1, ES3.Load<MapSetting>("MapSetting", null).MapSeed); // nothing saved
+        Program.Click("ControlInfo");
+        ES3.Save("BagData", new BagData { items = { new SlotItemData("霰弹枪", 20) } });
+        Program.Click("Save");
+        Assert.Equal(-1, ES3.Load<MapSetting>("MapSetting", null).MapSeed);
+        Assert.False(ES3.Load("ControlInfo", true));
+        Assert.Empty(ES3.Load("BagData", new BagData()).items);
     }
 
     [Fact]
