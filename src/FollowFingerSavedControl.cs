@@ -35,9 +35,9 @@ public class FollowFingerSavedControl : MonoBehaviour, IPointerDownHandler,IPoin
             RectTransformUtility.ScreenPointToLocalPointInRectangle((targetRectTransform.parent as RectTransform), Input.mousePosition, null, out localPoint);
         }
         // 设置控件的位置
-        Vector2 pivotOffset = targetRectTransform.rect.size * (targetRectTransform.pivot - new Vector2(targetRectTransform.anchorMin.x, targetRectTransform.anchorMin.y));
-        // Subtracting the offset places the pivot at the touch point. For a 100x100 rect with
-        // pivot 0.5 and anchorMin 0 the offset is 50,50.
+        Vector2 pivotOffset = (targetRectTransform.parent as RectTransform).rect.size * (new Vector2(targetRectTransform.anchorMin.x, targetRectTransform.anchorMin.y) - (targetRectTransform.parent as RectTransform).pivot);
+        // The offset is the anchor's point in the parent, so subtracting it places the pivot at the
+        // touch point. For a 1920x1080 parent with pivot 0.5 and anchorMin 0 it is -960,-540.
         targetRectTransform.anchoredPosition = localPoint- pivotOffset;
     }
     public void OnPointerDown(PointerEventData eventData)

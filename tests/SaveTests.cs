@@ -190,6 +190,21 @@ public class SaveTests : GameTest
         Assert.Equal(new Vector2(300, -200), ((RectTransform)touch.transform.Find("Fire")).anchoredPosition);
     }
 
+    [Fact]
+    public void ADraggedControlHasItsPivotUnderTheFinger()
+    {
+        Program.Start();
+        ToMenu();
+        Program.Click("设置");
+        EngineHost.Step();
+        Program.Click("Layout");
+        EngineHost.Step();
+        EngineHost.StepSeconds(1.1f);
+        Control("Fire").pivot = Vector2.zero; // a control laid out from its lower left corner
+        Program.Drag("Fire", new Vector2(960 + 300, 540 - 200));
+        Assert.Equal(new Vector2(300, -200), Control("Fire").anchoredPosition);
+    }
+
     static void SceneManager_Load(string scene)
     {
         UnityEngine.SceneManagement.SceneManager.LoadScene(scene);
