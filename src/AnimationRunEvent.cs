@@ -23,8 +23,9 @@ public class AnimationRunEvent : StateMachineBehaviour
             myanimation_event = entity.im_eventcontroller.M_EventController;
             myanimation_event.Run_Join_event(stateInfo.fullPathHash);
             myanimation_event.AddPreAnimation(stateInfo.fullPathHash);
-            // A fresh list per entry lets each event fire once per entry.
+            // A fresh list and cycle count per entry let each event fire once per entry.
             invoked_event = new List<AnimationEvent>();
+            cycle_count = 0;
         }
     }
 

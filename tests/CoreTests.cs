@@ -13,6 +13,11 @@ public class CoreTests : GameTest
         protected override void OnUpdate() => updated++;
     }
 
+    class Eater : MonoBehaviour, IM_EventController
+    {
+        public RunAnimationEventController M_EventController { get; set; }
+    }
+
     void Menu() => Boot("Menu", () => GameCenter.instance != null && GameCenter.instance.Game_State == GameState.Ready);
 
     [Fact]
@@ -68,6 +73,34 @@ public class CoreTests : GameTest
         timers.AddNoScaleTimeAction(0.1f, () => real = true);
         EngineHost.Step(6);
         Assert.True(real);
+    }
+
+    [Fact]
+    public void ALoopingStateEnteredAgainFiresItsEventsFromItsFirstPass()
+    {
+        Menu();
+        // a looping eat state with the bridge on it, as the rugby zombie's controller has
+        var layer = new RuntimeAnimatorController.Layer { name = "Layer_0", defaultState = "idle" };
+        layer.states.Add(new RuntimeAnimatorController.State { name = "idle", loop = true });
+        layer.states.Add(new RuntimeAnimatorController.State { name = "eat", loop = true });
+        layer.states[1].behaviours.Add(ScriptableObject.CreateInstance<AnimationRunEvent>());
+        var go = new GameObject("Eater");
+        var animator = go.AddComponent<Animator>();
+        animator.runtimeAnimatorController = new RuntimeAnimatorController { layers = { layer } };
+        var eater = go.AddComponent<Eater>();
+        eater.M_EventController = new RunAnimationEventController(animator, null, 1);
+        PrefabCenter.Instance.AddEntity(eater);
+        int bites = 0;
+        eater.M_EventController.Add_AnimationEvent(go.GetInstanceID(), 0.5f, "Layer_0.eat", () => bites++);
+
+        animator.Play("Layer_0.eat");
+        EngineHost.StepSeconds(2.7f); // three bites in two and a bit passes of the one-second loop
+        Assert.Equal(3, bites);
+        animator.Play("Layer_0.idle");
+        EngineHost.Step();
+        animator.Play("Layer_0.eat");
+        EngineHost.StepSeconds(0.7f);
+        Assert.Equal(4, bites); // the first pass of the new entry bites as well
     }
 
     [Fact]
