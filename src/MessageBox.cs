@@ -16,6 +16,7 @@ public class MessageBox : MonoBehaviour
 
     public void Show(string content,float duration = 1f,Color color = default)
     {
+        MyTimerAction.Instance.RemoveNoScaleTimeAction(_timeNoScaleAction);
         GameCenter.instance.Pause = true;
         gameObject.SetActive(true);
         _tmpText.text = content;
@@ -28,9 +29,12 @@ public class MessageBox : MonoBehaviour
         });
     }
     public void Close() {
+        bool shown = gameObject.activeSelf;
         gameObject.SetActive(false);
         _tmpText.color = Color.white;
         MyTimerAction.Instance.RemoveNoScaleTimeAction(_timeNoScaleAction);
+        // Does what the removed timer would have done: the message paused the game.
+        if (shown) GameCenter.instance.Pause = false;
     }
 
   

@@ -92,6 +92,19 @@ public class UiTests : GameTest
     }
 
     [Fact]
+    public void AMessageClosedBeforeItsTimeGivesTheGameBack()
+    {
+        StartLevel();
+        Ui.messageBox.Show("现在还不安全!", 5);
+        Assert.True(Center.Pause);
+        Ui.messageBox.Close();
+        Assert.False(Ui.messageBox.gameObject.activeSelf);
+        Assert.False(Center.Pause);
+        Assert.Equal(1f, Time.timeScale);
+        Assert.True(Center.M_PlayerInput.Daifu.Fire.enabled);
+    }
+
+    [Fact]
     public void HitStopAndCombosRunOnTheirOwnClocks()
     {
         StartLevel();
