@@ -78,6 +78,7 @@ public class GoodsItem : Items<GoodsItem>, IPickAble
 
         // Buy goods get no click handler here; callers have to attach one.
         shadow.enabled = true;
+        shadow.gameObject.SetActive(true);
     }
 
     public void SetTreasure(string itemname)
@@ -88,6 +89,7 @@ public class GoodsItem : Items<GoodsItem>, IPickAble
         SetText("", "");
         // Treasure turns on the shadow object; Dispose turns it off again on return to the pool.
         shadow.gameObject.SetActive(true);
+        shadow.enabled = true;
 
     }
 

@@ -124,10 +124,11 @@ public interface Ilayer_show
         }
     }
     /// <summary>
-    /// Restores the exact original orders, not a remap of the range.
+    /// Returns any leased range, then restores the exact original orders, not a remap of the range.
     /// </summary>
     void SetDefalutLayer()
     {
+        ReleaseLayerRange();
         if (AllSpriterDefaultLayer != null)
         {
             for (int i = 0; i < AllSpriterender.Count; i++)

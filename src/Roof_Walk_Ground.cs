@@ -62,7 +62,7 @@ public class Roof_Walk_Ground : Walk_Ground
             // The height never goes below WalkGroundBegin_Pos.y.
             var offset_hight = Mathf.Clamp(Random.Range(Offset_Hight_range.x, Offset_Hight_range.y),
                 MapSpawn.Instance.WalkGroundBegin_Pos.y, 1000);
-            transform.position = transform.position + new Vector3(offset_width, offset_hight, transform.position.z);
+            transform.position = transform.position + new Vector3(offset_width, offset_hight, 0);
         }
     }
 }

@@ -74,6 +74,9 @@ public class SpawnZombieDecTool : MonoBehaviour
     [ButtonAttribute("获取僵尸阵容信息", EButtonEnableMode.Always)]
     private void GetZombieDecData()
     {
+        // The index of the last press comes off first, so the name carries only the current one.
+        string previous = (nowindex - 1).ToString();
+        if (nowindex > 0 && OutPutFileName.EndsWith(previous)) OutPutFileName = OutPutFileName.Remove(OutPutFileName.Length - previous.Length);
         OutPutFileName += nowindex.ToString();
         var zombiesFromTf = MyTools.GetAllChildren(this.transform, 0);
         List<AZombieDecInfo> allAZombieDecData_ = new List<AZombieDecInfo>();
