@@ -15,8 +15,9 @@ public abstract class Bullet<T> : Bullet where T : Component
     public override void BulletDestroy()
     {
         isjudge = false;
-        // Returning to the pool is delayed one frame so this frame's destroy logic finishes first.
-        MyTimerAction.Instance.AddFrameTimeAction(1,()=> PoolManager.Instance.TakeToPool(gameObject.name,this as T));
+        // Returning to the pool is delayed one frame so this frame's destroy logic finishes first;
+        // like OnBulletDestroy it is queued once per shot, so a later call can't put away a reused bullet.
+        if (nouse == false) MyTimerAction.Instance.AddFrameTimeAction(1,()=> PoolManager.Instance.TakeToPool(gameObject.name,this as T));
         base.BulletDestroy();
     }
 

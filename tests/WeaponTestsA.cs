@@ -77,6 +77,25 @@ public class WeaponTestsA : GameTest
     }
 
     [Fact]
+    public void A_spent_pellet_goes_back_to_its_pool_once()
+    {
+        Level();
+        // Fired as the guns fire theirs, into the empty sky, for 0.1 s.
+        Component Fire()
+        {
+            var pellet = SingletonServiceLocator.GetService<Spawnner>().SpawnItem("霰弹枪子弹");
+            ((IBullet)pellet).Shoot(new IBullet.BulletData(0, Player.transform.position + Vector3.up * 20, Vector2.up, 10, 0.1f));
+            return pellet;
+        }
+        var first = Fire();
+        RunUntil(() => !first.gameObject.activeSelf, 50);
+        // Back in the pool, it is the next one out: its spent shot must not put it away again.
+        Assert.Same(first, Fire());
+        EngineHost.Step(3);
+        Assert.True(first.gameObject.activeSelf);
+    }
+
+    [Fact]
     public void Rpg_rocket_explodes_on_a_zombie()
     {
         Level();
