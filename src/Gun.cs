@@ -174,13 +174,17 @@ public class Gun : Weapon<Gun>
                 var eny = entity;
 
                 // If a different entity lies between the barrel and the overlap target along the
-                // gun, that nearer entity takes the hit at the ray point instead.
+                // gun, that nearer entity takes the hit at the ray point instead, once per swing:
+                // both are recorded.
                 if (hits.collider != null && hits.collider.gameObject.GetInstanceID() !=
                     VARIABLE.gameObject.GetInstanceID() &&
                     PrefabCenter.Instance.TryGetEntity(out Entity out_entity, hits.collider.gameObject.GetInstanceID()))
                 {
                     eny = out_entity;
                     pos = hits.point;
+                    coll = hits.collider;
+                    AttackedAimes.Add(VARIABLE.gameObject.GetInstanceID());
+                    if (AttackedAimes.Contains(coll.gameObject.GetInstanceID())) continue;
                 }
 
                 (eny.prefab as IGetAttacked).GetAttack(Final_Damage,

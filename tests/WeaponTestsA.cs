@@ -77,6 +77,18 @@ public class WeaponTestsA : GameTest
     }
 
     [Fact]
+    public void Shotgun_swing_hits_each_limb_once_even_through_the_one_in_front()
+    {
+        Level();
+        var z = ZombieAhead(1.6f);
+        var before = z.GetComponentsInChildren<limbs>().ToDictionary(l => l, l => l.CurrentHealth);
+        Hold("Melee", 5);
+        EngineHost.Step(40);
+        Assert.True(Health(z) < before.Values.Sum(), "the swing hurts");
+        Assert.All(before, l => Assert.True(l.Value - l.Key.CurrentHealth <= 10, "one hit per limb"));
+    }
+
+    [Fact]
     public void A_spent_pellet_goes_back_to_its_pool_once()
     {
         Level();
