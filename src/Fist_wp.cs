@@ -72,11 +72,13 @@ public class Fist_wp : Weapon<Fist_wp>
                 Vector2 dir = (ShootPos.position - HandHoldPos.position).normalized;
                 // A ray toward the monster layer replaces the overlapped collider with the first
                 // monster hit, so damage lands on the monster in front and its exact hit point is
-                // used for effects.
+                // used for effects. That monster is recorded too, so it is hit once per swing.
                 hitnow = MyTools.CreateOffsetRaycast2D(HandHoldPos.position, Vector2.zero, dir, 6, 1 <<LayerMask.NameToLayer("Monster"));
                 Vector3 hitpoint = ShootPos.position;
                 if (hitnow.collider != null && PrefabCenter.Instance.TryGetEntity(out var entity, hitnow.collider.gameObject.GetInstanceID()))
                 {
+                    if (hitnow.collider != coll2d && AttackedAimes.Contains(hitnow.collider.gameObject.GetInstanceID())) continue;
+                    AttackedAimes.Add(hitnow.collider.gameObject.GetInstanceID());
                     hitpoint = hitnow.point;
                     coll2d = hitnow.collider;
                 }

@@ -329,6 +329,7 @@ public class PlayerTests : GameTest
         float health = Health(zombie);
         MasterAudio.Played.Clear();
 
+        var limbHealth = zombie.GetComponentsInChildren<limbs>().ToDictionary(l => l, l => l.CurrentHealth);
         Tap("Fire");
         Assert.Equal("hand_attack_1", State());
         Tap("Fire");   // locked until the punch is over: each limb within reach takes one hit
@@ -336,6 +337,7 @@ public class PlayerTests : GameTest
         int limbCount = zombie.GetComponentsInChildren<limbs>().Length;
         float hurt = health - Health(zombie);
         Assert.True(hurt >= 10 && hurt <= 10 * limbCount && hurt % 10 == 0, "hurt " + hurt);
+        Assert.All(limbHealth, l => Assert.True(l.Value - l.Key.CurrentHealth <= 10, "one hit per limb"));
         Assert.Contains("出拳武打", MasterAudio.Played);
         Assert.Contains("拳打", MasterAudio.Played);
         Assert.Equal("Move", State());
@@ -353,6 +355,9 @@ public class PlayerTests : GameTest
         Assert.Equal("foot_attack_2", State());
         RunUntil(() => State() == "Move" && Player.rigidbody2D.velocity.y == 0, 100);
 
+        // With one hit a limb a swing this zombie still stands in the way: a fresh one further on takes the rush.
+        zombie.Dispose();
+        zombie = ZombieAhead(9);
         float x = Player.transform.position.x;
         health = Health(zombie);
         Tap("Rush");
