@@ -12,8 +12,8 @@ using UnityEngine.U2D.IK;
 
 
 /// <summary>
-/// Melee weapon for bare fists. Input handlers and animation events are wired only when the
-/// equipper is the player, while MyUpdate is hooked for any equipper.
+/// Melee weapon for bare fists. Input handlers, animation events and MyUpdate are wired only when
+/// the equipper is the player.
 /// </summary>
 public class Fist_wp : Weapon<Fist_wp>
 {
@@ -163,8 +163,7 @@ public class Fist_wp : Weapon<Fist_wp>
         //拳击事件
         if (equiperData.parent_instanceid == GameCenter.instance.Player.gameObject.GetInstanceID())
         {
-            // These lookups are filled only for the player, yet MyUpdate reads equiper_animator
-            // for every equipper.
+            // These lookups are filled only for the player, as is MyUpdate, which reads them.
             equiper_animator = PrefabCenter.Instance.GetEntity(equiperData.parent_instanceid).im_eventcontroller.M_EventController.m_animator;
             equiper_rigidbody2d = PrefabCenter.Instance.GetEntity(equiperData.parent_instanceid).prefab.gameObject.GetComponent<Rigidbody2D>();
             var Player_controller = PrefabCenter.Instance.GetEntity(equiperData.parent_instanceid).im_eventcontroller.M_EventController;
@@ -201,9 +200,8 @@ public class Fist_wp : Weapon<Fist_wp>
             GameCenter.instance.M_PlayerInput.Daifu.Rush.started += Rushattack;
             //基本功能实现
             GameCenter.instance.M_PlayerInput.Daifu.Jump.started += Jump;
+            this.onUpdateEvent += MyUpdate;
         }
-        // Hooked outside the player check, so it is also added for non-player equippers.
-        this.onUpdateEvent += MyUpdate;
 
 
         

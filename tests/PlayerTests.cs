@@ -374,4 +374,21 @@ public class PlayerTests : GameTest
         RunUntil(() => State() == "Move", 50);
         Assert.True(Player.transform.position.x < x - 5, "rushed back");
     }
+
+    [Fact]
+    public void J13_fists_on_zombies_neither_throw_nor_walk_the_player()
+    {
+        ToMenu();
+        StartLevel();   // the shotgun in hand, the walk-in fists back in their pool
+        // The first zombie gets those fists, once the player's; the second new ones.
+        foreach (float dx in new[] { -5f, -7f })
+            Assert.IsType<Fist_wp>(ZombieAhead(dx).AddEquipment("拳头"));
+        float x = Player.transform.position.x;
+        InputHost.SetValue("Horizontal", new Vector2(1, 0));
+        EngineHost.Step(50);
+        InputHost.SetValue("Horizontal", Vector2.zero);
+        // As far as the shotgun alone takes him (the ramp of J07), and nothing thrown.
+        Assert.InRange(Player.transform.position.x - x, 7, 8.5f);
+        Assert.DoesNotContain(Log, l => l.StartsWith("[exception]"));
+    }
 }
