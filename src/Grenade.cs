@@ -17,6 +17,7 @@ public class Grenade : Weapon<Grenade>
     {
         action_lock = false;
         canrush = true;
+        canControl = true;
     }
     protected override void OnUpdate()
     {
@@ -131,6 +132,8 @@ public class Grenade : Weapon<Grenade>
     }
     private void ShootCancel(InputAction.CallbackContext c)
     {
+        // Only a prepared throw is cancelled: a throw under way must reach its release event.
+        if (!repare) return;
         _runtimeAnimatorController.m_animator.Play("none", 1);
         repare = false;
     }

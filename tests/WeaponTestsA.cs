@@ -174,4 +174,23 @@ public class WeaponTestsA : GameTest
         // The kill is the player's: the thrower's id goes with the grenade though the grenade itself is put away.
         Assert.True(GameDataManager.Instance.SunCount > sun);
     }
+
+    [Fact]
+    public void Melee_cancels_a_prepared_grenade_but_not_a_throw_under_way()
+    {
+        Level();
+        UseFromBag("手榴弹");
+        InputHost.Press("Fire");
+        EngineHost.Step(5);
+        Tap("Melee");
+        InputHost.Release("Fire");
+        EngineHost.Step(30);
+        Assert.IsType<Grenade>(Player.GetNowGun());
+
+        Hold("Fire", 5);   // released: the throw starts
+        Tap("Melee");
+        EngineHost.Step(30);
+        Assert.IsType<Fist_wp>(Player.GetNowGun());
+        Assert.True(Spawned("BulletGrenade"));
+    }
 }
