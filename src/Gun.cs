@@ -609,7 +609,9 @@ public class Gun : Weapon<Gun>
         M_Rigidbody2D.AddForce(Vector2.up * 3000);
         M_Rigidbody2D.AddTorque(10000);
 
-        GameCenter.instance.Player.GetIkManager_Solver2D(IkHand.body).weight = 0;
+        // Only the player's gun lets go of the player's IK.
+        if (equiperData.parent_instanceid == GameCenter.instance.Player.gameObject.GetInstanceID())
+            GameCenter.instance.Player.GetIkManager_Solver2D(IkHand.body).weight = 0;
     }
 
     protected override void OnEquip()

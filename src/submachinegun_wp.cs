@@ -253,8 +253,11 @@ public class submachinegun_wp : Weapon<submachinegun_wp>
         GameCenter.instance.M_PlayerInput.Daifu.Rush.started -= Rush;
         GameCenter.instance.M_PlayerInput.Daifu.Jump.started -= Jump;
 
-        GameCenter.instance.Player.GetIkManager_Solver2D(Welvavel.IkHand.lefthand).weight = 0;
-        GameCenter.instance.Player.GetIkManager_Solver2D(Welvavel.IkHand.righthand).weight = 0;
+        // Only a player's gun lets go of the player's IK, and only on its own hand.
+        if (equiperData.parent_instanceid == GameCenter.instance.Player.gameObject.GetInstanceID())
+        {
+            GameCenter.instance.Player.GetIkManager_Solver2D(lefthand ? Welvavel.IkHand.lefthand : Welvavel.IkHand.righthand).weight = 0;
+        }
         onUpdateEvent -= MyOnUpdate;
         // Disposing the twin is deferred two frames and skipped when the holder id is 0.
         MyTimerAction.Instance.AddFrameTimeAction(2, () => {

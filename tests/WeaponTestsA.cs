@@ -150,6 +150,13 @@ public class WeaponTestsA : GameTest
         EngineHost.Step(60);
         Assert.Contains("冲锋枪换弹", MasterAudio.Played);
         Assert.True(Spawned("magazine_fx"));
+
+        // A zombie's own submachine gun coming off leaves the player's hands on his guns.
+        Assert.IsType<submachinegun_wp>(z.AddEquipment("冲锋枪"));
+        z.Dispose();
+        EngineHost.Step(3);
+        Assert.Equal(1, Player.GetIkManager_Solver2D(Welvavel.IkHand.lefthand).weight);
+        Assert.Equal(1, Player.GetIkManager_Solver2D(Welvavel.IkHand.righthand).weight);
     }
 
     [Fact]
