@@ -259,11 +259,12 @@ public class submachinegun_wp : Weapon<submachinegun_wp>
             GameCenter.instance.Player.GetIkManager_Solver2D(lefthand ? Welvavel.IkHand.lefthand : Welvavel.IkHand.righthand).weight = 0;
         }
         onUpdateEvent -= MyOnUpdate;
-        // Disposing the twin is deferred two frames and skipped when the holder id is 0.
+        // Disposing the twin is deferred two frames and skipped when the holder id is 0 or no
+        // twin was spawned.
         MyTimerAction.Instance.AddFrameTimeAction(2, () => {
             if (equiperData.parent_instanceid != 0)
             {
-                (couple_gun as IDispose).Dispose();
+                (couple_gun as IDispose)?.Dispose();
             }
         });
     }
