@@ -100,10 +100,10 @@ public class submachinegun_wp : Weapon<submachinegun_wp>
 
     void JudgeIsGround()
     {
-        // The two rays start 0.2 to each side of the animator and 0.1 up, and cast 0.5 down; they
-        // use different layer masks.
+        // The two rays start 0.2 to each side of the animator and 0.1 up, and cast 0.5 down on the
+        // ground layers.
         RaycastHit2D leftRaycast = MyTools.CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(-0.2f, 0.1f), Vector2.down,0.5f, 147464);
-        RaycastHit2D rightRaycast = MyTools.CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(0.2f, 0.1f), Vector2.down, 0.5f, 8);
+        RaycastHit2D rightRaycast = MyTools.CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(0.2f, 0.1f), Vector2.down, 0.5f, 147464);
         if (isjugedground == true)
         {
             if (leftRaycast.collider != null || rightRaycast.collider != null)
