@@ -27,8 +27,8 @@ public class daifuhand : MonoBehaviour
         {
             var anchorpos = item.Anchor.position + item.offsetAnchorpos;
             // When the mouse sits exactly on the anchor the direction is zero and the target lands
-            // on the anchor.
-            var outcirclepos = (Camera.main.ScreenToWorldPoint(Input.mousePosition) - anchorpos).normalized;
+            // on the anchor. The direction is taken in the screen plane, whatever the camera's depth.
+            var outcirclepos = (Vector3)((Vector2)(Camera.main.ScreenToWorldPoint(Input.mousePosition) - anchorpos)).normalized;
             item.Movetarget.position = anchorpos + outcirclepos.normalized * item.radius;
             
         }

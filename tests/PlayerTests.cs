@@ -150,6 +150,10 @@ public class PlayerTests : GameTest
             Assert.Equal(0.8f, Vector2.Distance(right.position, anchor), 2);
             Assert.Equal(Mathf.Sign(pointer.x - anchor.x), Mathf.Sign(right.position.x - anchor.x));
         }
+        // A camera at another depth than the body (the engine's usual z -10) reaches just as far.
+        Camera.main.transform.position += new Vector3(0, 0, -10);
+        EngineHost.Step();
+        Assert.Equal(0.8f, Vector2.Distance(right.position, body.position + new Vector3(0.3f, 0.3f)), 2);
 
         // Falling below y -100 kills.
         Player.transform.position = new Vector3(Player.transform.position.x, -101, 0);
