@@ -233,9 +233,9 @@ public class Gun : Weapon<Gun>
                                 GameCenter.instance.Player.InputDirection ||
                                 GameCenter.instance.M_PlayerInput.Daifu.Horizontal.ReadValue<Vector2>().x == 0)
                             {
-                                // shootdirection here is the value left by the previous Shoot,
-                                // since the pellets spawn later from the animation event.
-                                GameCenter.instance.Player.rigidbody2D.AddForce(-shootdirection * 20,
+                                // The aim is read now: shootdirection is only set later, when
+                                // the pellets spawn from the animation event.
+                                GameCenter.instance.Player.rigidbody2D.AddForce(-GetShootDirection() * 20,
                                     ForceMode2D.Impulse);
                                 SkyShootForceTimes++;
                             }
