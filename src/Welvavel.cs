@@ -249,7 +249,7 @@ public class Welvavel : Prefab,IHealth, IBodyOffset,Redcode.Pools.IPoolObject,IM
     public void EquipWeaponFromBag()
     {
         MyDebug.Log(string.Format("物品数量{0}", GameDataManager.Instance.BagData.items.Count));
-        if (GameDataManager.Instance.BagData.items.Count > 0)
+        if (GameDataManager.Instance.BagData.items.Any(c => GameDataManager.Instance.ItemInstance.GetItemInstance(c.itemId).types.Contains("weapon")))
         {
             foreach (var c in GameDataManager.Instance.BagData.items)
             {
