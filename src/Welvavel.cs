@@ -338,8 +338,8 @@ public class Welvavel : Prefab,IHealth, IBodyOffset,Redcode.Pools.IPoolObject,IM
         var _move = GameCenter.instance.M_PlayerInput.Daifu.Horizontal.ReadValue<Vector2>();
         // Sign of zero is one, so with no horizontal input the direction reads as right.
         InputDirection = (int)Mathf.Sign(_move.x);
-        // Falling below y = -100 kills the player even when invulnerable.
-        if (transform.position.y < -100)
+        // Falling below y = -100 kills the player even when invulnerable, once.
+        if (transform.position.y < -100 && !IsDie)
         {
             IsGod = false;//无视保命
             GetAttack(1000000000,default);
