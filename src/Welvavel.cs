@@ -300,6 +300,7 @@ public class Welvavel : Prefab,IHealth, IBodyOffset,Redcode.Pools.IPoolObject,IM
     public List<IEquipMent> SetGun(SlotItemData slotItemData)
     {
         SetAllIkWeight(0);
+        SpriteRenderers.Clear();
         nowweapon = slotItemData;
 
         var c = slotItemData;
@@ -612,7 +613,7 @@ public class Welvavel : Prefab,IHealth, IBodyOffset,Redcode.Pools.IPoolObject,IM
     void SetColor(Color color, float time)
     {
         // Renderers are collected once, down two levels under the first child, and only gathered
-        // again if the list is empty.
+        // again if the list is empty, as SetGun leaves it for the new weapon.
         if (SpriteRenderers.Count <= 0)  //可以解决切换枪族可以重新抓取组件
         {
             SpriteRenderers = new List<SpriteRenderer>();
