@@ -174,13 +174,17 @@ public class Gun : Weapon<Gun>
                 var eny = entity;
 
                 // If a different entity lies between the barrel and the overlap target along the
-                // gun, that nearer entity takes the hit at the ray point instead.
+                // gun, that nearer entity takes the hit at the ray point instead, once per swing:
+                // both are recorded.
                 if (hits.collider != null && hits.collider.gameObject.GetInstanceID() !=
                     VARIABLE.gameObject.GetInstanceID() &&
                     PrefabCenter.Instance.TryGetEntity(out Entity out_entity, hits.collider.gameObject.GetInstanceID()))
                 {
                     eny = out_entity;
                     pos = hits.point;
+                    coll = hits.collider;
+                    AttackedAimes.Add(VARIABLE.gameObject.GetInstanceID());
+                    if (AttackedAimes.Contains(coll.gameObject.GetInstanceID())) continue;
                 }
 
                 (eny.prefab as IGetAttacked).GetAttack(Final_Damage,
@@ -229,9 +233,9 @@ public class Gun : Weapon<Gun>
                                 GameCenter.instance.Player.InputDirection ||
                                 GameCenter.instance.M_PlayerInput.Daifu.Horizontal.ReadValue<Vector2>().x == 0)
                             {
-                                // shootdirection here is the value left by the previous Shoot,
-                                // since the pellets spawn later from the animation event.
-                                GameCenter.instance.Player.rigidbody2D.AddForce(-shootdirection * 20,
+                                // The aim is read now: shootdirection is only set later, when
+                                // the pellets spawn from the animation event.
+                                GameCenter.instance.Player.rigidbody2D.AddForce(-GetShootDirection() * 20,
                                     ForceMode2D.Impulse);
                                 SkyShootForceTimes++;
                             }
@@ -605,7 +609,9 @@ public class Gun : Weapon<Gun>
         M_Rigidbody2D.AddForce(Vector2.up * 3000);
         M_Rigidbody2D.AddTorque(10000);
 
-        GameCenter.instance.Player.GetIkManager_Solver2D(IkHand.body).weight = 0;
+        // Only the player's gun lets go of the player's IK.
+        if (equiperData.parent_instanceid == GameCenter.instance.Player.gameObject.GetInstanceID())
+            GameCenter.instance.Player.GetIkManager_Solver2D(IkHand.body).weight = 0;
     }
 
     protected override void OnEquip()

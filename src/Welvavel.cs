@@ -249,7 +249,7 @@ public class Welvavel : Prefab,IHealth, IBodyOffset,Redcode.Pools.IPoolObject,IM
     public void EquipWeaponFromBag()
     {
         MyDebug.Log(string.Format("物品数量{0}", GameDataManager.Instance.BagData.items.Count));
-        if (GameDataManager.Instance.BagData.items.Count > 0)
+        if (GameDataManager.Instance.BagData.items.Any(c => GameDataManager.Instance.ItemInstance.GetItemInstance(c.itemId).types.Contains("weapon")))
         {
             foreach (var c in GameDataManager.Instance.BagData.items)
             {
@@ -300,6 +300,7 @@ public class Welvavel : Prefab,IHealth, IBodyOffset,Redcode.Pools.IPoolObject,IM
     public List<IEquipMent> SetGun(SlotItemData slotItemData)
     {
         SetAllIkWeight(0);
+        SpriteRenderers.Clear();
         nowweapon = slotItemData;
 
         var c = slotItemData;
@@ -338,8 +339,8 @@ public class Welvavel : Prefab,IHealth, IBodyOffset,Redcode.Pools.IPoolObject,IM
         var _move = GameCenter.instance.M_PlayerInput.Daifu.Horizontal.ReadValue<Vector2>();
         // Sign of zero is one, so with no horizontal input the direction reads as right.
         InputDirection = (int)Mathf.Sign(_move.x);
-        // Falling below y = -100 kills the player even when invulnerable.
-        if (transform.position.y < -100)
+        // Falling below y = -100 kills the player even when invulnerable, once.
+        if (transform.position.y < -100 && !IsDie)
         {
             IsGod = false;//无视保命
             GetAttack(1000000000,default);
@@ -612,7 +613,7 @@ public class Welvavel : Prefab,IHealth, IBodyOffset,Redcode.Pools.IPoolObject,IM
     void SetColor(Color color, float time)
     {
         // Renderers are collected once, down two levels under the first child, and only gathered
-        // again if the list is empty.
+        // again if the list is empty, as SetGun leaves it for the new weapon.
         if (SpriteRenderers.Count <= 0)  //可以解决切换枪族可以重新抓取组件
         {
             SpriteRenderers = new List<SpriteRenderer>();

@@ -100,10 +100,10 @@ public class submachinegun_wp : Weapon<submachinegun_wp>
 
     void JudgeIsGround()
     {
-        // The two rays start 0.2 to each side of the animator and 0.1 up, and cast 0.5 down; they
-        // use different layer masks.
+        // The two rays start 0.2 to each side of the animator and 0.1 up, and cast 0.5 down on the
+        // ground layers.
         RaycastHit2D leftRaycast = MyTools.CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(-0.2f, 0.1f), Vector2.down,0.5f, 147464);
-        RaycastHit2D rightRaycast = MyTools.CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(0.2f, 0.1f), Vector2.down, 0.5f, 8);
+        RaycastHit2D rightRaycast = MyTools.CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(0.2f, 0.1f), Vector2.down, 0.5f, 147464);
         if (isjugedground == true)
         {
             if (leftRaycast.collider != null || rightRaycast.collider != null)
@@ -253,14 +253,18 @@ public class submachinegun_wp : Weapon<submachinegun_wp>
         GameCenter.instance.M_PlayerInput.Daifu.Rush.started -= Rush;
         GameCenter.instance.M_PlayerInput.Daifu.Jump.started -= Jump;
 
-        GameCenter.instance.Player.GetIkManager_Solver2D(Welvavel.IkHand.lefthand).weight = 0;
-        GameCenter.instance.Player.GetIkManager_Solver2D(Welvavel.IkHand.righthand).weight = 0;
+        // Only a player's gun lets go of the player's IK, and only on its own hand.
+        if (equiperData.parent_instanceid == GameCenter.instance.Player.gameObject.GetInstanceID())
+        {
+            GameCenter.instance.Player.GetIkManager_Solver2D(lefthand ? Welvavel.IkHand.lefthand : Welvavel.IkHand.righthand).weight = 0;
+        }
         onUpdateEvent -= MyOnUpdate;
-        // Disposing the twin is deferred two frames and skipped when the holder id is 0.
+        // Disposing the twin is deferred two frames and skipped when the holder id is 0 or no
+        // twin was spawned.
         MyTimerAction.Instance.AddFrameTimeAction(2, () => {
             if (equiperData.parent_instanceid != 0)
             {
-                (couple_gun as IDispose).Dispose();
+                (couple_gun as IDispose)?.Dispose();
             }
         });
     }

@@ -150,6 +150,10 @@ public class PlayerTests : GameTest
             Assert.Equal(0.8f, Vector2.Distance(right.position, anchor), 2);
             Assert.Equal(Mathf.Sign(pointer.x - anchor.x), Mathf.Sign(right.position.x - anchor.x));
         }
+        // A camera at another depth than the body (the engine's usual z -10) reaches just as far.
+        Camera.main.transform.position += new Vector3(0, 0, -10);
+        EngineHost.Step();
+        Assert.Equal(0.8f, Vector2.Distance(right.position, body.position + new Vector3(0.3f, 0.3f)), 2);
 
         // Falling below y -100 kills.
         Player.transform.position = new Vector3(Player.transform.position.x, -101, 0);
@@ -329,6 +333,7 @@ public class PlayerTests : GameTest
         float health = Health(zombie);
         MasterAudio.Played.Clear();
 
+        var limbHealth = zombie.GetComponentsInChildren<limbs>().ToDictionary(l => l, l => l.CurrentHealth);
         Tap("Fire");
         Assert.Equal("hand_attack_1", State());
         Tap("Fire");   // locked until the punch is over: each limb within reach takes one hit
@@ -336,6 +341,7 @@ public class PlayerTests : GameTest
         int limbCount = zombie.GetComponentsInChildren<limbs>().Length;
         float hurt = health - Health(zombie);
         Assert.True(hurt >= 10 && hurt <= 10 * limbCount && hurt % 10 == 0, "hurt " + hurt);
+        Assert.All(limbHealth, l => Assert.True(l.Value - l.Key.CurrentHealth <= 10, "one hit per limb"));
         Assert.Contains("出拳武打", MasterAudio.Played);
         Assert.Contains("拳打", MasterAudio.Played);
         Assert.Equal("Move", State());
@@ -353,6 +359,9 @@ public class PlayerTests : GameTest
         Assert.Equal("foot_attack_2", State());
         RunUntil(() => State() == "Move" && Player.rigidbody2D.velocity.y == 0, 100);
 
+        // With one hit a limb a swing this zombie still stands in the way: a fresh one further on takes the rush.
+        zombie.Dispose();
+        zombie = ZombieAhead(9);
         float x = Player.transform.position.x;
         health = Health(zombie);
         Tap("Rush");
@@ -368,5 +377,22 @@ public class PlayerTests : GameTest
         Assert.Equal("rushbackattack", State());
         RunUntil(() => State() == "Move", 50);
         Assert.True(Player.transform.position.x < x - 5, "rushed back");
+    }
+
+    [Fact]
+    public void J13_fists_on_zombies_neither_throw_nor_walk_the_player()
+    {
+        ToMenu();
+        StartLevel();   // the shotgun in hand, the walk-in fists back in their pool
+        // The first zombie gets those fists, once the player's; the second new ones.
+        foreach (float dx in new[] { -5f, -7f })
+            Assert.IsType<Fist_wp>(ZombieAhead(dx).AddEquipment("拳头"));
+        float x = Player.transform.position.x;
+        InputHost.SetValue("Horizontal", new Vector2(1, 0));
+        EngineHost.Step(50);
+        InputHost.SetValue("Horizontal", Vector2.zero);
+        // As far as the shotgun alone takes him (the ramp of J07), and nothing thrown.
+        Assert.InRange(Player.transform.position.x - x, 7, 8.5f);
+        Assert.DoesNotContain(Log, l => l.StartsWith("[exception]"));
     }
 }

@@ -77,6 +77,37 @@ public class WeaponTestsA : GameTest
     }
 
     [Fact]
+    public void Shotgun_swing_hits_each_limb_once_even_through_the_one_in_front()
+    {
+        Level();
+        var z = ZombieAhead(1.6f);
+        var before = z.GetComponentsInChildren<limbs>().ToDictionary(l => l, l => l.CurrentHealth);
+        Hold("Melee", 5);
+        EngineHost.Step(40);
+        Assert.True(Health(z) < before.Values.Sum(), "the swing hurts");
+        Assert.All(before, l => Assert.True(l.Value - l.Key.CurrentHealth <= 10, "one hit per limb"));
+    }
+
+    [Fact]
+    public void A_spent_pellet_goes_back_to_its_pool_once()
+    {
+        Level();
+        // Fired as the guns fire theirs, into the empty sky, for 0.1 s.
+        Component Fire()
+        {
+            var pellet = SingletonServiceLocator.GetService<Spawnner>().SpawnItem("霰弹枪子弹");
+            ((IBullet)pellet).Shoot(new IBullet.BulletData(0, Player.transform.position + Vector3.up * 20, Vector2.up, 10, 0.1f));
+            return pellet;
+        }
+        var first = Fire();
+        RunUntil(() => !first.gameObject.activeSelf, 50);
+        // Back in the pool, it is the next one out: its spent shot must not put it away again.
+        Assert.Same(first, Fire());
+        EngineHost.Step(3);
+        Assert.True(first.gameObject.activeSelf);
+    }
+
+    [Fact]
     public void Rpg_rocket_explodes_on_a_zombie()
     {
         Level();
@@ -119,6 +150,13 @@ public class WeaponTestsA : GameTest
         EngineHost.Step(60);
         Assert.Contains("冲锋枪换弹", MasterAudio.Played);
         Assert.True(Spawned("magazine_fx"));
+
+        // A zombie's own submachine gun coming off leaves the player's hands on his guns.
+        Assert.IsType<submachinegun_wp>(z.AddEquipment("冲锋枪"));
+        z.Dispose();
+        EngineHost.Step(3);
+        Assert.Equal(1, Player.GetIkManager_Solver2D(Welvavel.IkHand.lefthand).weight);
+        Assert.Equal(1, Player.GetIkManager_Solver2D(Welvavel.IkHand.righthand).weight);
     }
 
     [Fact]
@@ -142,5 +180,24 @@ public class WeaponTestsA : GameTest
         Assert.True(z.IsDie, "100 damage on every limb in reach kills a normal zombie");
         // The kill is the player's: the thrower's id goes with the grenade though the grenade itself is put away.
         Assert.True(GameDataManager.Instance.SunCount > sun);
+    }
+
+    [Fact]
+    public void Melee_cancels_a_prepared_grenade_but_not_a_throw_under_way()
+    {
+        Level();
+        UseFromBag("手榴弹");
+        InputHost.Press("Fire");
+        EngineHost.Step(5);
+        Tap("Melee");
+        InputHost.Release("Fire");
+        EngineHost.Step(30);
+        Assert.IsType<Grenade>(Player.GetNowGun());
+
+        Hold("Fire", 5);   // released: the throw starts
+        Tap("Melee");
+        EngineHost.Step(30);
+        Assert.IsType<Fist_wp>(Player.GetNowGun());
+        Assert.True(Spawned("BulletGrenade"));
     }
 }
