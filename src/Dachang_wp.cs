@@ -125,9 +125,9 @@ public class Dachang_wp : Weapon<Dachang_wp>
             GameCenter.instance.M_PlayerInput.Daifu.Jump.performed += Jump_Press;
             GameCenter.instance.M_PlayerInput.Daifu.Melee.performed += Charge;
             GameCenter.instance.M_PlayerInput.Daifu.Melee.canceled += EndChage;
+            // Per-frame logic runs through onUpdateEvent, since OnUpdate is empty.
+            onUpdateEvent += MyUpdate;
         }
-        // Per-frame logic runs through onUpdateEvent, since OnUpdate is empty.
-        onUpdateEvent += MyUpdate;
     }
     protected override void OnUnEquip()
     {
