@@ -87,9 +87,8 @@ public class freezyTilapia : Weapon<freezyTilapia>
             GameCenter.instance.M_PlayerInput.Daifu.Melee.started += ShootCancel;
             GameCenter.instance.M_PlayerInput.Daifu.Jump.started += Jump;
             GameCenter.instance.M_PlayerInput.Daifu.Rush.started += Rush;
+            this.onUpdateEvent += MyUpdate;
         }
-
-        this.onUpdateEvent += MyUpdate;
     }
 
     protected override void OnUnEquip()
