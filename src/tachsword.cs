@@ -508,6 +508,7 @@ public class tachsword : Weapon<tachsword>
 
   protected override void OnUnEquip()
   {
+    if (_playerInput == null) return;
     _playerInput.Daifu.Fire.started -= Chop;
     _playerInput.Daifu.Jump.started -= Jump;
     _playerInput.Daifu.Rush.started -= Rush;
