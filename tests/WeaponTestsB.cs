@@ -97,6 +97,20 @@ public class WeaponTestsB : GameTest
     }
 
     [Fact]
+    public void J18_J20_J21_WeaponsWornByAZombieRunNoPlayerCode()
+    {
+        StartLevel();
+        var z = ZombieBelowAhead(8);
+        foreach (var item in new[] { "大肠", "冰冻罗非鱼", "武士刀" })
+        {
+            z.AddEquipment(item);           // each takes the hand, the one before is taken off
+            EngineHost.Step(5);
+        }
+        z.Dispose();                        // takes the katana off
+        Assert.DoesNotContain(Log, l => l.StartsWith("[exception]"));
+    }
+
+    [Fact]
     public void J19_GuitarStrikeRushAndSoundWave()
     {
         StartLevel();
