@@ -30,6 +30,7 @@ public class tachsword : Weapon<tachsword>
   private Dictionary<int, int> SpawnminiSlashjudge = new Dictionary<int, int>();
   private int chopcount = 1;
   private bool slashPrepared;
+  private bool slashCharging;
   private bool slashing;
   private float Slash_Height;
   public const float CHOPCD = 0.3f; //挥击
@@ -301,6 +302,7 @@ public class tachsword : Weapon<tachsword>
       
       playerAnimationEventController.m_animator.Play("slash_before");
       action_lock = true;
+      slashCharging = true;
       slashsave.Clear();
     }
   }
@@ -369,6 +371,9 @@ public class tachsword : Weapon<tachsword>
 
   private void BeginSlash(InputAction.CallbackContext c)
   {
+    // Only the release of a press that PrepareSlash took ends a charge.
+    if (!slashCharging) return;
+    slashCharging = false;
     AttackedAimes.Clear();
     if (slashPrepared)
     {
@@ -478,6 +483,8 @@ public class tachsword : Weapon<tachsword>
   protected override void OnSpawn()
   {
     action_lock = false;
+    slashing = false;
+    slashCharging = false;
     // Handlers from a previous use are dropped when a pooled instance is spawned again.
     OnTriggerEnterAction = null;
   }

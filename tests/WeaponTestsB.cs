@@ -97,6 +97,32 @@ public class WeaponTestsB : GameTest
     }
 
     [Fact]
+    public void J18_KatanaChopsAgainAfterASlashIsCutShort()
+    {
+        StartLevel();
+        Equip<tachsword>("武士刀");
+        var animator = Player.GetComponent<Animator>();
+        Tap("Melee", 30);
+        EngineHost.Step(3);
+        Assert.True(animator.GetCurrentAnimatorStateInfo(0).IsName("slash"));
+        Tap("Melee");                       // pressed while locked: its release must not cut the slash
+        RunUntil(() => animator.GetCurrentAnimatorStateInfo(0).IsName("idle"), 120);
+        Tap("Fire");
+        Assert.True(animator.GetCurrentAnimatorStateInfo(0).IsName("chop_0"));
+
+        // Another weapon taken from the bag mid-slash; the katana comes back from its pool able to chop.
+        EngineHost.Step(40);
+        Tap("Melee", 30);
+        EngineHost.Step(3);
+        Equip<guitar>("吉他");
+        EngineHost.Step(60);
+        Equip<tachsword>("武士刀");
+        EngineHost.Step(30);
+        Tap("Fire");
+        Assert.True(animator.GetCurrentAnimatorStateInfo(0).IsName("chop_0"));
+    }
+
+    [Fact]
     public void J18_J20_J21_WeaponsWornByAZombieRunNoPlayerCode()
     {
         StartLevel();
