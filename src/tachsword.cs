@@ -155,8 +155,9 @@ public class tachsword : Weapon<tachsword>
       Slash_Attack(Vector2.down);
       OnTriggerEnterAction -= PhysicsAttack;
     });
-    // Exit events release action_lock so movement and a new slash are allowed again.
-    playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.chop_0", () => { action_lock = false; });
+    // Exit events release action_lock so movement and a new slash are allowed again, and drop
+    // PhysicsAttack when the clip was cut before its own unsubscribe.
+    playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.chop_0", () => { action_lock = false; OnTriggerEnterAction -= PhysicsAttack; });
     //b
     playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.25f, "Layer0.chop_1", () =>
     {
@@ -177,7 +178,7 @@ public class tachsword : Weapon<tachsword>
       OnTriggerEnterAction -= PhysicsAttack;
       Slash_Attack(Vector2.up);
     });
-    playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.chop_1", () => { action_lock = false; });
+    playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.chop_1", () => { action_lock = false; OnTriggerEnterAction -= PhysicsAttack; });
     //b_l
     playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.25f, "Layer0.chop_2", () =>
     {
@@ -194,7 +195,7 @@ public class tachsword : Weapon<tachsword>
       OnTriggerEnterAction -= PhysicsAttack;
       Slash_Attack(Vector2.down);
     });
-    playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.chop_2", () => { action_lock = false; });
+    playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.chop_2", () => { action_lock = false; OnTriggerEnterAction -= PhysicsAttack; });
 
     //b_jl
     playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.25f, "Layer0.chop_3", () =>
@@ -215,7 +216,7 @@ public class tachsword : Weapon<tachsword>
       OnTriggerEnterAction -= PhysicsAttack;
       Slash_Attack(Vector2.down);
     });
-    playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.chop_3", () => { action_lock = false; });
+    playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.chop_3", () => { action_lock = false; OnTriggerEnterAction -= PhysicsAttack; });
 
     //slash
 
@@ -240,7 +241,7 @@ public class tachsword : Weapon<tachsword>
       Slash_Attack(Vector2.up, 0);
       MasterAudio.PlaySound("铁棍");
     });
-    playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.chop_4", () => { action_lock = false; });
+    playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.chop_4", () => { action_lock = false; OnTriggerEnterAction -= PhysicsAttack; });
 
 
     playerAnimationEventController.Add_Join_Event(gameObject.GetInstanceID(), "Layer0.slash", () =>

@@ -123,6 +123,24 @@ public class WeaponTestsB : GameTest
     }
 
     [Fact]
+    public void J18_KatanaChopCutByTheNextChopStopsCollectingHits()
+    {
+        StartLevel();
+        var sword = Equip<tachsword>("武士刀");
+        InputHost.SetValue("Horizontal", Vector2.up);
+        Tap("Fire");                        // chop_1 collects hits from 0.25 to 0.77 of its 0.5 s
+        InputHost.SetValue("Horizontal", Vector2.zero);
+        EngineHost.Step(15);                // past the 0.3 s cooldown, before chop_1 applies them
+        Tap("Fire");
+        EngineHost.Step(60);
+        // At rest the blade no longer hits what it touches.
+        var box = (prefab.WoodBox)Spawner.SpawnItem("木箱");
+        box.transform.position = sword.ShootPos.position;
+        EngineHost.Step(5);
+        Assert.Equal(20, box.CurrentHealth);
+    }
+
+    [Fact]
     public void J18_J20_J21_WeaponsWornByAZombieRunNoPlayerCode()
     {
         StartLevel();
