@@ -464,15 +464,15 @@ public class tachsword : Weapon<tachsword>
         }
       }
 
-      // "Build"-tagged targets take damage immediately; everything else is queued until the swing
-      // ends.
+      // "Build"-tagged targets take damage immediately; everything else is queued, once per entity,
+      // until the swing ends.
       if (bp.prefab.gameObject.CompareTag("Build"))
       {
         (bp.prefab as IGetAttacked)?.GetAttack(Final_Damage,
           new IGetAttacked.AttackerData(equiperData.parent_instanceid, Final_Damage, other.transform.position,
             Vector2.zero));
       }
-      else
+      else if (!slashsave.Contains(bp.prefab.gameObject.GetInstanceID()))
       {
         slashsave.Add(bp.prefab.gameObject.GetInstanceID());
       }

@@ -141,6 +141,21 @@ public class WeaponTestsB : GameTest
     }
 
     [Fact]
+    public void J18_KatanaChopRedirectedToADoorHitsItOnce()
+    {
+        StartLevel();
+        Equip<tachsword>("武士刀");
+        var z = ZombieBelowAhead(7);
+        var door = (IronDoor_eq)z.AddEquipment("铁门");
+        InputHost.SetValue("Horizontal", Vector2.up);
+        Tap("Fire");
+        InputHost.SetValue("Horizontal", Vector2.zero);
+        EngineHost.Step(30);
+        // Every limb the blade touched behind the door is redirected to it: one queued hit, Final_Damage × 3.
+        Assert.Equal(30, door.MaxHealth - door.CurrentHealth);
+    }
+
+    [Fact]
     public void J18_J20_J21_WeaponsWornByAZombieRunNoPlayerCode()
     {
         StartLevel();
