@@ -270,13 +270,14 @@ public class soundwave_bullet : Bullet<soundwave_bullet>
 
 
     /// <summary>
-    /// Same even-odd test in world space, using the matrix cached when the wave was created or last
-    /// drawn.
+    /// Same even-odd test in world space, using the wave's matrix as it is now, after it has moved
+    /// and grown.
     /// </summary>
     bool IsPointInPolygon(Vector2 point)
     {
         bool intersect = false;
         int pointCount = vertices.Count;
+        matrix = transform.localToWorldMatrix;
 
         for (int i = 0, j = pointCount - 1; i < pointCount; j = i++)
         {

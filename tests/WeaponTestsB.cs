@@ -197,6 +197,22 @@ public class WeaponTestsB : GameTest
     }
 
     [Fact]
+    public void J19_SoundWaveMeetsAPolygonWhereItIsNow()
+    {
+        StartLevel();
+        Equip<guitar>("吉他");
+        // A target shaped by a polygon collider: a fuel can hanging ahead, which any hit sets off.
+        var can = (FuelCan)Spawner.SpawnItem("汽油罐");
+        Object.DestroyImmediate(can.GetComponent<BoxCollider2D>());
+        can.gameObject.AddComponent<PolygonCollider2D>();
+        can.HaveGravity = false;
+        can.transform.position = Player.transform.position + new Vector3(6, 2, 0);
+        PointAt(can.transform.position);
+        Tap("Fire");
+        RunUntil(() => can.IsBoom, 40);
+    }
+
+    [Fact]
     public void J20_DachangThrowAndChargedThrow()
     {
         StartLevel();
