@@ -67,7 +67,7 @@ public class MiniCar : Weapon<MiniCar>, IBoomAble,IFuelAble
             if (fule > 0)
             {
                 player_move.JudgeMove(Vector2.right * Time.deltaTime, player_move.MaxMoveSpeed * 8, 8);
-                SetFuel(fule - Time.deltaTime * 10f);
+                SetFuel(Mathf.Max(fule - Time.deltaTime * 10f, 0));
                 Attack();
             }
             else
