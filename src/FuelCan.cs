@@ -47,9 +47,9 @@ public class FuelCan : Weapon<FuelCan>,IBullet,IBoomAble,IGetAttacked
 
             Player_RigidBody = _runtimeAnimatorController.m_animator.GetComponent<Rigidbody2D>();
 
-            // Halfway through the throw animation, a new can is launched from hand to shoot point
-            // with an impulse of 120 and marked airborne. The fists are equipped and this can's
-            // slot leaves the bag.
+            // Halfway through the throw animation, a new can is launched from the hand, along the
+            // shoot point to hand line, with an impulse of 120 and marked airborne. The fists are
+            // equipped and this can's slot leaves the bag.
             _runtimeAnimatorController.Add_AnimationEvent(this.gameObject.GetInstanceID(), 0.5f, "Layer1.throw", () =>
             {
                 action_lock = false;
