@@ -173,10 +173,13 @@ public class guitar : Weapon<guitar>
                     {
                         entity= entity1;
                     }
+                    if (attacked.Contains(entity.prefab.gameObject.GetInstanceID())) continue;
                     (entity.prefab as IGetAttacked)?.GetAttack(Final_Damage, new IGetAttacked.AttackerData(equiperData.parent_instanceid, (Final_Damage), attackpos.position, Vector2.down+Vector2.right,1.3f));
-                    // The collider's own id is recorded, not the redirected target's, so another
-                    // collider of the same target can still hit.
+                    // The collider's own id is recorded, so another collider of the same target can
+                    // still hit; so is the redirected target's, which takes one hit however many
+                    // colliders lead to it.
                     attacked.Add(v.gameObject.GetInstanceID());
+                    attacked.Add(entity.prefab.gameObject.GetInstanceID());
                 }
             }
         }
@@ -196,8 +199,10 @@ public class guitar : Weapon<guitar>
                     {
                         entity = entity1;
                     }
+                    if (attacked.Contains(entity.prefab.gameObject.GetInstanceID())) continue;
                     (entity.prefab as IGetAttacked)?.GetAttack(Final_Damage /10, new IGetAttacked.AttackerData(equiperData.parent_instanceid, (10), attackpos.position, Vector2.down + Vector2.right, 1.3f));
                     attacked.Add(v.gameObject.GetInstanceID());
+                    attacked.Add(entity.prefab.gameObject.GetInstanceID());
                 }
             }
         }

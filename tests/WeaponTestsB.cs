@@ -197,6 +197,18 @@ public class WeaponTestsB : GameTest
     }
 
     [Fact]
+    public void J19_GuitarStrikeRedirectedToADoorHitsItOnce()
+    {
+        StartLevel();
+        Equip<guitar>("吉他");
+        var door = (IronDoor_eq)ZombieBelowAhead(2).AddEquipment("铁门");
+        Tap("Melee");
+        EngineHost.Step(40);
+        // Every collider in reach is redirected to the door: it takes one hit, Final_Damage.
+        Assert.Equal(10, door.MaxHealth - door.CurrentHealth);
+    }
+
+    [Fact]
     public void J19_SoundWaveMeetsAPolygonWhereItIsNow()
     {
         StartLevel();
