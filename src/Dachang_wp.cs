@@ -328,6 +328,9 @@ public class Dachang_wp : Weapon<Dachang_wp>
 
     protected override void OnSpawn()
     {
+        // A throw or charge cut short by a weapon swap leaves no lock on the pooled instance.
+        action_lock = false;
+        ischarge = false;
     }
 
     protected override void OnEquip()

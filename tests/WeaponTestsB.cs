@@ -251,6 +251,23 @@ public class WeaponTestsB : GameTest
     }
 
     [Fact]
+    public void J20_DachangSwappedMidThrowComesBackUnlocked()
+    {
+        StartLevel();
+        Equip<Dachang_wp>("大肠");
+        Tap("Fire");                        // the throw's lock is released at 0.64 of shoot_1
+        Equip<guitar>("吉他");
+        EngineHost.Step(30);
+        Equip<Dachang_wp>("大肠");          // the same pooled instance
+        EngineHost.Step(30);
+        float x = Player.transform.position.x;
+        InputHost.SetValue("Horizontal", Vector2.right);
+        EngineHost.Step(30);
+        InputHost.SetValue("Horizontal", Vector2.zero);
+        Assert.True(Player.transform.position.x > x + 1);
+    }
+
+    [Fact]
     public void J21_FrozenTilapiaThrownOnReleaseHitsAndLeavesTheBag()
     {
         StartLevel();
