@@ -221,7 +221,8 @@ public class WeaponTestsB : GameTest
         can.transform.position = Player.transform.position + new Vector3(6, 2, 0);
         PointAt(can.transform.position);
         Tap("Fire");
-        RunUntil(() => can.IsBoom, 40);
+        EngineHost.Step(40);
+        Assert.True(can.IsBoom);
     }
 
     [Fact]
