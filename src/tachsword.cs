@@ -30,6 +30,7 @@ public class tachsword : Weapon<tachsword>
   private Dictionary<int, int> SpawnminiSlashjudge = new Dictionary<int, int>();
   private int chopcount = 1;
   private bool slashPrepared;
+  private bool slashCharging;
   private bool slashing;
   private float Slash_Height;
   public const float CHOPCD = 0.3f; //挥击
@@ -154,8 +155,9 @@ public class tachsword : Weapon<tachsword>
       Slash_Attack(Vector2.down);
       OnTriggerEnterAction -= PhysicsAttack;
     });
-    // Exit events release action_lock so movement and a new slash are allowed again.
-    playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.chop_0", () => { action_lock = false; });
+    // Exit events release action_lock so movement and a new slash are allowed again, and drop
+    // PhysicsAttack when the clip was cut before its own unsubscribe.
+    playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.chop_0", () => { action_lock = false; OnTriggerEnterAction -= PhysicsAttack; });
     //b
     playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.25f, "Layer0.chop_1", () =>
     {
@@ -176,7 +178,7 @@ public class tachsword : Weapon<tachsword>
       OnTriggerEnterAction -= PhysicsAttack;
       Slash_Attack(Vector2.up);
     });
-    playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.chop_1", () => { action_lock = false; });
+    playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.chop_1", () => { action_lock = false; OnTriggerEnterAction -= PhysicsAttack; });
     //b_l
     playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.25f, "Layer0.chop_2", () =>
     {
@@ -193,7 +195,7 @@ public class tachsword : Weapon<tachsword>
       OnTriggerEnterAction -= PhysicsAttack;
       Slash_Attack(Vector2.down);
     });
-    playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.chop_2", () => { action_lock = false; });
+    playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.chop_2", () => { action_lock = false; OnTriggerEnterAction -= PhysicsAttack; });
 
     //b_jl
     playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.25f, "Layer0.chop_3", () =>
@@ -214,7 +216,7 @@ public class tachsword : Weapon<tachsword>
       OnTriggerEnterAction -= PhysicsAttack;
       Slash_Attack(Vector2.down);
     });
-    playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.chop_3", () => { action_lock = false; });
+    playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.chop_3", () => { action_lock = false; OnTriggerEnterAction -= PhysicsAttack; });
 
     //slash
 
@@ -239,7 +241,7 @@ public class tachsword : Weapon<tachsword>
       Slash_Attack(Vector2.up, 0);
       MasterAudio.PlaySound("铁棍");
     });
-    playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.chop_4", () => { action_lock = false; });
+    playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.chop_4", () => { action_lock = false; OnTriggerEnterAction -= PhysicsAttack; });
 
 
     playerAnimationEventController.Add_Join_Event(gameObject.GetInstanceID(), "Layer0.slash", () =>
@@ -301,6 +303,7 @@ public class tachsword : Weapon<tachsword>
       
       playerAnimationEventController.m_animator.Play("slash_before");
       action_lock = true;
+      slashCharging = true;
       slashsave.Clear();
     }
   }
@@ -369,6 +372,9 @@ public class tachsword : Weapon<tachsword>
 
   private void BeginSlash(InputAction.CallbackContext c)
   {
+    // Only the release of a press that PrepareSlash took ends a charge.
+    if (!slashCharging) return;
+    slashCharging = false;
     AttackedAimes.Clear();
     if (slashPrepared)
     {
@@ -458,15 +464,15 @@ public class tachsword : Weapon<tachsword>
         }
       }
 
-      // "Build"-tagged targets take damage immediately; everything else is queued until the swing
-      // ends.
+      // "Build"-tagged targets take damage immediately; everything else is queued, once per entity,
+      // until the swing ends.
       if (bp.prefab.gameObject.CompareTag("Build"))
       {
         (bp.prefab as IGetAttacked)?.GetAttack(Final_Damage,
           new IGetAttacked.AttackerData(equiperData.parent_instanceid, Final_Damage, other.transform.position,
             Vector2.zero));
       }
-      else
+      else if (!slashsave.Contains(bp.prefab.gameObject.GetInstanceID()))
       {
         slashsave.Add(bp.prefab.gameObject.GetInstanceID());
       }
@@ -478,6 +484,8 @@ public class tachsword : Weapon<tachsword>
   protected override void OnSpawn()
   {
     action_lock = false;
+    slashing = false;
+    slashCharging = false;
     // Handlers from a previous use are dropped when a pooled instance is spawned again.
     OnTriggerEnterAction = null;
   }
@@ -508,6 +516,7 @@ public class tachsword : Weapon<tachsword>
 
   protected override void OnUnEquip()
   {
+    if (_playerInput == null) return;
     _playerInput.Daifu.Fire.started -= Chop;
     _playerInput.Daifu.Jump.started -= Jump;
     _playerInput.Daifu.Rush.started -= Rush;

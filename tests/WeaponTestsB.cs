@@ -97,6 +97,79 @@ public class WeaponTestsB : GameTest
     }
 
     [Fact]
+    public void J18_KatanaChopsAgainAfterASlashIsCutShort()
+    {
+        StartLevel();
+        Equip<tachsword>("武士刀");
+        var animator = Player.GetComponent<Animator>();
+        Tap("Melee", 30);
+        EngineHost.Step(3);
+        Assert.True(animator.GetCurrentAnimatorStateInfo(0).IsName("slash"));
+        Tap("Melee");                       // pressed while locked: its release must not cut the slash
+        RunUntil(() => animator.GetCurrentAnimatorStateInfo(0).IsName("idle"), 120);
+        Tap("Fire");
+        Assert.True(animator.GetCurrentAnimatorStateInfo(0).IsName("chop_0"));
+
+        // Another weapon taken from the bag mid-slash; the katana comes back from its pool able to chop.
+        EngineHost.Step(40);
+        Tap("Melee", 30);
+        EngineHost.Step(3);
+        Equip<guitar>("吉他");
+        EngineHost.Step(60);
+        Equip<tachsword>("武士刀");
+        EngineHost.Step(30);
+        Tap("Fire");
+        Assert.True(animator.GetCurrentAnimatorStateInfo(0).IsName("chop_0"));
+    }
+
+    [Fact]
+    public void J18_KatanaChopCutByTheNextChopStopsCollectingHits()
+    {
+        StartLevel();
+        var sword = Equip<tachsword>("武士刀");
+        InputHost.SetValue("Horizontal", Vector2.up);
+        Tap("Fire");                        // chop_1 collects hits from 0.25 to 0.77 of its 0.5 s
+        InputHost.SetValue("Horizontal", Vector2.zero);
+        EngineHost.Step(15);                // past the 0.3 s cooldown, before chop_1 applies them
+        Tap("Fire");
+        EngineHost.Step(60);
+        // At rest the blade no longer hits what it touches.
+        var box = (prefab.WoodBox)Spawner.SpawnItem("木箱");
+        box.transform.position = sword.ShootPos.position;
+        EngineHost.Step(5);
+        Assert.Equal(20, box.CurrentHealth);
+    }
+
+    [Fact]
+    public void J18_KatanaChopRedirectedToADoorHitsItOnce()
+    {
+        StartLevel();
+        Equip<tachsword>("武士刀");
+        var z = ZombieBelowAhead(7);
+        var door = (IronDoor_eq)z.AddEquipment("铁门");
+        InputHost.SetValue("Horizontal", Vector2.up);
+        Tap("Fire");
+        InputHost.SetValue("Horizontal", Vector2.zero);
+        EngineHost.Step(30);
+        // Every limb the blade touched behind the door is redirected to it: one queued hit, Final_Damage × 3.
+        Assert.Equal(30, door.MaxHealth - door.CurrentHealth);
+    }
+
+    [Fact]
+    public void J18_J20_J21_WeaponsWornByAZombieRunNoPlayerCode()
+    {
+        StartLevel();
+        var z = ZombieBelowAhead(8);
+        foreach (var item in new[] { "大肠", "冰冻罗非鱼", "武士刀" })
+        {
+            z.AddEquipment(item);           // each takes the hand, the one before is taken off
+            EngineHost.Step(5);
+        }
+        z.Dispose();                        // takes the katana off
+        Assert.DoesNotContain(Log, l => l.StartsWith("[exception]"));
+    }
+
+    [Fact]
     public void J19_GuitarStrikeRushAndSoundWave()
     {
         StartLevel();
@@ -124,6 +197,35 @@ public class WeaponTestsB : GameTest
     }
 
     [Fact]
+    public void J19_GuitarStrikeRedirectedToADoorHitsItOnce()
+    {
+        StartLevel();
+        Equip<guitar>("吉他");
+        var door = (IronDoor_eq)ZombieBelowAhead(2).AddEquipment("铁门");
+        Tap("Melee");
+        EngineHost.Step(40);
+        // Every collider in reach is redirected to the door: it takes one hit, Final_Damage.
+        Assert.Equal(10, door.MaxHealth - door.CurrentHealth);
+    }
+
+    [Fact]
+    public void J19_SoundWaveMeetsAPolygonWhereItIsNow()
+    {
+        StartLevel();
+        Equip<guitar>("吉他");
+        // A target shaped by a polygon collider: a fuel can hanging ahead, which any hit sets off.
+        var can = (FuelCan)Spawner.SpawnItem("汽油罐");
+        Object.DestroyImmediate(can.GetComponent<BoxCollider2D>());
+        can.gameObject.AddComponent<PolygonCollider2D>();
+        can.HaveGravity = false;
+        can.transform.position = Player.transform.position + new Vector3(6, 2, 0);
+        PointAt(can.transform.position);
+        Tap("Fire");
+        EngineHost.Step(40);
+        Assert.True(can.IsBoom);
+    }
+
+    [Fact]
     public void J20_DachangThrowAndChargedThrow()
     {
         StartLevel();
@@ -147,6 +249,23 @@ public class WeaponTestsB : GameTest
         Assert.Equal(2, Live<dachang>().transform.localScale.x, 2);
         EngineHost.Step(20);
         Assert.Equal(10, Lost(z2));
+    }
+
+    [Fact]
+    public void J20_DachangSwappedMidThrowComesBackUnlocked()
+    {
+        StartLevel();
+        Equip<Dachang_wp>("大肠");
+        Tap("Fire");                        // the throw's lock is released at 0.64 of shoot_1
+        Equip<guitar>("吉他");
+        EngineHost.Step(30);
+        Equip<Dachang_wp>("大肠");          // the same pooled instance
+        EngineHost.Step(30);
+        float x = Player.transform.position.x;
+        InputHost.SetValue("Horizontal", Vector2.right);
+        EngineHost.Step(30);
+        InputHost.SetValue("Horizontal", Vector2.zero);
+        Assert.True(Player.transform.position.x > x + 1);
     }
 
     [Fact]
