@@ -279,6 +279,7 @@ public class RugbyZombie : Zombie<RugbyZombie>,IDamage
         {
             action = false;
             squat = false;
+            caught = false;
         }
     }
 

@@ -201,6 +201,11 @@ public class ZombieTests : GameTest
         Assert.Contains("[log] [text] 连按跳!逃跑!", Log);
         RunUntil(() => player.CurrentHealth < 100, 300);
         Assert.Contains("[sound] 吃", Log);
+        // six jumps break free; out of its reach, its next charge catches the player again
+        for (int j = 0; j < 6; j++) { InputHost.Press("Jump"); EngineHost.Step(); InputHost.Release("Jump"); EngineHost.Step(2); }
+        Assert.False(player.BeCaughted);
+        player.transform.position = z.transform.position + Vector3.left * 5;
+        RunUntil(() => player.BeCaughted, 600);
         Punch(z);
         DiesAndGoesBackToPool(z, "RugbyZombie");
     }
