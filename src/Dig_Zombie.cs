@@ -163,6 +163,9 @@ public class Dig_Zombie : Zombie<Dig_Zombie>
         if (tweener!=null)
         {
             tweener.Kill(false);
+            // 跳跃中死亡: OnComplete 不再执行, 这里还原重力和朝向
+            HaveGravity = true;
+            this.transform.rotation = Quaternion.identity;
         }
             M_Animator.enabled = true;
             M_Animator.Play("Die");

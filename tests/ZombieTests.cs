@@ -114,6 +114,21 @@ public class ZombieTests : GameTest
     }
 
     [Fact]
+    public void DigZombieKilledInItsLeapFallsUpright()
+    {
+        Level();
+        Zombie leaping = Spawn("Dig_Zombie", 7.5f);
+        RunUntil(() => !leaping.HaveGravity, 1500);
+        EngineHost.Step(20);
+        limbs head = leaping.GetComponentsInChildren<limbs>().First(l => l.name == "head");
+        (PrefabCenter.Instance.GetEntity(head.gameObject.GetInstanceID()).prefab as IGetAttacked)
+            .GetAttack(100, new IGetAttacked.AttackerData(player.gameObject.GetInstanceID(), 100, head.transform.position, Vector2.right, 1));
+        Assert.True(leaping.IsDie);
+        Assert.True(leaping.HaveGravity);
+        Assert.Equal(0f, leaping.transform.eulerAngles.z);
+    }
+
+    [Fact]
     public void J26_PaperZombieLeapsAndIsEnragedWhenItsNewspaperIsLost()
     {
         Level();
