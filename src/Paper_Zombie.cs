@@ -167,6 +167,7 @@ private bool canJudgeGround;
     {
         base.OnSpawn();
         nextstate = false;
+        jump = false; canJudgeGround = false;//跳跃中死亡留下的值
         Aim = -1;
 
         final_speed = speed;

@@ -274,6 +274,7 @@ public class Redeye_Zombie : Zombie<Redeye_Zombie>
     protected override void OnSpawn()
     {
         base.OnSpawn();
+        isJudgeGround = false; attaked = false;//上一次 (跳跃中, 踩踏中死亡) 留下的值
         GameCenter.instance.M_PlayerInput.Daifu.Fire.started += Defend;
         // While rushing, moves at speed + 20 for 0.5 to 1.5 s, then plays the end animation.
         M_EventController.Add_Join_Event(this.gameObject.GetInstanceID(), "Layer0.RushAttacking", () =>
