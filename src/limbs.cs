@@ -133,7 +133,8 @@ public abstract class limbs : MonoBehaviour, IHealth, ILimb, IThroghProbability,
         }
 
 
-        // The loop stops at Count - 1, so the last child found in Create is not detached here.
+        // The last entry found in Create is this limb itself (it hangs last under its own bone), so the loop stops at
+        // Count - 1 and every child limb is detached.
         for (int i = 0; i < childbody_all.Count - 1; i++)
         {
             childbody_all[i].Die_Connect();
