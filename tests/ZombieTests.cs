@@ -114,6 +114,21 @@ public class ZombieTests : GameTest
     }
 
     [Fact]
+    public void DigZombieKilledInItsLeapFallsUpright()
+    {
+        Level();
+        Zombie leaping = Spawn("Dig_Zombie", 7.5f);
+        RunUntil(() => !leaping.HaveGravity, 1500);
+        EngineHost.Step(20);
+        limbs head = leaping.GetComponentsInChildren<limbs>().First(l => l.name == "head");
+        (PrefabCenter.Instance.GetEntity(head.gameObject.GetInstanceID()).prefab as IGetAttacked)
+            .GetAttack(100, new IGetAttacked.AttackerData(player.gameObject.GetInstanceID(), 100, head.transform.position, Vector2.right, 1));
+        Assert.True(leaping.IsDie);
+        Assert.True(leaping.HaveGravity);
+        Assert.Equal(0f, leaping.transform.eulerAngles.z);
+    }
+
+    [Fact]
     public void J26_PaperZombieLeapsAndIsEnragedWhenItsNewspaperIsLost()
     {
         Level();
@@ -201,6 +216,11 @@ public class ZombieTests : GameTest
         Assert.Contains("[log] [text] 连按跳!逃跑!", Log);
         RunUntil(() => player.CurrentHealth < 100, 300);
         Assert.Contains("[sound] 吃", Log);
+        // six jumps break free; out of its reach, its next charge catches the player again
+        for (int j = 0; j < 6; j++) { InputHost.Press("Jump"); EngineHost.Step(); InputHost.Release("Jump"); EngineHost.Step(2); }
+        Assert.False(player.BeCaughted);
+        player.transform.position = z.transform.position + Vector3.left * 5;
+        RunUntil(() => player.BeCaughted, 600);
         Punch(z);
         DiesAndGoesBackToPool(z, "RugbyZombie");
     }
