@@ -131,10 +131,12 @@ public abstract class Build<T> : Prefab, IGetAttacked, IDieAble, IDispose where 
 
     protected override void OnSpawn()
     {
-        // Reset per spawn: full health, no listeners left from the last use, and disposable again.
+        // Reset per spawn: full health, no listeners left from the last use, alive and disposable
+        // again.
         CurrentHealth = maxHealth;
         //DeleteListenter
         OnDieEvent = null;
+        IsDie = false;
         IsDispose = false;
         GetNowState();
     }
