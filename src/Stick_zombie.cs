@@ -24,6 +24,7 @@ public class Stick_zombie : Zombie<Stick_zombie>
 
     private float endspeed;
     protected bool next_state=false;
+    private float upright_attack_are;//NextState 之前的攻击范围, 重生时还原
     public override void bt_idle()
     {
         M_Animator.Play("Walk");
@@ -162,6 +163,7 @@ public class Stick_zombie : Zombie<Stick_zombie>
     protected override void OnSpawn()
     {
         base.OnSpawn();
+        if (next_state) maxattack_are = upright_attack_are;
         next_state = false;
 
         // Every exit of these clips hands control back to the behaviour tree.
@@ -191,7 +193,9 @@ public class Stick_zombie : Zombie<Stick_zombie>
             action = true;
             next_state = true;
             animator.Play("liewalkpre");
-            // The crawl reaches 4.67 units and moves at a third of speed, so 3 becomes 1.
+            // The crawl reaches 4.67 units and moves at a third of speed, so 3 becomes 1; OnSpawn
+            // puts the upright reach back.
+            upright_attack_are = maxattack_are;
             maxattack_are = 4.67f;
             endspeed = speed / 3;
         }

@@ -62,6 +62,24 @@ public class ZombieTestsB : GameTest
     }
 
     [Fact]
+    public void StickZombieBackFromItsPoolAfterCrawlingBitesFromItsUprightReach()
+    {
+        Level();
+        var z = Spawn("Stick_zombie", 12);
+        EngineHost.Step(5);
+        Hit(Limb(z, "foot"), 10);
+        Hit(Limb(z, "head"), 20);
+        EngineHost.StepSeconds(7.2f);
+        Assert.False(z.gameObject.activeSelf);
+
+        // The same zombie, standing again 4 units off: it walks up to its reach of 2 before it swings.
+        Assert.Same(z, Spawn("Stick_zombie", 4));
+        int[] swings = { Animator.StringToHash("attack_1"), Animator.StringToHash("attack_2") };
+        RunUntil(() => swings.Contains(z.M_Animator.GetCurrentAnimatorStateInfo(0).shortNameHash), 300);
+        Assert.True(Mathf.Abs(z.transform.position.x - player.transform.position.x) <= 2.1f);
+    }
+
+    [Fact]
     public void BalloonZombieFloatsDownBitesFallsWhenPoppedAndCrawlsOn()
     {
         Level();
