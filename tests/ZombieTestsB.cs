@@ -80,6 +80,34 @@ public class ZombieTestsB : GameTest
     }
 
     [Fact]
+    public void BalloonLetsItsZombieFallWhenLostAndDiesOnlyWithItsOwnZombie()
+    {
+        Level();
+        // Formation zombies given a balloon rise on it, unless it pops at once, and fall again when it is taken.
+        var popped = Spawn("Normal_Zombie", 10);
+        Hit((Ballon_eq)popped.AddEquipment("气球"), 10);
+        var first = Spawn("Normal_Zombie", 20);
+        var balloon = (Ballon_eq)first.AddEquipment("气球");
+        EngineHost.Step(10);
+        Assert.True(popped.HaveGravity);
+        Assert.False(first.HaveGravity);
+        // Taken off as a thief takes gear, and back in its pool with the thief.
+        ((IEquipable)first).TakeOff(balloon);
+        Assert.True(first.HaveGravity);
+        balloon.Dispose();
+
+        // Handed to the next balloon zombie, it no longer dies with the first one, but with its own.
+        var second = Spawn("Zombie_Ballon", 30);
+        Assert.Same(balloon, second.GetComponentInChildren<Ballon_eq>());
+        EngineHost.Step(10);
+        Hit(Limb(first, "head"), 30);
+        Assert.True(first.IsDie);
+        Assert.False(balloon.IsDie);
+        Hit(Limb(second, "head"), 20);
+        Assert.True(balloon.IsDie);
+    }
+
+    [Fact]
     public void BalloonZombieFloatsDownBitesFallsWhenPoppedAndCrawlsOn()
     {
         Level();

@@ -29,6 +29,8 @@ namespace prefab
             parent = PrefabCenter.Instance.GetEntity(equiperData.parent_instanceid);
             MyTimerAction.Instance.AddFrameTimeAction(5,()=>
             {
+                // A balloon popped or taken off within these frames lifts nothing.
+                if (!isEquiped) return;
                 // Assumes the equipper is a Zombie; any other prefab gives null here.
                 Zombie zombie = parent.prefab as Zombie;
                 // Lift: gravity off and raised 20 units; the zombie's death also destroys the
@@ -52,8 +54,13 @@ namespace prefab
 
         public override void OnUnEquip()
         {
-            // A popped balloon no longer dies with its zombie (nor, reused, with its former one).
-            if (parent.prefab is Zombie zombie) zombie.OnDieEvent -= Die;
+            // The zombie falls again. A balloon popped or taken off while its zombie lives no longer
+            // dies with it (nor, reused, with its former one); a dying zombie still pops it.
+            if (parent.prefab is Zombie zombie)
+            {
+                zombie.HaveGravity = true;
+                if (!zombie.IsDie) zombie.OnDieEvent -= Die;
+            }
         }
 
         protected override void OnUpdate()
