@@ -68,9 +68,9 @@ public class Stick_zombie : Zombie<Stick_zombie>
 
     public override void bt_find()
     {
-        Physics2D.OverlapCircleNonAlloc(transform.position, maxfind_are,FindAim,512);
-        // Unlike the others, this will switch its aim to whichever target is found first.
-        if (FindAim[0] != null)
+        // Unlike the others, this will switch its aim to whichever target is found first; only a
+        // hit of this search counts, as the buffer still holds the last one.
+        if (Physics2D.OverlapCircleNonAlloc(transform.position, maxfind_are,FindAim,512) > 0)
         {
             Aim = FindAim[0].gameObject.GetInstanceID();
         }

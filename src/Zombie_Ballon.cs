@@ -59,8 +59,8 @@ public class Zombie_Ballon : Zombie<Zombie_Ballon>
 
     public override void bt_find()
     {
-        Physics2D.OverlapCircleNonAlloc(transform.position, maxfind_are, FindAim, 1 << 9);//寻找目标
-        if (FindAim[0] != null)
+        // Only a hit of this search counts; the buffer still holds the last one.
+        if (Physics2D.OverlapCircleNonAlloc(transform.position, maxfind_are, FindAim, 1 << 9) > 0)//寻找目标
         {
             SetAim(FindAim[0].gameObject.GetInstanceID());//当找到目标的时候，就把它的实例化ID赋予Aim
         }
