@@ -12,7 +12,7 @@ public class SneakyZombie : Zombie<SneakyZombie>
     [SerializeField] private float catchRange=3;
     private Tweener flytween;
     [SerializeField]private float flytimeScale = 3;
-    private System.Random random = new System.Random((int)DateTime.Now.Ticks);
+    private System.Random random = new System.Random(Guid.NewGuid().GetHashCode());
     private IEquipable _equipable;
     private bool catched;
 
