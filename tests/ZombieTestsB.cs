@@ -62,6 +62,52 @@ public class ZombieTestsB : GameTest
     }
 
     [Fact]
+    public void StickZombieBackFromItsPoolAfterCrawlingBitesFromItsUprightReach()
+    {
+        Level();
+        var z = Spawn("Stick_zombie", 12);
+        EngineHost.Step(5);
+        Hit(Limb(z, "foot"), 10);
+        Hit(Limb(z, "head"), 20);
+        EngineHost.StepSeconds(7.2f);
+        Assert.False(z.gameObject.activeSelf);
+
+        // The same zombie, standing again 4 units off: it walks up to its reach of 2 before it swings.
+        Assert.Same(z, Spawn("Stick_zombie", 4));
+        int[] swings = { Animator.StringToHash("attack_1"), Animator.StringToHash("attack_2") };
+        RunUntil(() => swings.Contains(z.M_Animator.GetCurrentAnimatorStateInfo(0).shortNameHash), 300);
+        Assert.True(Mathf.Abs(z.transform.position.x - player.transform.position.x) <= 2.1f);
+    }
+
+    [Fact]
+    public void BalloonLetsItsZombieFallWhenLostAndDiesOnlyWithItsOwnZombie()
+    {
+        Level();
+        // Formation zombies given a balloon rise on it, unless it pops at once, and fall again when it is taken.
+        var popped = Spawn("Normal_Zombie", 10);
+        Hit((Ballon_eq)popped.AddEquipment("气球"), 10);
+        var first = Spawn("Normal_Zombie", 20);
+        var balloon = (Ballon_eq)first.AddEquipment("气球");
+        EngineHost.Step(10);
+        Assert.True(popped.HaveGravity);
+        Assert.False(first.HaveGravity);
+        // Taken off as a thief takes gear, and back in its pool with the thief.
+        ((IEquipable)first).TakeOff(balloon);
+        Assert.True(first.HaveGravity);
+        balloon.Dispose();
+
+        // Handed to the next balloon zombie, it no longer dies with the first one, but with its own.
+        var second = Spawn("Zombie_Ballon", 30);
+        Assert.Same(balloon, second.GetComponentInChildren<Ballon_eq>());
+        EngineHost.Step(10);
+        Hit(Limb(first, "head"), 30);
+        Assert.True(first.IsDie);
+        Assert.False(balloon.IsDie);
+        Hit(Limb(second, "head"), 20);
+        Assert.True(balloon.IsDie);
+    }
+
+    [Fact]
     public void BalloonZombieFloatsDownBitesFallsWhenPoppedAndCrawlsOn()
     {
         Level();
@@ -217,6 +263,18 @@ public class ZombieTestsB : GameTest
         // The broken box no longer stops the weapon.
         Swing(box.transform.position);
         Assert.Single(Log, "[sound] 木箱坏");
+
+        // Back in its pool and spawned again, it is whole and dies again, telling its listeners.
+        box.Dispose();
+        Assert.Same(box, SingletonServiceLocator.GetService<Spawnner>().SpawnItem("木箱"));
+        Assert.False(box.IsDie);
+        bool told = false;
+        box.OnDieEvent += () => told = true;
+        box.transform.position = player.transform.position + new Vector3(1.5f, 0.75f, 0);
+        Swing(box.transform.position);
+        Swing(box.transform.position);
+        Assert.True(told);
+        Assert.Equal(2, Log.Count("[sound] 木箱坏".Equals));
 
         var tools = Object.Instantiate(AssetBundle.LoadFromFile(Application.dataPath + "/Prefabs/Builds").LoadAsset<GameObject>("Tools"));
         EngineHost.Step();
