@@ -31,9 +31,8 @@ public class Rope : EquipMent<Rope>
 
     public override void OnEquip()
     {
-        // Lines the rope up with the world, whatever the carrier's rotation; this only applies on
-        // equip.
-        transform.right = Vector3.right;
+        // Sets euler angles from the right vector as given; this only applies on equip.
+        transform.eulerAngles = transform.right;
         if(PrefabCenter.Instance.TryGetEntity(out var entity,equiperData.parent_instanceid))
         {
             var parent = entity.prefab as IDieAble;
