@@ -47,13 +47,13 @@ public class FuelCan : Weapon<FuelCan>,IBullet,IBoomAble,IGetAttacked
 
             Player_RigidBody = _runtimeAnimatorController.m_animator.GetComponent<Rigidbody2D>();
 
-            // Halfway through the throw animation, a new can is launched from the hand, along the
-            // shoot point to hand line, with an impulse of 120 and marked airborne. The fists are
-            // equipped and this can's slot leaves the bag.
+            // Halfway through the throw animation, a new can is launched from hand to shoot point
+            // with an impulse of 120 and marked airborne. The fists are equipped and this can's
+            // slot leaves the bag.
             _runtimeAnimatorController.Add_AnimationEvent(this.gameObject.GetInstanceID(), 0.5f, "Layer1.throw", () =>
             {
                 action_lock = false;
-                var shootposition = HandHoldPos.position - ShootPos.position;
+                var shootposition = ShootPos.position - HandHoldPos.position;
                 Vector3 Direction = (shootposition).normalized * 120;
 
                 var fuel = SingletonServiceLocator.GetService<Spawnner>().SpawnItem("汽油罐") as FuelCan;
