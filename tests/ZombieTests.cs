@@ -182,6 +182,7 @@ public class ZombieTests : GameTest
         RunUntil(() => InState(z, "Layer0.Wave_1_Attack"), 300);
         float health = player.CurrentHealth;
         RunUntil(() => player.CurrentHealth < health, 100);
+        player.IsGod = true; // fists alone take a while: the giant's blows must not end the fight first
         Punch(z);
         Assert.Contains("[sound] 巨人死亡", Log);
         Assert.True(GameDataManager.Instance.achiveMent.GetAchiveMent("拳击高手") > 0); // fists on a giant's (巨人) limb

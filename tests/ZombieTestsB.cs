@@ -177,6 +177,7 @@ public class ZombieTestsB : GameTest
     public void IceCarZombieRamsThePlayerAndBlowsUpWithItsCar()
     {
         Level();
+        player.transform.position += Vector3.right * 20; // room behind the player, where the car drives on
         var z = Spawn("IceCarZombie", 10);
         var car = z.GetComponentInChildren<IceCar>();
         RunUntil(() => player.CurrentHealth < 100, 400);
