@@ -189,6 +189,10 @@ public abstract class EquipMent : Prefab, IHealth, IEquipMent, IGetAttacked, ISp
         {
             equiper.im_eventcontroller.M_EventController.RemoveAnimationEvent_InstanceID(this.gameObject
                 .GetInstanceID());
+            // Gear that comes off by itself (broken, popped) leaves its carrier's slot too, so the
+            // carrier can't take it off again once it is worn by another.
+            if ((equiper.prefab as IEquipable)?.PartIsWeared(Aim_Part, out var worn) == true && worn.equipMent == (IEquipMent)this)
+                (equiper.prefab as IEquipable).TakeOff(Aim_Part);
         }
 
         //执行装备移除后的事件

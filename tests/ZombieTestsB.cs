@@ -191,6 +191,24 @@ public class ZombieTestsB : GameTest
     }
 
     [Fact]
+    public void ABrokenHatWornAgainStaysOnItsNewZombieWhenTheOldOneIsGivenAHat()
+    {
+        Level();
+        var first = Spawn("Normal_Zombie", 10);
+        var hat = (Normal_Head_eq)first.AddEquipment("路障");
+        Hit(hat, 30); // broken off, its zombie lives on
+        hat.Dispose();
+        var second = Spawn("Normal_Zombie", 20);
+        Assert.Same(hat, second.AddEquipment("路障"));
+        Transform worn = hat.transform.parent;
+        first.Dispose(); // back in its pool, and out again with a hat of its own
+        Assert.Same(first, Spawn("Normal_Zombie", 30));
+        first.AddEquipment("路障");
+        Assert.True(hat.IsEquiped());
+        Assert.Same(worn, hat.transform.parent);
+    }
+
+    [Fact]
     public void HatsAndRopeTakeTheHitsChangeWithHealthAndFallOff()
     {
         Level();
