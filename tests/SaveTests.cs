@@ -180,6 +180,9 @@ public class SaveTests : GameTest
         Program.Click("Default");
         Assert.Equal(new Vector2(760, -340), Control("Fire").anchoredPosition);
         Assert.Equal(Vector3.one, Control("Fire").localScale);
+        Control("Fire").pivot = Vector2.zero; // laid out from its lower left corner, that corner goes under the finger
+        Program.Drag("Fire", new Vector2(960 + 300, 540 - 200));
+        Assert.Equal(new Vector2(300, -200), Control("Fire").anchoredPosition);
 
         // the controls of a game scene: hidden on this platform, laid out by the saved layout once the game is Ready
         Program.Click("Back");
@@ -188,21 +191,6 @@ public class SaveTests : GameTest
         EngineHost.Step(3);
         Assert.False(touch.gameObject.activeSelf);
         Assert.Equal(new Vector2(300, -200), ((RectTransform)touch.transform.Find("Fire")).anchoredPosition);
-    }
-
-    [Fact]
-    public void ADraggedControlHasItsPivotUnderTheFinger()
-    {
-        Program.Start();
-        ToMenu();
-        Program.Click("设置");
-        EngineHost.Step();
-        Program.Click("Layout");
-        EngineHost.Step();
-        EngineHost.StepSeconds(1.1f);
-        Control("Fire").pivot = Vector2.zero; // a control laid out from its lower left corner
-        Program.Drag("Fire", new Vector2(960 + 300, 540 - 200));
-        Assert.Equal(new Vector2(300, -200), Control("Fire").anchoredPosition);
     }
 
     static void SceneManager_Load(string scene)
