@@ -107,18 +107,18 @@ public class UIManager : MonoBehaviour
     /// </summary>
     public void SetMils(int Mils_)
     {
-        int num = Mils_ * 5;
-        Mils.text = string.Format("{0}m", num);
-        if(GameDataManager.Instance.achiveMent.GetAchiveMent("行走距离")<num)
+        int meters = Mils_ * 5;
+        Mils.text = string.Format("{0}m", meters);
+        if(GameDataManager.Instance.achiveMent.GetAchiveMent("行走距离")<meters)
         {
-            GameDataManager.Instance.achiveMent.SetAchiveMent("行走距离", num);
+            GameDataManager.Instance.achiveMent.SetAchiveMent("行走距离", meters);
         }
 
     }
 
-    public void SetSunCount(int _soucount)
+    public void SetSunCount(int _sunCount)
     {
-        SunCount.text = string.Format("{0}",_soucount);
+        SunCount.text = string.Format("{0}",_sunCount);
 
     }
     public void SetMoney(int _money)
