@@ -48,17 +48,17 @@ public class SettingUIManager : MonoBehaviour
         ES3.Save("BGMStrenth", AudioStrenthSlider.value);
         ES3.Save("ControlInfo", ControlInfo.isOn);
         //清除数据
-        bool f = true;
-        // Progress is wiped only when every ResetSave toggle is on. With an empty list f stays
+        bool resetAll = true;
+        // Progress is wiped only when every ResetSave toggle is on. With an empty list resetAll stays
         // true and the wipe runs.
         foreach (var item in ResetSave)
         {
             if (!item.isOn)
             {
-                f = false;
+                resetAll = false;
             }
         }
-        if (f)
+        if (resetAll)
         {
             Global.Save.BagData.SaveBagData(new Global.Save.BagData());
             Global.Save.StorageData.SaveStorageData(new Global.Save.StorageData());
