@@ -50,22 +50,22 @@ public class Android_UI : MonoBehaviour {
     public void LoadLayout(ControlData controlData)
     {
         if (allcontrol == null) allcontrol = MyTools.GetAllChildren(transform, 0).ToDictionary(c => c.gameObject.name, c => c.gameObject);
-        Dictionary<string, position_scale> l = new Dictionary<string, position_scale>();
+        Dictionary<string, position_scale> layout = new Dictionary<string, position_scale>();
         List<ControlData.ControlDatastruct> controlDatastructs = controlData.AllControl;
       
         string msg="";
         foreach (var item in controlDatastructs)
         {
             msg += item.ControlName + "|";
-             l.Add(item.ControlName, new position_scale(item.Position, item.Scale));
+             layout.Add(item.ControlName, new position_scale(item.Position, item.Scale));
         }
         MyDebug.Log("读取布局:"+msg);
         // Every child needs an entry in the layout or the lookup throws; extra entries are
         // ignored.
         foreach (KeyValuePair<string, GameObject> kvp in allcontrol)
         {
-            kvp.Value.GetComponent<RectTransform>().localScale = l[kvp.Key].scale;
-            kvp.Value.GetComponent<RectTransform>().anchoredPosition = l[kvp.Key].pos;
+            kvp.Value.GetComponent<RectTransform>().localScale = layout[kvp.Key].scale;
+            kvp.Value.GetComponent<RectTransform>().anchoredPosition = layout[kvp.Key].pos;
         }
     }
 }
