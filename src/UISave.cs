@@ -40,16 +40,16 @@ public class UISave : MonoBehaviour
         ControlData nowLayoutdata = ScriptableObject.CreateInstance<ControlData>();
 
         nowLayoutdata.AllControl = new List<ControlData.ControlDatastruct>();
-        string temp = "";
+        string names = "";
         foreach (RectTransform control in AllSaveControl)
         {
-            temp += control.gameObject.name + "|";
+            names += control.gameObject.name + "|";
             nowLayoutdata.AllControl.Add(
                 new ControlData.ControlDatastruct(control.gameObject.name, control.anchoredPosition,control.transform.localScale)
                 );
 
         }
-        Debug.Log("Save:" + temp);
+        Debug.Log("Save:" + names);
 
         // Saved under the same AndroidLayout key that Start reads.
         ES3.Save(Global.Save.SaveType.AndroidLayout.ToString(), nowLayoutdata);
