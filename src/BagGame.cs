@@ -20,7 +20,7 @@ public class BagGame : MonoBehaviour
             // Entries destroyed with an old scene are skipped.
             if (entry != null)
             {
-                entry.ButtonButton.onClick.RemoveAllListeners();
+                entry.Button.onClick.RemoveAllListeners();
                 entry.Dispose();
             }
         }
@@ -49,8 +49,8 @@ public class BagGame : MonoBehaviour
             entry.EquipItem(slotItemData.itemId);
 
             SlotItemData used = slotItemData;
-            entry.ButtonButton.onClick.RemoveAllListeners();
-            entry.ButtonButton.onClick.AddListener(() =>
+            entry.Button.onClick.RemoveAllListeners();
+            entry.Button.onClick.AddListener(() =>
                 SingletonServiceLocator.GetService<Spawnner>().UseItem(used));
             entries.Add(entry);
         }

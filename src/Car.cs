@@ -155,8 +155,8 @@ public class Car : MonoBehaviour
         uiSlot.EquipItem(slotItem);
         // Pooled slots may still carry old listeners. The new listener moves the item; a moved
         // slot goes back to the pool, one that could not move (full bag) stays clickable.
-        uiSlot.ButtonButton.onClick.RemoveAllListeners();
-        uiSlot.ButtonButton.onClick.AddListener(() =>
+        uiSlot.Button.onClick.RemoveAllListeners();
+        uiSlot.Button.onClick.AddListener(() =>
         {
             if (type == 1)
             {

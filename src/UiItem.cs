@@ -24,16 +24,16 @@ public class UiItem : Items<UiItem>
     }
     public SlotItemData slotItemData;
     protected Image itemicon;
-    protected Button butonButton;
-    public Button ButtonButton
+    protected Button button;
+    public Button Button
     {
         get
         {
-            if (butonButton == null)
+            if (button == null)
             {
-                butonButton = GetComponent<Button>();
+                button = GetComponent<Button>();
             }
-            return butonButton;
+            return button;
         }
     }
     public override void AddToPool()

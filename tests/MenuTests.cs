@@ -72,12 +72,12 @@ public class MenuTests : GameTest
         Assert.Equal(1, bag.childCount);
         Assert.Null(GameObject.Find("Car/SellPage"));
         Assert.True(GameObject.Find("StoragePanel").GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("show"));
-        trunk.GetChild(0).GetComponent<StorageSlot>().ButtonButton.onClick.Invoke();
+        trunk.GetChild(0).GetComponent<StorageSlot>().Button.onClick.Invoke();
         Assert.Equal(3, storage.items.Count);
         Assert.Equal(new[] { "手榴弹", "霰弹枪" }, GameDataManager.Instance.BagData.items.Select(s => s.itemId));
         Assert.Equal(2, bag.childCount);
         // A bag slot goes back to the trunk.
-        bag.GetChild(0).GetComponent<StorageSlot>().ButtonButton.onClick.Invoke();
+        bag.GetChild(0).GetComponent<StorageSlot>().Button.onClick.Invoke();
         Assert.Equal(new[] { "霰弹枪" }, GameDataManager.Instance.BagData.items.Select(s => s.itemId));
         Assert.Equal(4, trunk.childCount);
 
@@ -96,16 +96,16 @@ public class MenuTests : GameTest
         while (bagData.items.Count < bagData.MaxSlotCount) bagData.items.Add(new SlotItemData("拳头", 0, 1));
         Click("后备箱");
         Transform trunk = GameObject.Find("StorageContent").transform;
-        trunk.GetChild(0).GetComponent<StorageSlot>().ButtonButton.onClick.Invoke();
+        trunk.GetChild(0).GetComponent<StorageSlot>().Button.onClick.Invoke();
         Assert.Equal(bagData.MaxSlotCount, bagData.items.Count);
         Assert.Single(GameDataManager.Instance.StorageData.items);
         Assert.Equal(1, trunk.childCount);
 
         // Once a bag slot went to the trunk there is room: the same trunk entry still moves (Car.cs mended).
         Transform bag = GameObject.Find("BagContent").transform;
-        bag.GetChild(0).GetComponent<StorageSlot>().ButtonButton.onClick.Invoke();
+        bag.GetChild(0).GetComponent<StorageSlot>().Button.onClick.Invoke();
         Assert.Equal(2, trunk.childCount);
-        trunk.GetChild(0).GetComponent<StorageSlot>().ButtonButton.onClick.Invoke();
+        trunk.GetChild(0).GetComponent<StorageSlot>().Button.onClick.Invoke();
         Assert.Equal(bagData.MaxSlotCount, bagData.items.Count);
         Assert.Equal("霰弹枪", bagData.items.Last().itemId);
     }

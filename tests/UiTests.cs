@@ -139,7 +139,7 @@ public class UiTests : GameTest
         UiItem[] entries = Ui.bag.GetComponentsInChildren<UiItem>();
         Assert.Equal(new[] { "霰弹枪", "chocolate" }, entries.Select(e => e.Title.text));
 
-        entries[1].ButtonButton.onClick.Invoke(); // the chocolate's entry uses it (J09)
+        entries[1].Button.onClick.Invoke(); // the chocolate's entry uses it (J09)
         Assert.Equal(new[] { "霰弹枪" }, GameDataManager.Instance.BagData.items.Select(i => i.itemId));
         Assert.Single(Ui.bag.GetComponentsInChildren<UiItem>());
 
