@@ -24,9 +24,9 @@ public class Dec_Ground : Ground<Dec_Ground>
         // Records the prefab scale once when created in the pool.
         Default_Scale = transform.localScale;
         CanSelectLayer = new List<Ground_Layer>();
-        foreach (var vari in g_Layer_Offsets)
+        foreach (var layerOffset in g_Layer_Offsets)
         {
-            CanSelectLayer.Add(vari.Layer_Type);
+            CanSelectLayer.Add(layerOffset.Layer_Type);
         }
     }
 
@@ -39,13 +39,12 @@ public class Dec_Ground : Ground<Dec_Ground>
        
         this.SetSortingLayerId(SortingLayer_type);
         
-        foreach (var vari in g_Layer_Offsets.Where(p => p.Layer_Type == SortingLayer_type))
+        foreach (var layerOffset in g_Layer_Offsets.Where(p => p.Layer_Type == SortingLayer_type))
         {
-            float x= MyTools.MyMath.Remap(Offset.x, 0, 100, vari.Offset_RPos_X.x, vari.Offset_RPos_X.y);
-            float y = MyTools.MyMath.Remap(Offset.y, 0, 100, vari.Offset_RPos_Y.x, vari.Offset_RPos_Y.y);
-             Vector3 Temp = new Vector3(x,y, 0);
+            float x= MyTools.MyMath.Remap(Offset.x, 0, 100, layerOffset.Offset_RPos_X.x, layerOffset.Offset_RPos_X.y);
+            float y = MyTools.MyMath.Remap(Offset.y, 0, 100, layerOffset.Offset_RPos_Y.x, layerOffset.Offset_RPos_Y.y);
             // Added onto the current position, so each entry matching the layer shifts it again.
-            this.transform.localPosition += Temp;
+            this.transform.localPosition += new Vector3(x,y, 0);
         }
     }
 }
