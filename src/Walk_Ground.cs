@@ -103,13 +103,13 @@ public class Walk_Ground : Ground<Walk_Ground>
 
             // The count is remapped over 0..min(overDistance, MaxDistance) between the
             // FromMinCount and FromMaxCount values.
-            var mayNumber = MyTools.MyMath.Remap(mapSpawn.MapDistance,
+            var maxCount = MyTools.MyMath.Remap(mapSpawn.MapDistance,
                 0, Mathf.Clamp(maxdistance, 0, wszombie.startPos.MaxDistance),
                 wszombie.spawnAmountDelta.FromMinCount,
                 wszombie.spawnAmountDelta.FromMaxCount);
-            MyDebug.Log(string.Format("zombiename:{0},maxCount:{1}", wszombie.spawnZombieType, mayNumber));
+            MyDebug.Log(string.Format("zombiename:{0},maxCount:{1}", wszombie.spawnZombieType, maxCount));
             // The cast truncates, so 2.9 yields two attempts.
-            for (var i = (int)mayNumber;
+            for (var i = (int)maxCount;
                  i > 0;
                  i--)
             {
