@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class BoomAttack : MonoBehaviour
 {
-    private Collider2D[] @get;
+    private Collider2D[] hits;
     private Transform mtransform;
 
     private void Start()
