@@ -35,7 +35,7 @@ public class FollowFingerSavedControl : MonoBehaviour, IPointerDownHandler,IPoin
             RectTransformUtility.ScreenPointToLocalPointInRectangle((targetRectTransform.parent as RectTransform), Input.mousePosition, null, out localPoint);
         }
         // 设置控件的位置
-        Vector2 pivotOffset = (targetRectTransform.parent as RectTransform).rect.size * (new Vector2(targetRectTransform.anchorMin.x, targetRectTransform.anchorMin.y) - (targetRectTransform.parent as RectTransform).pivot);
+        Vector2 pivotOffset = (targetRectTransform.parent as RectTransform).rect.size * (targetRectTransform.anchorMin - (targetRectTransform.parent as RectTransform).pivot);
         // The offset is the anchor's point in the parent, so subtracting it places the pivot at the
         // touch point. For a 1920x1080 parent with pivot 0.5 and anchorMin 0 it is -960,-540.
         targetRectTransform.anchoredPosition = localPoint- pivotOffset;
