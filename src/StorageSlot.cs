@@ -54,6 +54,6 @@ public class StorageSlot : UiItem
         // icon Image.
         itemicon = transform.GetChild(1).GetComponent<UnityEngine.UI.Image>();
         name = "StorageSlot";
-        PoolManager.Instance.AddPool(new PoolData(gameObject.name, this, 1000, PoolManager.Instance.GetPoolContainer(gameObject.name), false));
+        PoolManager.Instance.AddPool(new PoolData(gameObject.name, this, PoolCount, PoolManager.Instance.GetPoolContainer(gameObject.name), false));
     }
 }

@@ -40,7 +40,7 @@ public class UiItem : Items<UiItem>
     {
         // The name is set first because it becomes the pool key.
         name = "UiItem";
-        PoolManager.Instance.AddPool(new PoolData(gameObject.name, this, 1000, PoolManager.Instance.GetPoolContainer(gameObject.name), false));
+        PoolManager.Instance.AddPool(new PoolData(gameObject.name, this, PoolCount, PoolManager.Instance.GetPoolContainer(gameObject.name), false));
     }
 
     protected virtual void Awake()
