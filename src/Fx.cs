@@ -95,8 +95,7 @@ public abstract class Fx<T> : Fx where T : Component
     public override void AddToPool()
     {
         gameObject.name = gameObject.name.Replace("(Clone)", "");
-        T fx = this as T;
         // Each effect type gets its own pool under its name, capped at 1000.
-        PoolManager.Instance.AddPool(new PoolData(gameObject.name, fx, 1000, PoolManager.Instance.GetPoolContainer("FX"),false));
+        PoolManager.Instance.AddPool(new PoolData(gameObject.name, this as T, 1000, PoolManager.Instance.GetPoolContainer("FX"),false));
     }
 }

@@ -31,9 +31,8 @@ public abstract class Ground<T> : Ground where T : Component
 
     public override void AddToPool()
     {
-        T component = this as T;
         // Pool of 100 under the "Ground" container.
-        PoolManager.Instance.AddPool(new PoolData(this.gameObject.name, component, 100, PoolManager.Instance.GetPoolContainer("Ground"), false));
+        PoolManager.Instance.AddPool(new PoolData(this.gameObject.name, this as T, 100, PoolManager.Instance.GetPoolContainer("Ground"), false));
     }
 
     protected override void OnCreate()
