@@ -32,15 +32,15 @@ public class Spawnner
             var nowgun = GameCenter.instance.Player.GetNowGun();
             // Old weapons are disposed first, then checked; if the gun now held matches one of
             // them, fists are equipped instead.
-            foreach (var item2 in prev_weapons)
+            foreach (var prev_weapon in prev_weapons)
             {
-                (item2 as IDispose)?.Dispose();
+                (prev_weapon as IDispose)?.Dispose();
             }
-            foreach (var item3 in prev_weapons)
+            foreach (var prev_weapon in prev_weapons)
             {
                 if (nowgun!=null)
                 {
-                    if ((item3 as ISlotItemDataSave).slotItemData.Equals((nowgun as ISlotItemDataSave).slotItemData))
+                    if ((prev_weapon as ISlotItemDataSave).slotItemData.Equals((nowgun as ISlotItemDataSave).slotItemData))
                     {
                     
                         // Recursive call; it stops as long as fists are not among the replaced
