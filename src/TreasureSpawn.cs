@@ -42,15 +42,15 @@ public class TreasureSpawn : Prefab, IDispose
             // The seed comes from map distance plus map seed, so spots at the same distance on the
             // same map give the same treasure.
             int randomIndex = MyMath.GetRandomFromWeights(MapSpawn.Instance.MapDistance+MapSpawn.Instance.MapSeed,weights.ToArray());
-            ItemData carItemData = itemDatas[randomIndex];
+            ItemData treasureItemData = itemDatas[randomIndex];
             GoodsItem trea = SingletonServiceLocator.GetService<Spawnner>().SpawnItem<GoodsItem>("sellgoods");
             try
             {
-                trea.SetTreasure(GameDataManager.Instance.ItemInstance.GetItemFromItemDataName_instance(carItemData.name).name);
+                trea.SetTreasure(GameDataManager.Instance.ItemInstance.GetItemFromItemDataName_instance(treasureItemData.name).name);
             }
             catch (System.Exception)
             {
-                Debug.Log("itemtreasureitemdata:" + carItemData.name);
+                Debug.Log("itemtreasureitemdata:" + treasureItemData.name);
                 throw;
             }
             
