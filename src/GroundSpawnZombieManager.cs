@@ -91,16 +91,16 @@ public class GroundSpawnZombieManager
                 }
                 else
                 {
-                    string right = www.downloadHandler.text;
+                    string json = www.downloadHandler.text;
                         // On a request error the array stays null.
-                        allGroundSpawnZombieDatas=JsonUtility.FromJson<GroundSpawnZombieDataList>(right).AllGroundSpawnZombieDataList.ToArray();
+                        allGroundSpawnZombieDatas=JsonUtility.FromJson<GroundSpawnZombieDataList>(json).AllGroundSpawnZombieDataList.ToArray();
                 }
             }
               
         }
         else
         {
-            string right = File.ReadAllText(filePath);//获取json文本
-            allGroundSpawnZombieDatas=JsonUtility.FromJson<GroundSpawnZombieDataList>(right).AllGroundSpawnZombieDataList.ToArray();
+            string json = File.ReadAllText(filePath);//获取json文本
+            allGroundSpawnZombieDatas=JsonUtility.FromJson<GroundSpawnZombieDataList>(json).AllGroundSpawnZombieDataList.ToArray();
         }         }   
 }

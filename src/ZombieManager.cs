@@ -45,13 +45,13 @@ public class ZombieManager
         
         //遍历所有装扮
         allZombieDecDatasDic=new Dictionary<string, ZombieDecData>();
-        foreach (var VARIABLE in willReadDecName)
+        foreach (var decFileName in willReadDecName)
         {
             // A nullable struct is used so null can mean not loaded yet; a default value could not
             // show this.
             ZombieDecData? zombieDecData = null;
             CoroutineRunner.Instance.StartCoroutine(
-                JsonManager.ReadJsonCoroutine<ZombieDecData>("ZombieData/ZombieDec/"+VARIABLE,(a)=>zombieDecData=a));
+                JsonManager.ReadJsonCoroutine<ZombieDecData>("ZombieData/ZombieDec/"+decFileName,(a)=>zombieDecData=a));
 
             while (zombieDecData==null)
             {
@@ -59,7 +59,7 @@ public class ZombieManager
             }
             
             // Keyed by the file name as listed. Add throws on a duplicate name.
-            allZombieDecDatasDic.Add(VARIABLE,zombieDecData.Value);//将读取的特定装扮数据储存至字典
+            allZombieDecDatasDic.Add(decFileName,zombieDecData.Value);//将读取的特定装扮数据储存至字典
         }
         
         CoroutineRunner.Instance.StartCoroutine(
@@ -195,18 +195,18 @@ public class ZombieManager
                 }
                 else
                 {
-                    string right = www.downloadHandler.text;
+                    string json = www.downloadHandler.text;
                         // On a request error the field stays null, which leaves the ReadData loop
                         // waiting.
-                        allZombietype=JsonUtility.FromJson<ZombieTypeList>(right).ZombieTypes;
+                        allZombietype=JsonUtility.FromJson<ZombieTypeList>(json).ZombieTypes;
                 }
             }
               
         }
         else
         {
-            string right = File.ReadAllText(filePath);//获取json文本
-           allZombietype=JsonUtility.FromJson<ZombieTypeList>(right).ZombieTypes;
+            string json = File.ReadAllText(filePath);//获取json文本
+           allZombietype=JsonUtility.FromJson<ZombieTypeList>(json).ZombieTypes;
         }         }
 
 
