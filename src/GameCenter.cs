@@ -361,12 +361,12 @@ public class GameCenter : MonoBehaviour
         {
             yield return new WaitForFixedUpdate();
         }
-        // After the map is ready and 10 more frames pass, a ray is cast 100 units down with mask
-        // 8, starting 40 units above the first ground piece. The player is placed 30 units left of
+        // After the map is ready and 10 more frames pass, a ray is cast 100 units down at the
+        // ground layer, starting 40 units above the first ground piece. The player is placed 30 units left of
         // the hit and walked 35 units right over 3 seconds, ending 5 units right of it.
         MyTimerAction.Instance.AddFrameTimeAction(10, () =>
         {
-            var hit=MyTools.CreateOffsetRaycast2D(SingletonServiceLocator.GetService<MapSpawn>().GetFirstGround().transform.position + Vector3.up * 40, Vector2.zero, Vector2.down, 100, 8);
+            var hit=MyTools.CreateOffsetRaycast2D(SingletonServiceLocator.GetService<MapSpawn>().GetFirstGround().transform.position + Vector3.up * 40, Vector2.zero, Vector2.down, 100, Tag.ground);
             var pos = hit.point;
             Player.transform.position = pos + Vector2.left * 30;
             Player.SetGun(new SlotItemData("拳头"));

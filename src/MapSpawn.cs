@@ -115,7 +115,7 @@ public class MapSpawn
     Welvavel _player;
     void OnPlayerWalk()
     {
-        var hitinfo = MyTools.CreateOffsetRaycast2D(_player.transform.position, Vector2.up, Vector2.down, 10, 8, -16776961, 16711935);
+        var hitinfo = MyTools.CreateOffsetRaycast2D(_player.transform.position, Vector2.up, Vector2.down, 10, Tag.ground, -16776961, 16711935);
         if (hitinfo)
         {
             if (hitinfo.collider.gameObject.name.Contains("_"))
