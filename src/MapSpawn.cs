@@ -562,7 +562,7 @@ public class MapSpawn
                         MyTimerAction.Instance.AddFrameTimeAction(frameTimeCount, () =>
                         {
                             var zombieAimEquipment = SingletonServiceLocator.GetService<Spawnner>().
-                            SpawnZombie(aim.ZombieType, GetFarest_W_GroundPosition() + Vector3.up * 5 + aim.OffsetPos + Vector3.left * (float)j_copy * 2);
+                            SpawnZombie(aim.ZombieType, GetFarest_W_GroundPosition() + Vector3.up * 5 + aim.OffsetPos + Vector3.left * j_copy * 2);
 
                             foreach (var equipmentName in aim.equipments)
                             {
