@@ -65,8 +65,7 @@ public class JsonManager
         string[] names = Directory.GetFiles(fullFolderPath, "*.json");
         for(int i = 0; i < names.Length; i ++) 
         {
-            string getstr = Path.GetFileName(names[i]);
-            names[i] = getstr;
+            names[i] = Path.GetFileName(names[i]);
         }
         return names;
     }

@@ -15,9 +15,8 @@ public class SpawnData : ScriptableObject
     /// </summary>
     private List<string> GetSpawn()
     {
-        var itemIds = Global.Save.ItemManager.GetItems().Where(p => !p.types.Contains("fx")).Select(p => p.name)
+        return Global.Save.ItemManager.GetItems().Where(p => !p.types.Contains("fx")).Select(p => p.name)
             .ToList();
-        return itemIds;
     }
 
     [System.Serializable]
