@@ -115,7 +115,7 @@ public class MapSpawn
     Welvavel _player;
     void OnPlayerWalk()
     {
-        var hitinfo = MyTools.CreateOffsetRaycast2D(_player.transform.position, Vector2.up, Vector2.down, 10, 8, -16776961, 16711935);
+        var hitinfo = MyTools.CreateOffsetRaycast2D(_player.transform.position, Vector2.up, Vector2.down, 10, Tag.ground, -16776961, 16711935);
         if (hitinfo)
         {
             if (hitinfo.collider.gameObject.name.Contains("_"))
@@ -562,7 +562,7 @@ public class MapSpawn
                         MyTimerAction.Instance.AddFrameTimeAction(frameTimeCount, () =>
                         {
                             var zombieAimEquipment = SingletonServiceLocator.GetService<Spawnner>().
-                            SpawnZombie(aim.ZombieType, GetFarest_W_GroundPosition() + Vector3.up * 5 + aim.OffsetPos + Vector3.left * (float)j_copy * 2);
+                            SpawnZombie(aim.ZombieType, GetFarest_W_GroundPosition() + Vector3.up * 5 + aim.OffsetPos + Vector3.left * j_copy * 2);
 
                             foreach (var equipmentName in aim.equipments)
                             {
