@@ -87,7 +87,7 @@ public abstract class Zombie : Prefab, IBT, Ilayer_show, IEquipable, IM_EventCon
     /// subclass reimplements its members.
     /// </summary>
     protected Ilayer_show _layerShow;//此处不可删除，否则当继承类重写 IGravity方法 会导致接口方法为null
-    protected IEquipable jz;//同上
+    protected IEquipable _wearer;//同上
     private Rigidbody2D _rigidbody2D;
     #endregion
     
@@ -219,7 +219,7 @@ public abstract class Zombie : Prefab, IBT, Ilayer_show, IEquipable, IM_EventCon
     {
          if (HaveGravity)//目前拥有重力导致下坠
         {
-            RaycastHit2D hit = MyTools.CreateOffsetRaycast2D(M_Transform.position, Vector2.zero, Vector2.down, 10, 1 << 3);
+            RaycastHit2D hit = MyTools.CreateOffsetRaycast2D(M_Transform.position, Vector2.zero, Vector2.down, 10, Tag.ground);
             if (hit)
             {
                 falltime = 0;//在地面上之后直接清零
@@ -257,7 +257,7 @@ public abstract class Zombie : Prefab, IBT, Ilayer_show, IEquipable, IM_EventCon
     {
       //判断身前为真的路线是否存在，意味着附近的对象
      RaycastHit2D HitPositive= MyTools.CreateOffsetRaycast2D(bodyOffset.body_centerbone.position, Vector2.zero, direction*2, speed_, 
-            (LayerMask)layer);
+            layer);
      
      //return true就代表front没有障碍可以走
      Vector3 down = bodyOffset.Right;//使用向右的偏移量表示方向,固定向右
@@ -277,7 +277,7 @@ public abstract class Zombie : Prefab, IBT, Ilayer_show, IEquipable, IM_EventCon
          transform.localScale = new Vector3(MyTools.GetAbs(transform.localScale.x),transform.localScale.y,transform.localScale.z);
          FaceDirection = Vector2.right;//转身
      }
-     RaycastHit2D HitNaVigate= MyTools.CreateOffsetRaycast2D(down, Vector2.zero, Vector2.down, 10, 1 << 3);//方向向下
+     RaycastHit2D HitNaVigate= MyTools.CreateOffsetRaycast2D(down, Vector2.zero, Vector2.down, 10, Tag.ground);//方向向下
      // Moves only when the forward ray hits nothing and the probe point under the leading side
      // finds layer-3 ground within 10 units, so the zombie neither walks into obstacles nor steps
      // off an edge.
@@ -299,8 +299,7 @@ public abstract class Zombie : Prefab, IBT, Ilayer_show, IEquipable, IM_EventCon
         {
             // The loop variable shadows this.transform, which is why the outer object is reached
             // through this.
-            Component f = transform;
-            var limb =f.GetComponent<limbs>();//获取该部位信息
+            var limb =transform.GetComponent<limbs>();//获取该部位信息
             if (limb!=null)
             {
                AllLimb.Add(limb);//添加到所有肢体
@@ -311,7 +310,7 @@ public abstract class Zombie : Prefab, IBT, Ilayer_show, IEquipable, IM_EventCon
             }
 
             //是否包含渲染器，如果包含就自动添加并且实例化列表
-            SpriteRenderer spriterender = f.GetComponent<SpriteRenderer>();
+            SpriteRenderer spriterender = transform.GetComponent<SpriteRenderer>();
             if (spriterender!=null)
             {
                 if (allspriterender==null)
@@ -319,7 +318,7 @@ public abstract class Zombie : Prefab, IBT, Ilayer_show, IEquipable, IM_EventCon
                     allspriterender = new List<SpriteRenderer>();
                 }
                 // The list is created lazily, so if no child has a SpriteRenderer it stays null.
-                allspriterender.Add((SpriteRenderer)spriterender);
+                allspriterender.Add(spriterender);
             }
             
         }
@@ -343,9 +342,9 @@ public abstract class Zombie : Prefab, IBT, Ilayer_show, IEquipable, IM_EventCon
         _rigidbody2D= GetComponent<Rigidbody2D>();//获取自身的刚体
 
         // Must be set before OnGettingFromPool, which calls _layerShow.SetLayer and wears
-        // equipment through jz.
+        // equipment through _wearer.
         _layerShow = this;
-        jz = this;
+        _wearer = this;
         foreach (limbs limb in AllLimb)//更新部件的根引用
         {
             limb.Create(this);
@@ -388,7 +387,7 @@ public abstract class Zombie : Prefab, IBT, Ilayer_show, IEquipable, IM_EventCon
 
 
        
-       // This also resets z to 1, and a negative x left over from the previous life points right
+       // This also sets z to 0, and a negative x left over from the previous life points right
        // again.
        transform.localScale = Vector2.one;//强制转为向右
        _rigidbody2D.constraints = RigidbodyConstraints2D.FreezeRotation;//约束
@@ -403,37 +402,37 @@ public abstract class Zombie : Prefab, IBT, Ilayer_show, IEquipable, IM_EventCon
        allequipments = new List<IEquipMent>();//清里装备列表
        
            // Runs after the scale reset above, so equipment is attached to an unflipped body.
-           foreach (var VARIABLE in equipMentTypes)
+           foreach (var equipmentName in equipMentTypes)
            {
-               AddEquipment(VARIABLE);
+               AddEquipment(equipmentName);
            }
        
       
     }
 
-    public virtual IEquipMent AddEquipment(string equipMent)
+    public virtual IEquipMent AddEquipment(string equipmentName)
     {
         //实例化
-        IEquipMent EquipMent_ = SingletonServiceLocator.GetService<Spawnner>().SpawnItem(equipMent) as IEquipMent;
+        IEquipMent equipment = SingletonServiceLocator.GetService<Spawnner>().SpawnItem(equipmentName) as IEquipMent;
                 
         //检查僵尸是否有该类型的部位可生成
-        if (!jz.IsHavePart(EquipMent_.Aim_Part, out var equipdata))
+        if (!_wearer.IsHavePart(equipment.Aim_Part, out var equipdata))
         {
-           (EquipMent_ as IDispose)?.Dispose();//没有就卸载
+           (equipment as IDispose)?.Dispose();//没有就卸载
             // The spawned item is disposed rather than kept when the zombie has no matching part,
             // and the caller gets null.
             return null;
         }
 
         // Wearing comes first because the death hook below looks up the body data for this part.
-        jz.Wear(EquipMent_);//穿戴装备
+        _wearer.Wear(equipment);//穿戴装备
 
         #region 生命周期绑定
-        (jz.GetBodyData(EquipMent_.Aim_Part).Aim as limbs).OnDieConnectEvent += () =>//包含方法调用就会捕获this，避免怪物注销后还计算新功能
+        (_wearer.GetBodyData(equipment.Aim_Part).Aim as limbs).OnDieConnectEvent += () =>//包含方法调用就会捕获this，避免怪物注销后还计算新功能
         {
                 // When the part's limb dies the item is taken off. Unless this was a fall death,
                 // it stays in the scene as a drop.
-                IEquipMent takenOff = jz.TakeOff(EquipMent_.Aim_Part);
+                IEquipMent takenOff = _wearer.TakeOff(equipment.Aim_Part);
                 if (falldie)//如果是摔死的僵尸，装备直接销毁
                 {
                     (takenOff as IDispose)?.Dispose();
@@ -447,9 +446,9 @@ public abstract class Zombie : Prefab, IBT, Ilayer_show, IEquipable, IM_EventCon
         
         // Items are listed only after being worn, so Dispose only ever walks equipment that was
         // attached.
-        allequipments.Add(EquipMent_);//添加至所拥有的装备
+        allequipments.Add(equipment);//添加至所拥有的装备
 
-        return EquipMent_;//返回 
+        return equipment;//返回 
 
     }
 
@@ -543,7 +542,7 @@ public abstract class Zombie : Prefab, IBT, Ilayer_show, IEquipable, IM_EventCon
             IDispose iDispose = item as IDispose;
             if (item.EquiperData_.parent_instanceid == gameObject.GetInstanceID())//这一步确保已经神奇的卸载了
             {
-                jz.TakeOff(item);
+                _wearer.TakeOff(item);
                 
                 // A worn item is destroyed only when its IsOtherCanDispose allows it.
                 if (iDispose.IsOtherCanDispose)
