@@ -116,8 +116,7 @@ public abstract class Build<T> : Prefab, IGetAttacked, IDieAble, IDispose where 
         gameObject.name = gameObject.name.Replace("(Clone)", "");
         // T must be the concrete subclass, as in WoodBox : Build<WoodBox>; otherwise this cast
         // yields null.
-        T t = this as T;
-        PoolManager.Instance.AddPool(new PoolData(this.gameObject.name, t, 100,
+        PoolManager.Instance.AddPool(new PoolData(this.gameObject.name, this as T, 100,
                                              PoolManager.Instance.GetPoolContainer(this.gameObject.name), false));
     }
 

@@ -51,8 +51,7 @@ public abstract class EquipMent<T> : EquipMent where T : Component
         base.AddToPool();
         // Pool keys are the object name, so "(Clone)" is stripped to match the prefab name.
         this.gameObject.name = this.gameObject.name.Replace("(Clone)", "");
-        T Equipment = (this as T);
-        PoolManager.Instance.AddPool(new PoolData(this.gameObject.name, Equipment, 200,
+        PoolManager.Instance.AddPool(new PoolData(this.gameObject.name, this as T, 200,
             PoolManager.Instance.GetPoolContainer(this.gameObject.name), false));
     }
 }

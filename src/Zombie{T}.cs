@@ -62,10 +62,9 @@ where T : Component
     {
         base.AddToPool();
         gameObject.name = gameObject.name.Replace("(Clone)", "");
-        var zombie_ = (this as T);
         // A pool keyed by the cleaned object name, with 200 as its size value.
         PoolManager.Instance.AddPool(new PoolData(
-            gameObject.name,zombie_,200,PoolManager.Instance.GetPoolContainer(gameObject.name),false));
+            gameObject.name,this as T,200,PoolManager.Instance.GetPoolContainer(gameObject.name),false));
     }
     protected override void OnSpawn()
     {
