@@ -50,7 +50,7 @@ public class Dig_Zombie : Zombie<Dig_Zombie>
         Vector3 centerpos = transform.position + (Vector3)walkdirection * offsetdistance + Vector3.up * UnityEngine.Random.Range(3, 20);
         Vector3 endpos = transform.position + (Vector3)walkdirection * offsetdistance*2;
 
-        var raycast = MyTools.CreateOffsetRaycast2D(endpos, Vector2.zero, Vector2.down, 100f, 8);
+        var raycast = MyTools.CreateOffsetRaycast2D(endpos, Vector2.zero, Vector2.down, 100f, Tag.ground);
 
         float time_speed = 1.5f;
         // With no ground within 100 units below the landing point, it drops 40 further over 5 s
@@ -135,7 +135,7 @@ public class Dig_Zombie : Zombie<Dig_Zombie>
 
     public override void bt_find()
     {
-        Physics2D.OverlapCircleNonAlloc(transform.position, maxfind_are,FindAim, 512);
+        Physics2D.OverlapCircleNonAlloc(transform.position, maxfind_are,FindAim, layer.human);
         // Once an aim is held, later finds never replace it.
         if (FindAim[0]!=null&&Aim==-1)
         {
@@ -219,7 +219,7 @@ public class Dig_Zombie : Zombie<Dig_Zombie>
             return;
         }
         //攻击判定
-        Collider2D[] collider2Ds = Physics2D.OverlapCircleAll(attackpos.position, attack_range, 512);
+        Collider2D[] collider2Ds = Physics2D.OverlapCircleAll(attackpos.position, attack_range, layer.human);
 
         if (collider2Ds.Length != 0)
         {

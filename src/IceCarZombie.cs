@@ -57,9 +57,9 @@ public class IceCarZombie : Zombie<IceCarZombie>
     public override void bt_walk()
     {
 
-       // Moves left by MaxMoveSpeed per second scaled by frame time; 16384 is passed through to
+       // Moves left by MaxMoveSpeed per second scaled by frame time; Tag.Wall is passed through to
        // JudgeMove unchanged.
-       JudgeMove(Vector2.left, Time.deltaTime * MaxMoveSpeed, 16384);
+       JudgeMove(Vector2.left, Time.deltaTime * MaxMoveSpeed, Tag.Wall);
     }
 
     public override void bt_find()

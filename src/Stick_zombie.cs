@@ -59,7 +59,7 @@ public class Stick_zombie : Zombie<Stick_zombie>
               {
                   M_Animator.Play("liewalk");
               }
-              JudgeMove(FaceDirection, Time.deltaTime * endspeed, 16392);
+              JudgeMove(FaceDirection, Time.deltaTime * endspeed, Tag.ground | Tag.Wall);
           },()=>
           {
               action = false;
@@ -70,7 +70,7 @@ public class Stick_zombie : Zombie<Stick_zombie>
     {
         // Unlike the others, this will switch its aim to whichever target is found first; only a
         // hit of this search counts, as the buffer still holds the last one.
-        if (Physics2D.OverlapCircleNonAlloc(transform.position, maxfind_are,FindAim,512) > 0)
+        if (Physics2D.OverlapCircleNonAlloc(transform.position, maxfind_are,FindAim,layer.human) > 0)
         {
             Aim = FindAim[0].gameObject.GetInstanceID();
         }
@@ -100,7 +100,7 @@ public class Stick_zombie : Zombie<Stick_zombie>
                     M_Animator.Play("liewalk");
                 }
 
-                JudgeMove(FaceDirection, Time.deltaTime * endspeed, 16392);
+                JudgeMove(FaceDirection, Time.deltaTime * endspeed, Tag.ground | Tag.Wall);
             }
         }
         return false;
