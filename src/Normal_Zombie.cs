@@ -26,7 +26,7 @@ public class Normal_Zombie : Zombie<Normal_Zombie>
         public string eat;
     }
     #endregion
-    Animation_Name myaniamtion_runnig;//僵尸动画
+    Animation_Name animationNames;//僵尸动画
     public override void bt_idle()
     {
         M_Animator.SetFloat("Move", 0);
@@ -51,15 +51,15 @@ public class Normal_Zombie : Zombie<Normal_Zombie>
             M_Animator.SetFloat("Move", Mathf.Lerp(M_Animator.GetFloat("Move"),FaceDirection.x / walkspeed, 0.1f));
             // Movement uses speed, not walkspeed; walkspeed only changes the animation blend.
             // Layers 3 and 14 are the ones JudgeMove is given for blocking.
-            base.JudgeMove(FaceDirection,Time.deltaTime * speed, (1 << 3) | (1 << 14));
+            base.JudgeMove(FaceDirection,Time.deltaTime * speed, Tag.ground | Tag.Wall);
         }, () => { action = false; } );
     }
 
     public override void bt_find()
     {
         // Only the first slot of FindAim is read, so with several players in range whichever
-        // overlap fills slot 0 becomes the target; layer mask 1 << 9 limits the search to layer 9.
-        Physics2D.OverlapCircleNonAlloc(transform.position, maxfind_are, FindAim, 1 << 9);//寻找目标
+        // overlap fills slot 0 becomes the target; layer.human limits the search to layer 9.
+        Physics2D.OverlapCircleNonAlloc(transform.position, maxfind_are, FindAim, layer.human);//寻找目标
         // An empty slot 0 leaves Aim unchanged, so an earlier target stays set even after it
         // leaves the find radius.
         if (FindAim[0] != null) Aim = FindAim[0].gameObject.GetInstanceID();//当找到目标的时候，就把它的实例化ID赋予Aim
@@ -90,7 +90,7 @@ public class Normal_Zombie : Zombie<Normal_Zombie>
                 // Precedence gives speed + (1 / x_space_abs), clamped to speed + 1. A gap of 2 at
                 // speed 3 gives 3.5, and any gap of 1 or less gives the cap of 4.
                 var curr_speed = Mathf.Clamp(speed+1 / x_space_abs, 0, speed + 1);
-                base.JudgeMove(FaceDirection,Time.deltaTime * curr_speed, (1 << 3) | (1 << 14));
+                base.JudgeMove(FaceDirection,Time.deltaTime * curr_speed, Tag.ground | Tag.Wall);
             }
         }
         return false;
@@ -99,7 +99,7 @@ public class Normal_Zombie : Zombie<Normal_Zombie>
     public override void bt_attack()
     {
         action = true;
-        M_Animator.Play(myaniamtion_runnig.eat, 0, 0);
+        M_Animator.Play(animationNames.eat, 0, 0);
     }
 
     /// <summary>
@@ -154,7 +154,7 @@ public class Normal_Zombie : Zombie<Normal_Zombie>
         next_state = false;
         action = false;
         // Only walk and eat are filled in; idle and run stay null.
-        myaniamtion_runnig = new Animation_Name() { walk = "Move", eat = "Eat" };
+        animationNames = new Animation_Name() { walk = "Move", eat = "Eat" };
         // Lets the zombie act again once the lie-down transition clip finishes.
         M_EventController.Add_Exit_Event(gameObject.GetInstanceID(), "layer0.liewalkpre", ()=> {
             action = false;
@@ -193,7 +193,7 @@ public class Normal_Zombie : Zombie<Normal_Zombie>
             // rest of this life; OnSpawn puts the upright range back.
             upright_attack_are = maxattack_are;
             maxattack_are = 4.67f;
-            myaniamtion_runnig = new Animation_Name() { walk = "liewalk", eat = "LieEat" };
+            animationNames = new Animation_Name() { walk = "liewalk", eat = "LieEat" };
         }
     }
 

@@ -63,9 +63,9 @@ public class Paper_Zombie : Zombie<Paper_Zombie>
     {
         if (Aim == -1)
         {
-            // Layer mask 512 is layer 9 only; FindAim is reused, so slot 0 may still hold a hit
+            // layer.human is layer 9 only; FindAim is reused, so slot 0 may still hold a hit
             // from an earlier call.
-            Physics2D.OverlapCircleNonAlloc(transform.position, find_range, FindAim, 512);
+            Physics2D.OverlapCircleNonAlloc(transform.position, find_range, FindAim, layer.human);
             if (FindAim[0]!=null)
             {
                 SetAim(FindAim[0].gameObject.GetInstanceID());
@@ -124,7 +124,7 @@ public class Paper_Zombie : Zombie<Paper_Zombie>
         }
 
         //碰撞体水平方向上的射线
-        JudgeMove(walkdirection, final_speed* Time.deltaTime, 16392);
+        JudgeMove(walkdirection, final_speed* Time.deltaTime, Tag.ground | Tag.Wall);
     }
     protected override void OnCreate()
     {
@@ -192,7 +192,7 @@ private bool canJudgeGround;
     private void attackplayer()
     {
         //攻击判定
-        Collider2D[] collider2Ds = Physics2D.OverlapCircleAll(attackpos.position, attack_range, 512);
+        Collider2D[] collider2Ds = Physics2D.OverlapCircleAll(attackpos.position, attack_range, layer.human);
         // The hit goes to the current aim through _getAttacked, not to the collider found; break
         // keeps it to one hit per check.
         if (collider2Ds.Length != 0)
@@ -219,16 +219,16 @@ private bool canJudgeGround;
         }
     }
 
-    public override IEquipMent AddEquipment(string equipMent)
+    public override IEquipMent AddEquipment(string equipmentName)
     {
-        IEquipMent equipMent1= base.AddEquipment(equipMent);
+        IEquipMent equipment= base.AddEquipment(equipmentName);
         // Only the equipment named "报纸" triggers NextState, both when unequipped and when it dies.
-        if(equipMent.Equals("报纸"))
+        if(equipmentName.Equals("报纸"))
         {
-            equipMent1.onUnEquipEvent += this.NextState;
-            (equipMent1 as IDieAble).OnDieEvent += this.NextState;
+            equipment.onUnEquipEvent += this.NextState;
+            (equipment as IDieAble).OnDieEvent += this.NextState;
         }
-        return equipMent1;
+        return equipment;
     }
 
     public override void OnDrawGizmosSelected()
@@ -255,8 +255,8 @@ private bool canJudgeGround;
         }
         if (canJudgeGround)
         {
-            // Layer 8 is used as ground; landing ends the leap and gives control back.
-            var raycast = MyTools.CreateOffsetRaycast2D(M_BodyOffset.Down, Vector2.zero, Vector2.down, 0.5f, 8);
+            // Tag.ground (layer 3) is the ground; landing ends the leap and gives control back.
+            var raycast = MyTools.CreateOffsetRaycast2D(M_BodyOffset.Down, Vector2.zero, Vector2.down, 0.5f, Tag.ground);
             if (raycast)
             {
                 jump = false;

@@ -54,7 +54,7 @@ public class RugbyZombie : Zombie<RugbyZombie>,IDamage
     /// 附加速度
     /// </summary>
     private float appendspeed;
-    private Animation_Name now_animationnam;
+    private Animation_Name now_animationname;
     private Animation_Name idle_animationname;
     private Animation_Name lie_down_animationname;
     #endregion
@@ -127,7 +127,7 @@ public class RugbyZombie : Zombie<RugbyZombie>,IDamage
         M_EventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.5f, "Layer_0.eat_2", EatPlayer);//吃掉目标
         M_EventController.Add_Join_Event(gameObject.GetInstanceID(), "Layer_0.attack_2", Attack_2);//橄榄球攻击动画冲撞
         //初始化相关数据
-        now_animationnam = idle_animationname;
+        now_animationname = idle_animationname;
     }
     private void EatPlayer()
     {
@@ -159,9 +159,9 @@ public class RugbyZombie : Zombie<RugbyZombie>,IDamage
         var aim = PrefabCenter.Instance.GetEntity(Aim).prefab;
         if (!AimOutOffEatRange()&&!caught&&!(aim as IBeCaughtAble).BeCaughted)
         {
-            // 512 is 1 << 9, the player layer used by bt_find, so only objects on that layer are
+            // layer.human is 1 << 9, the player layer used by bt_find, so only objects on that layer are
             // grabbed.
-            if (1 << aim.gameObject.layer == 512)
+            if (1 << aim.gameObject.layer == layer.human)
             {
                 (aim as IBeCaughtAble)?.BeCaught(gameObject.GetInstanceID(), -walk_direction);
                 caught = true;
@@ -210,7 +210,7 @@ public class RugbyZombie : Zombie<RugbyZombie>,IDamage
 
     public override void bt_idle()
     {
-        animator.Play(now_animationnam.idle);
+        animator.Play(now_animationname.idle);
     }
 
     public override void bt_walk()
@@ -223,10 +223,10 @@ public class RugbyZombie : Zombie<RugbyZombie>,IDamage
         // The walk lasts from 0 to just under 2 seconds.
         MyTimerAction.Instance.AddTimingAction((float)random.NextDouble() * 2, () =>
         {
-            animator.Play(now_animationnam.run);
+            animator.Play(now_animationname.run);
             // Walking uses half of the chase speed. Layer 17 blocks walking as well as 3 and 14,
             // while bt_chase only tests layer 3.
-            base.JudgeMove(walk_direction, Time.deltaTime * ((MaxMoveSpeed + appendspeed) / 2), (1 << 3) | (1 << 14) | (1 << 17));
+            base.JudgeMove(walk_direction, Time.deltaTime * ((MaxMoveSpeed + appendspeed) / 2), Tag.ground | Tag.Wall | Tag.platform);
         }, () => { action = false; });
     }
 
@@ -234,7 +234,7 @@ public class RugbyZombie : Zombie<RugbyZombie>,IDamage
     {
         // A fresh one-slot buffer is allocated each call; only the first overlap is kept.
         Collider2D[] collider = new Collider2D[1];
-        Physics2D.OverlapCircleNonAlloc(transform.position, find_area, collider, 1 << 9);
+        Physics2D.OverlapCircleNonAlloc(transform.position, find_area, collider, layer.human);
         if (collider[0] != null)
         {
             Aim = collider[0].gameObject.GetInstanceID();
@@ -247,8 +247,8 @@ public class RugbyZombie : Zombie<RugbyZombie>,IDamage
         var entity = PrefabCenter.Instance.GetEntity(Aim);
         // Only the sign of the x gap is kept, so the chase is purely horizontal at a fixed speed.
         walk_direction = new Vector2(Mathf.Sign(entity.prefab.transform.position.x - transform.position.x), 0);
-        animator.Play(now_animationnam.chase);
-        JudgeMove(walk_direction, (MaxMoveSpeed + appendspeed) * Time.deltaTime, 1 << 3);
+        animator.Play(now_animationname.chase);
+        JudgeMove(walk_direction, (MaxMoveSpeed + appendspeed) * Time.deltaTime, Tag.ground);
         var distance = Vector2.Distance(entity.prefab.transform.position, transform.position);
         // The zombie moves first and checks range after, so it still takes one step on the frame
         // it arrives.
@@ -260,7 +260,7 @@ public class RugbyZombie : Zombie<RugbyZombie>,IDamage
     {
         action = true;
         squat = true;
-        animator.Play(now_animationnam.attack);
+        animator.Play(now_animationname.attack);
         // This message goes on screen with each attack, whether or not a grab later happens.
         TextShow.Show("连按跳!逃跑!", FontSize.Large, 1, Color.red);
     }
@@ -273,7 +273,7 @@ public class RugbyZombie : Zombie<RugbyZombie>,IDamage
         if (squat&& Vector2.Distance(entity.prefab.transform.position, transform.position) <= eat_area)
         {
             rigidbody2D.velocity = Vector2.zero;
-            animator.Play(now_animationnam.eat);
+            animator.Play(now_animationname.eat);
         }
         else
         {
@@ -289,7 +289,7 @@ public class RugbyZombie : Zombie<RugbyZombie>,IDamage
         isNextState = true;
         action = true;
         animator.Play("next_state");
-        now_animationnam = lie_down_animationname;
+        now_animationname = lie_down_animationname;
         // The second phase moves MaxMoveSpeed - 6 when chasing and half that when walking.
         appendspeed = -6;
     }

@@ -28,7 +28,7 @@ public class Zombie_Ballon : Zombie<Zombie_Ballon>
         public string eat;
     }
     #endregion
-    Animation_Name myaniamtion_runnig;//僵尸动画
+    Animation_Name animationNames;//僵尸动画
     public override void OnDie()
     {
         MasterAudio.PlaySound("僵尸死亡");
@@ -36,7 +36,7 @@ public class Zombie_Ballon : Zombie<Zombie_Ballon>
     }
     public override void bt_idle()
     {
-        M_Animator.SetFloat(myaniamtion_runnig.idle, 0);
+        M_Animator.SetFloat(animationNames.idle, 0);
         action = true;
         MyTimerAction.Instance.AddTimingAction(Random.Range(1f, 3f), null, () => { action = false; });
     }
@@ -50,7 +50,7 @@ public class Zombie_Ballon : Zombie<Zombie_Ballon>
         else FaceDirection = Vector2.left;
         //执行移动
         MyTimerAction.Instance.AddTimingAction(Random.Range(0.3f, 1f), () => {
-            M_Animator.Play(myaniamtion_runnig.walk);
+            M_Animator.Play(animationNames.walk);
             // Translate ignores physics, so the floating balloon phase passes through terrain.
             // Speed is endspeed, not speed.
             transform.Translate(FaceDirection * Time.deltaTime * endspeed);
@@ -60,7 +60,7 @@ public class Zombie_Ballon : Zombie<Zombie_Ballon>
     public override void bt_find()
     {
         // Only a hit of this search counts; the buffer still holds the last one.
-        if (Physics2D.OverlapCircleNonAlloc(transform.position, maxfind_are, FindAim, 1 << 9) > 0)//寻找目标
+        if (Physics2D.OverlapCircleNonAlloc(transform.position, maxfind_are, FindAim, layer.human) > 0)//寻找目标
         {
             SetAim(FindAim[0].gameObject.GetInstanceID());//当找到目标的时候，就把它的实例化ID赋予Aim
         }
@@ -85,13 +85,13 @@ public class Zombie_Ballon : Zombie<Zombie_Ballon>
             {
                 return true;
             }
-            M_Animator.Play(myaniamtion_runnig.walk);
+            M_Animator.Play(animationNames.walk);
             
             if (next_state)
             {
                 // On the ground it moves with JudgeMove against layer 3 instead of translating
                 // freely.
-                base.JudgeMove(FaceDirection,Time.deltaTime * endspeed, 1 << 3);
+                base.JudgeMove(FaceDirection,Time.deltaTime * endspeed, Tag.ground);
             }
             else
             {
@@ -105,7 +105,7 @@ public class Zombie_Ballon : Zombie<Zombie_Ballon>
     public override void bt_attack()
     {
         action = true;
-        M_Animator.Play(myaniamtion_runnig.eat, 0, 0);
+        M_Animator.Play(animationNames.eat, 0, 0);
     }
 
     public override void NextState()
@@ -124,13 +124,13 @@ public class Zombie_Ballon : Zombie<Zombie_Ballon>
             // unlike Normal_Zombie.
             action = true;
             next_state = true;
-            MyTools.CreateOffsetRaycast2D(transform.position, Vector2.zero, Vector2.down, 100, 1 << 3, MyTools.CreateColor(0, 0, 255), MyTools.CreateColor(255, 0, 255));
+            MyTools.CreateOffsetRaycast2D(transform.position, Vector2.zero, Vector2.down, 100, Tag.ground, MyTools.CreateColor(0, 0, 255), MyTools.CreateColor(255, 0, 255));
             action = false;
             endspeed = speed;
             // Gravity turns on only now; before this the balloon phase floats.
             HaveGravity = true;
             animator.Play("liewalkpre");
-            myaniamtion_runnig = new Animation_Name() { walk = "liewalk", eat = "LieEat" };
+            animationNames = new Animation_Name() { walk = "liewalk", eat = "LieEat" };
         }
     }
 
@@ -143,7 +143,7 @@ public class Zombie_Ballon : Zombie<Zombie_Ballon>
         endspeed = speed;
         next_state = false;
         rigidbody2D.velocity = Vector2.zero;
-        myaniamtion_runnig = new Animation_Name() { idle = "Walk", walk = "Walk", run = "Walk", eat = "Eat" };
+        animationNames = new Animation_Name() { idle = "Walk", walk = "Walk", run = "Walk", eat = "Eat" };
         M_EventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.2692308f, "layer0.Eat", Event_Eat);
         M_EventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.5555556f, "layer0.Eat", Event_Eat);
         // Three bite checks in one Eat clip can deal 10 damage each.
@@ -157,16 +157,15 @@ public class Zombie_Ballon : Zombie<Zombie_Ballon>
         });
     }
 
-    public override IEquipMent AddEquipment(string equipMent)
+    public override IEquipMent AddEquipment(string equipmentName)
     {
-        var equipMentObj = base.AddEquipment(equipMent);
-        var name = equipMent;
-        if (!name.Equals("气球")) return equipMentObj;
+        var equipment = base.AddEquipment(equipmentName);
+        if (!equipmentName.Equals("气球")) return equipment;
         // Only the balloon is hooked: removing it or destroying it both trigger the fall into the
         // second phase.
-        equipMentObj.onUnEquipEvent += NextState;
-        (equipMentObj as IDieAble).OnDieEvent += NextState;
-        return equipMentObj;
+        equipment.onUnEquipEvent += NextState;
+        (equipment as IDieAble).OnDieEvent += NextState;
+        return equipment;
     }
 
 
