@@ -35,8 +35,8 @@ public class IceCar : EquipMent<IceCar>, IBoomAble
     /// Child rigidbodies with their local transforms as captured at creation, so a pooled car can
     /// be reassembled after an explosion flung the parts loose.
     /// </summary>
-    List<MyStruct> allbody;
-    struct MyStruct
+    List<CarPart> allbody;
+    struct CarPart
     {
         public Rigidbody2D _rigidbody2D;
         public TransformData _transformData;
@@ -156,13 +156,13 @@ public class IceCar : EquipMent<IceCar>, IBoomAble
         base.OnCreate();
         _rigidbody2D = GetComponent<Rigidbody2D>();
         _animator = GetComponent<Animator>();
-        allbody = new List<MyStruct>();
+        allbody = new List<CarPart>();
         // Only direct descendants of the first child are captured as body parts; each is assumed
         // to carry a Rigidbody2D.
         foreach (var item in this.transform.GetChild(0).GetAllChild())
         {
             var tf = item.transform;
-            allbody.Add(new MyStruct()
+            allbody.Add(new CarPart()
                 { _rigidbody2D = item.GetComponent<Rigidbody2D>(), _transformData = new TransformData(tf) });
         }
     }
@@ -216,8 +216,7 @@ public class IceCar : EquipMent<IceCar>, IBoomAble
         {
             if (PrefabCenter.Instance.TryGetEntity(out var entity, c.gameObject.GetInstanceID()))
             {
-                Vector2 direction = Vector2.zero;
-                direction = (Vector2)c.transform.position - (Vector2)boomCenter.position;
+                Vector2 direction = (Vector2)c.transform.position - (Vector2)boomCenter.position;
                 var distance = direction.magnitude;
                 // Targets at the edge of the circle get near-zero force; beyond it the factor
                 // would go negative.
@@ -239,8 +238,7 @@ public class IceCar : EquipMent<IceCar>, IBoomAble
         {
             // Parts are flung outward from boomCenter with the same falloff, scaled by a random
             // 1000 to 1199 and given a random spin.
-            Vector2 direction = Vector2.zero;
-            direction = (Vector2)v._rigidbody2D.transform.position - (Vector2)boomCenter.position;
+            Vector2 direction = (Vector2)v._rigidbody2D.transform.position - (Vector2)boomCenter.position;
             var distance = direction.magnitude;
             var boom_force = boomForce * (1 - (distance / boomRadius));
 
@@ -252,10 +250,10 @@ public class IceCar : EquipMent<IceCar>, IBoomAble
         }
 
         //连杀
-        var average = GameCenter.instance.SetComboKill("拆车专家");
-        if (GameDataManager.Instance.achiveMent.GetAchiveMent("拆车专家") < average)
+        var combo = GameCenter.instance.SetComboKill("拆车专家");
+        if (GameDataManager.Instance.achiveMent.GetAchiveMent("拆车专家") < combo)
         {
-            GameDataManager.Instance.achiveMent.SetAchiveMent("拆车专家", average);
+            GameDataManager.Instance.achiveMent.SetAchiveMent("拆车专家", combo);
         }
     }
 }
