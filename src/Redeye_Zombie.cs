@@ -31,7 +31,7 @@ public class Redeye_Zombie : Zombie<Redeye_Zombie>
     /// Registers the giant-specific nodes; called at the end of OnCreate after the shared nodes are
     /// added.
     /// </summary>
-    void Extraaction()
+    void AddExtraActions()
     {
         
         ManAction.Add("bt_wave_attack", new MyAction_bool(this.bt_wave_attack));
@@ -95,8 +95,6 @@ public class Redeye_Zombie : Zombie<Redeye_Zombie>
         if (WithAimDistance < 15)
         {
             var aimtrans = PrefabCenter.Instance.GetEntity(Aim).prefab.transform;
-            var aim_pos = aimtrans.position;
-            var _pos = transform.position;
             action = true;
             M_Animator.Play("Jump_shoot_Pre");
             FaceDirection = Mathf.Sign(aimtrans.position.x - transform.position.x) * Vector2.right;
@@ -239,7 +237,7 @@ public class Redeye_Zombie : Zombie<Redeye_Zombie>
         ManAction.Add("bt_haveaim", new MyAction_bool(this.bt_haveaim));
         ManAction.Add("bt_chase", new MyAction_bool(this.bt_chase));
         ManAction.Add("bt_attack", new MyAction_bool(() => { this.bt_attack(); return true; }));
-        Extraaction();
+        AddExtraActions();
     }
 
     /// <summary>
@@ -369,9 +367,9 @@ public class Redeye_Zombie : Zombie<Redeye_Zombie>
             foreach (var col in cols)
             {
                 
-                var igetingget = PrefabCenter.Instance.GetEntity(col.gameObject.GetInstanceID()).prefab as IGetAttacked;
+                var target = PrefabCenter.Instance.GetEntity(col.gameObject.GetInstanceID()).prefab as IGetAttacked;
 
-                igetingget.GetAttack(Damage,new IGetAttacked.AttackerData(this.gameObject.GetInstanceID(),Damage,footAttackpos.position, Vector2.zero,1f));
+                target.GetAttack(Damage,new IGetAttacked.AttackerData(this.gameObject.GetInstanceID(),Damage,footAttackpos.position, Vector2.zero,1f));
                 attaked = true;
                 DarkTonic.MasterAudio.MasterAudio.PlaySound("拳打");
                 PoolManager.Instance.GetFromPool<Melee_fx>().SetFx(footAttackpos.position, Vector2.zero, 0.5f, 0, 0);

@@ -34,8 +34,8 @@ public class SneakyZombie : Zombie<SneakyZombie>
     public override void Dispose()
     {
         base.Dispose();
-        var IEquipMents = _equipable.TakeOffAll();
-        foreach (var equip in IEquipMents)
+        var takenOff = _equipable.TakeOffAll();
+        foreach (var equip in takenOff)
         {
             (equip as IDispose)?.Dispose();
         }
@@ -99,7 +99,7 @@ public class SneakyZombie : Zombie<SneakyZombie>
         float time=Vector2.Distance(startpos, center) * 0.09f;
         float tween_t = 0;
         this.animator.Play("fly");
-        flytween = DOTween.To(() => tween_t, (time) => tween_t = time, 1, time).OnUpdate(() =>
+        flytween = DOTween.To(() => tween_t, (value) => tween_t = value, 1, time).OnUpdate(() =>
         {
             transform.position = MyTools.MyMath.GetBezierPoint_MidHight(tween_t, startpos, center, endpos);
             // Only tries to grab near the middle of the curve, between 40% and 60% of the flight.
