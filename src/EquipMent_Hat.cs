@@ -43,14 +43,14 @@ public abstract class EquipMent_Hat : EquipMent<EquipMent_Hat>
         }
         // Only one state collider stays enabled, so the hit area follows the damage level. If no
         // entry matches (ratio above every threshold), nothing changes.
-        if (GetNowData(out var temp))
+        if (GetNowData(out var state))
         {
-            spriteRenderer.sprite = temp.State;
+            spriteRenderer.sprite = state.State;
             foreach (var item in AllState)
             {
                 item.collider2D.enabled = false;
             }
-            temp.collider2D.enabled = true;
+            state.collider2D.enabled = true;
 
         }
     }

@@ -109,10 +109,10 @@ public interface IEquipable
         // never modifies the list.
         foreach (var item in AllequipableDatas)
         {
-            var cget = TakeOff(item.eqp_part);
-            if (cget != null)
+            var takenOff = TakeOff(item.eqp_part);
+            if (takenOff != null)
             {
-                result.Add(cget);
+                result.Add(takenOff);
             } 
         }
         return result;

@@ -18,12 +18,10 @@ public interface Ilayer_show
         GetAllSpriterender();
         ReleaseLayerRange();
 
-        int index = AllSpriterender.Count;
         foreach (var spriter in AllSpriterender)
         {
             var getlayer = MyTools.MyMath.RemapInt(spriter.sortingOrder, DefaultLayer.Value.Item1, DefaultLayer.Value.Item2, aimlayer, AimNowRange.Value.Item2);
             spriter.sortingOrder = getlayer;
-            index++;
             MyDebug.Log($"getlayer:{getlayer}");
         }
     }
@@ -40,8 +38,7 @@ public interface Ilayer_show
             NowLayerRange = SingletonServiceLocator.GetService<LayerSelector>().GetLayerRange(DefaultLayer.Value.Item2 - DefaultLayer.Value.Item1);
             foreach (var spriter in AllSpriterender)
             {
-                var getlayer = MyTools.MyMath.RemapInt(spriter.sortingOrder, DefaultLayer.Value.Item1, DefaultLayer.Value.Item2, NowLayerRange.Value.Item1, NowLayerRange.Value.Item2);
-                spriter.sortingOrder = getlayer;
+                spriter.sortingOrder = MyTools.MyMath.RemapInt(spriter.sortingOrder, DefaultLayer.Value.Item1, DefaultLayer.Value.Item2, NowLayerRange.Value.Item1, NowLayerRange.Value.Item2);
             }
 
         }
@@ -117,8 +114,7 @@ public interface Ilayer_show
             SingletonServiceLocator.GetService<LayerSelector>().ReleaseLayerRange(NowLayerRange.Value.Item1, NowLayerRange.Value.Item2);
             foreach (var item in AllSpriterender)
             {
-                var LayerOrder = MyTools.MyMath.RemapInt(item.sortingOrder, NowLayerRange.Value.Item1, NowLayerRange.Value.Item2, DefaultLayer.Value.Item1, DefaultLayer.Value.Item2);
-                item.sortingOrder = LayerOrder;
+                item.sortingOrder = MyTools.MyMath.RemapInt(item.sortingOrder, NowLayerRange.Value.Item1, NowLayerRange.Value.Item2, DefaultLayer.Value.Item1, DefaultLayer.Value.Item2);
             }
             NowLayerRange = null;
         }

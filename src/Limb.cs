@@ -37,7 +37,7 @@ public class Limb : MyLimb<Limb>
       
     }
 
-    public override void OnGetAttack(float Damage, IGetAttacked.AttackerData aettackerData)
+    public override void OnGetAttack(float Damage, IGetAttacked.AttackerData attackerData)
     {
 
         // Runs before health is reduced, so the hit effect plays at GetAttackerData_.end_hitpoint

@@ -219,10 +219,10 @@ public abstract class limbs : MonoBehaviour, IHealth, ILimb, IThroghProbability,
         default_layer = gameObject.layer;
         foreach (var item in MyTools.GetAllChild(transform))
         {
-            var SpriteSkin = item.GetComponent<SpriteSkin>();
-            if (SpriteSkin != null)
+            var spriteSkin = item.GetComponent<SpriteSkin>();
+            if (spriteSkin != null)
             {
-                decorationskin_all.Add(SpriteSkin);
+                decorationskin_all.Add(spriteSkin);
             }
         }
 

@@ -7,10 +7,10 @@ public class paper_eq : Normal_Head_eq
     public override void OnEquip()
     {
         base.OnEquip();
-        var equi = equiperData.parent_instanceid;
+        var parentId = equiperData.parent_instanceid;
         // Captures the parent id now, because equiperData may change after unequip while the
         // handler still runs.
-        onUnEquipEvent += () => (PrefabCenter.Instance.GetEntity(equi).prefab as INextStateable)?.NextState();
+        onUnEquipEvent += () => (PrefabCenter.Instance.GetEntity(parentId).prefab as INextStateable)?.NextState();
     }
     public override void Dispose()
     {

@@ -11,7 +11,7 @@ public class waitrunaction : ActionNode
     [SerializeField,Tooltip("什么东西会打断持续运行")]
     string break_actionname;
     float arrivetime;
-    MyAction_bool aimatcion;
+    MyAction_bool aimaction;
     MyAction_bool break_aimaction;
     protected override void OnStart()  
     {
@@ -21,7 +21,7 @@ public class waitrunaction : ActionNode
 
         var self = PrefabCenter.Instance.GetEntity(context.gameObject.GetInstanceID()).prefab as IBT;
 
-        aimatcion = self.ManAction[actionname];
+        aimaction = self.ManAction[actionname];
         // Both names must exist in ManAction, since the dictionary indexer throws on an unknown
         // key.
         break_aimaction = self.ManAction[break_actionname];
@@ -44,7 +44,7 @@ public class waitrunaction : ActionNode
                 return State.Success;
             }
 
-            aimatcion.Invoke();
+            aimaction.Invoke();
             return State.Running;
         }
 
