@@ -151,9 +151,9 @@ public abstract class Build<T> : Prefab, IGetAttacked, IDieAble, IDispose where 
 
     #region IGetAttacked
     public IGetAttacked.AttackerData GetAttackerData_ { get; set; }
-    public float GetAttack(float Damage, IGetAttacked.AttackerData gettackData)
+    public float GetAttack(float Damage, IGetAttacked.AttackerData attackerData)
     {
-        GetAttackerData_ = gettackData;
+        GetAttackerData_ = attackerData;
         CurrentHealth -= Damage;
         // State is applied before the death check so the lowest state shows at zero or below. The
         // returned health can be negative.

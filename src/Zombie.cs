@@ -703,9 +703,9 @@ public abstract class Zombie : Prefab, IBT, Ilayer_show, IEquipable, IM_EventCon
     }
 
     public IGetAttacked.AttackerData GetAttackerData_ { get; set; }
-    public float GetAttack(float Damage, IGetAttacked.AttackerData gettackData)
+    public float GetAttack(float Damage, IGetAttacked.AttackerData attackerData)
     {
-        GetAttackerData_ = gettackData;
+        GetAttackerData_ = attackerData;
         // Always returns 0. Only the attacker data is stored, and the score is counted per limb.
         return 0;//这个得分由 limabe计算
     }
