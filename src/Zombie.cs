@@ -586,37 +586,37 @@ public abstract class Zombie : Prefab, IBT, Ilayer_show, IEquipable, IM_EventCon
 
         foreach (Transform t in all_Mesh)
         {
-            var f = t.GetComponent<UnityEngine.U2D.Animation.SpriteSkin>();
-            if (f != null)
+            var skin = t.GetComponent<UnityEngine.U2D.Animation.SpriteSkin>();
+            if (skin != null)
             {
                 // Reparenting under the first bone makes every mesh piece a child of its bone,
                 // which the parent lookup below relies on.
-                f.transform.parent=f.boneTransforms[0];//先将第一位骨骼作为父，这样自己都是骨骼的子物体了
-                if (!f.GetComponent<Limb>())
+                skin.transform.parent=skin.boneTransforms[0];//先将第一位骨骼作为父，这样自己都是骨骼的子物体了
+                if (!skin.GetComponent<Limb>())
                 {
-                    f.gameObject.AddComponent<Limb>();
+                    skin.gameObject.AddComponent<Limb>();
                 }
 
 
-                if (!f.GetComponent<Rigidbody2D>())
+                if (!skin.GetComponent<Rigidbody2D>())
                 {
-                    f.gameObject.AddComponent<Rigidbody2D>().bodyType = RigidbodyType2D.Kinematic;
+                    skin.gameObject.AddComponent<Rigidbody2D>().bodyType = RigidbodyType2D.Kinematic;
                 }
                 //HingeJoint2D 铰链关节：对物体连接主体的连接
-                if (!f.GetComponent<HingeJoint2D>())
+                if (!skin.GetComponent<HingeJoint2D>())
                 {
-                    f.gameObject.AddComponent<HingeJoint2D>().autoConfigureConnectedAnchor =
+                    skin.gameObject.AddComponent<HingeJoint2D>().autoConfigureConnectedAnchor =
                         false;
                 }
 
-                if (!f.GetComponent<BoxCollider2D>())
+                if (!skin.GetComponent<BoxCollider2D>())
                 {
-                    f.gameObject.AddComponent<BoxCollider2D>();
+                    skin.gameObject.AddComponent<BoxCollider2D>();
 
                 }
 
-                f.gameObject.layer = 7;
-                spriteSkins.Add(f);
+                skin.gameObject.layer = 7;
+                spriteSkins.Add(skin);
                 
             }
             else if (t.GetComponent<SpriteRenderer>())
