@@ -166,11 +166,11 @@ public class tachsword : Weapon<tachsword>
       OnTriggerEnterAction += PhysicsAttack;
     });
     // Refreshes the start position every frame from 0.3 to the end of the clip.
-    playerAnimationEventController.Add_AnimationEvent_Between(gameObject.GetInstanceID(), CHOPCD, 1, "Layer0.chop_1", () => { BeginPhysicsAttackPos = ShootPos.position; });
+    playerAnimationEventController.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0.3f, 1, "Layer0.chop_1", () => { BeginPhysicsAttackPos = ShootPos.position; });
     playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.37f, "Layer0.chop_1",
-      () => { PoolManager.Instance.GetFromPool<sword_fx>("tachisword1_fx").SetFx(ShootPos.position, Vector2.zero, CHOPCD, 0, 0); });
-    playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), RUSHCD, "Layer0.chop_1",
-      () => { PoolManager.Instance.GetFromPool<sword_fx>("tachisword2_fx").SetFx(ShootPos.position, Vector2.zero, CHOPCD, 0, 0); });
+      () => { PoolManager.Instance.GetFromPool<sword_fx>("tachisword1_fx").SetFx(ShootPos.position, Vector2.zero, 0.3f, 0, 0); });
+    playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.7f, "Layer0.chop_1",
+      () => { PoolManager.Instance.GetFromPool<sword_fx>("tachisword2_fx").SetFx(ShootPos.position, Vector2.zero, 0.3f, 0, 0); });
     playerAnimationEventController.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0, 1, "Layer0.chop_1",
       () => { GameCenter.instance.Player.JudgeMove(Vector3.right, Time.deltaTime * 15, 147464); });
     playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.7735043f, "Layer0.chop_1", () =>
@@ -186,10 +186,10 @@ public class tachsword : Weapon<tachsword>
       MasterAudio.PlaySound("挥刀");
       OnTriggerEnterAction += PhysicsAttack;
     });
-    playerAnimationEventController.Add_AnimationEvent_Between(gameObject.GetInstanceID(), CHOPCD, 1, "Layer0.chop_2", () => { BeginPhysicsAttackPos = ShootPos.position; });
+    playerAnimationEventController.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0.3f, 1, "Layer0.chop_2", () => { BeginPhysicsAttackPos = ShootPos.position; });
 
     playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.37f, "Layer0.chop_2",
-      () => { PoolManager.Instance.GetFromPool<sword_fx>("tachisword3_fx").SetFx(ShootPos.position, Vector2.zero, CHOPCD, 0, 0); });
+      () => { PoolManager.Instance.GetFromPool<sword_fx>("tachisword3_fx").SetFx(ShootPos.position, Vector2.zero, 0.3f, 0, 0); });
     playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.7264957f, "Layer0.chop_2", () =>
     {
       OnTriggerEnterAction -= PhysicsAttack;
@@ -208,7 +208,7 @@ public class tachsword : Weapon<tachsword>
     // Upward impulse at 0.1 of the jumping chop lifts the player along with the swing.
     playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.1f, "Layer0.chop_3", () => { AddForce(Vector2.up * 5000); });
     playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.53f, "Layer0.chop_3",
-      () => { PoolManager.Instance.GetFromPool<sword_fx>("tachisword1_fx").SetFx(ShootPos.position, Vector2.zero, CHOPCD, 0, 0); });
+      () => { PoolManager.Instance.GetFromPool<sword_fx>("tachisword1_fx").SetFx(ShootPos.position, Vector2.zero, 0.3f, 0, 0); });
     playerAnimationEventController.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0, 0.5470086f, "Layer0.chop_3",
       () => { GameCenter.instance.Player.JudgeMove(Vector3.right, Time.deltaTime * 15, 147464); });
     playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.7307692f, "Layer0.chop_3", () =>
@@ -273,7 +273,7 @@ public class tachsword : Weapon<tachsword>
       action_lock = false;
       slashing = false;
     });
-    playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), CHOPCD, "Layer0.slash_over",
+    playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.3f, "Layer0.slash_over",
       () => OnTriggerEnterAction += PhysicsAttack);
     playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.35f, "Layer0.slash_over",
       () => { PoolManager.Instance.GetFromPool<sword_fx>("tachisword1_fx").SetFx(ShootPos.position, Vector2.zero); });
