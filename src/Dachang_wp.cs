@@ -55,7 +55,7 @@ public class Dachang_wp : Weapon<Dachang_wp>
         {
             var dir = Vector2.right * Mathf.Sign(v.x);
             var speed = (PrefabCenter.Instance.GetEntity(equiperData.parent_instanceid).prefab as IMove).MaxMoveSpeed + append_walkspeed*3;
-            GameCenter.instance.Player.JudgeMove(dir, speed * Time.deltaTime, 151560);
+            GameCenter.instance.Player.JudgeMove(dir, speed * Time.deltaTime, canTouch);
             append_walkspeed = Mathf.Clamp(append_walkspeed + Time.deltaTime,0,3);
         }
         else if(MyTools.GetAbs(v.x) == 0)
@@ -88,11 +88,11 @@ public class Dachang_wp : Weapon<Dachang_wp>
             // Between 20% and 100% of the dash animation the player is pushed 40 units per second.
             animevent.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0.2f, 1, "Layer0.rushback", () =>
             {
-                GameCenter.instance.Player.JudgeMove(Vector3.left, Time.deltaTime * 40, 147464);
+                GameCenter.instance.Player.JudgeMove(Vector3.left, Time.deltaTime * 40, ground);
             });
             animevent.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0.2f, 1, "Layer0.rush", () =>
             {
-                GameCenter.instance.Player.JudgeMove(Vector3.right, Time.deltaTime * 40, 147464);
+                GameCenter.instance.Player.JudgeMove(Vector3.right, Time.deltaTime * 40, ground);
             });
             animevent.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.rush", () =>
             {
@@ -233,10 +233,10 @@ public class Dachang_wp : Weapon<Dachang_wp>
         // Two short rays, 0.2 units left and right of centre, so standing on an edge still counts
         // as ground.
         var ray = MyTools.CreateOffsetRaycast2D(equiper_animator.transform.position, new Vector2(-0.2f, 0.1f),
-            Vector2.down, 0.5f, 147464,
+            Vector2.down, 0.5f, ground,
             Color.green, Color.red);
         var ray2 = MyTools.CreateOffsetRaycast2D(equiper_animator.transform.position, new Vector2(0.2f, 0.1f),
-            Vector2.down, 0.5f, 147464,
+            Vector2.down, 0.5f, ground,
             Color.green, Color.red);
         if (isjugedground)
         {

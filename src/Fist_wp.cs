@@ -246,8 +246,8 @@ public class Fist_wp : Weapon<Fist_wp>
         if (canJudgeisground)
         {
            // A single ray starts 0.2 left and 0.1 up of the body and reaches 0.5 down, using the
-           // fixed layer mask value 147464.
-           RaycastHit2D hit= MyTools.CreateOffsetRaycast2D(equiper_animator.transform.position, new Vector2(-0.2f, 0.1f), Vector2.down, 0.5f, 147464);
+           // ground layer mask.
+           RaycastHit2D hit= MyTools.CreateOffsetRaycast2D(equiper_animator.transform.position, new Vector2(-0.2f, 0.1f), Vector2.down, 0.5f, ground);
             if (hit.collider != null)
             {
                 // All velocity is zeroed on landing, including horizontal momentum.

@@ -69,9 +69,9 @@ public class Grenade : Weapon<Grenade>
                 {
                     if (rushright)
                     {
-                        GameCenter.instance.Player.JudgeMove(Vector2.right, Time.deltaTime * 40, 151560);
+                        GameCenter.instance.Player.JudgeMove(Vector2.right, Time.deltaTime * 40, canTouch);
                     }
-                    else GameCenter.instance.Player.JudgeMove(Vector2.left, Time.deltaTime * 40, 151560);
+                    else GameCenter.instance.Player.JudgeMove(Vector2.left, Time.deltaTime * 40, canTouch);
                 });
                 // Leaving the rush clip releases the lock taken in Rush so walking and throwing
                 // work again.
@@ -116,7 +116,7 @@ public class Grenade : Weapon<Grenade>
             // Speed ramps from MaxMoveSpeed up to MaxMoveSpeed + 9: append_walkspeed grows 1 per
             // second and is clamped to 3, times 3.
             float movespeed = (PrefabCenter.Instance.GetEntity(equiperData.parent_instanceid).prefab as IMove).MaxMoveSpeed + append_walkspeed * 3;
-            GameCenter.instance.Player.JudgeMove(normal, movespeed * Time.deltaTime, 151560);
+            GameCenter.instance.Player.JudgeMove(normal, movespeed * Time.deltaTime, canTouch);
             append_walkspeed = Mathf.Clamp(append_walkspeed + Time.deltaTime, 0, 3);
         }
         else if (MyTools.GetAbs(direction.x) == 0)
@@ -165,9 +165,9 @@ public class Grenade : Weapon<Grenade>
         // Two downward rays, 0.2 left and right of centre, so standing on an edge still counts as
         // grounded.
         RaycastHit2D a = MyTools.
-            CreateOffsetRaycast2D(_runtimeAnimatorController.m_animator.transform.position, new Vector2(-0.2f, 0.1f), Vector2.down, 0.5f, 147464);
+            CreateOffsetRaycast2D(_runtimeAnimatorController.m_animator.transform.position, new Vector2(-0.2f, 0.1f), Vector2.down, 0.5f, ground);
         RaycastHit2D b = MyTools.
-            CreateOffsetRaycast2D(_runtimeAnimatorController.m_animator.transform.position, new Vector2(0.2f, 0.1f), Vector2.down, 0.5f, 147464);
+            CreateOffsetRaycast2D(_runtimeAnimatorController.m_animator.transform.position, new Vector2(0.2f, 0.1f), Vector2.down, 0.5f, ground);
         if (isjugedground)
         {
             if (a.collider != null || b.collider != null)

@@ -52,7 +52,7 @@ public class guitar : Weapon<guitar>
                 equiper_runanimationeventcontroller.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0.1965812f, 0.8034188f, "Layer0.back_attack", MoveBackAction);
                 equiper_runanimationeventcontroller.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0f, 0.8034188f, "Hand.rush", () =>
                 {
-                    GameCenter.instance.Player.JudgeMove(Vector3.right, Time.deltaTime * 30, 147464);
+                    GameCenter.instance.Player.JudgeMove(Vector3.right, Time.deltaTime * 30, ground);
                 });
                 // During the first half of the rush clip, zombies in range are collected and take
                 // a light hit at most once each.
@@ -83,7 +83,7 @@ public class guitar : Weapon<guitar>
                  });
                 equiper_runanimationeventcontroller.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0.1965812f, 0.8034188f, "Hand.rushback", () =>
                 {
-                    GameCenter.instance.Player.JudgeMove(Vector3.left, Time.deltaTime * 30, 147464);
+                    GameCenter.instance.Player.JudgeMove(Vector3.left, Time.deltaTime * 30, ground);
                 });
                 equiper_runanimationeventcontroller.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.front_attack", () =>
                  {
@@ -279,9 +279,9 @@ public class guitar : Weapon<guitar>
     private void JudgeIsGround()
     {
         RaycastHit2D a = MyTools.
-            CreateOffsetRaycast2D(equiper_runanimationeventcontroller.m_animator.transform.position, new Vector2(-0.2f, 0.1f), Vector2.down, 0.5f, 147464);
+            CreateOffsetRaycast2D(equiper_runanimationeventcontroller.m_animator.transform.position, new Vector2(-0.2f, 0.1f), Vector2.down, 0.5f, ground);
         RaycastHit2D b = MyTools.
-            CreateOffsetRaycast2D(equiper_runanimationeventcontroller.m_animator.transform.position, new Vector2(0.2f, 0.1f), Vector2.down, 0.5f, 147464);
+            CreateOffsetRaycast2D(equiper_runanimationeventcontroller.m_animator.transform.position, new Vector2(0.2f, 0.1f), Vector2.down, 0.5f, ground);
         if (isjugedground)
         {
             if (a.collider != null || b.collider != null)
@@ -318,14 +318,14 @@ public class guitar : Weapon<guitar>
     {
         if (!action_lock)
         {
-            GameCenter.instance.Player.JudgeMove(Vector3.right, Time.deltaTime * 20, 151560);
+            GameCenter.instance.Player.JudgeMove(Vector3.right, Time.deltaTime * 20, canTouch);
         }
     }
     private void MoveBackAction()
     {
         if (!action_lock)
         {
-            GameCenter.instance.Player.JudgeMove(Vector3.left, Time.deltaTime * 20, 151560);
+            GameCenter.instance.Player.JudgeMove(Vector3.left, Time.deltaTime * 20, canTouch);
         }
     }
     bool move;

@@ -435,7 +435,7 @@ public class Gun : Weapon<Gun>
     public void RushMove_right()
     {
         GameCenter.instance.Player.JudgeMove(Vector2.right, 30 * Time.deltaTime,
-            147464
+            ground
             );
     }
 
@@ -443,7 +443,7 @@ public class Gun : Weapon<Gun>
     {
         GameCenter.instance.Player.JudgeMove(Vector2.left,
             30 * Time.deltaTime,
-            147464
+            ground
             );
     }
 
@@ -508,11 +508,11 @@ public class Gun : Weapon<Gun>
         // counts as grounded.
         var Rayhit =
             MyTools.CreateOffsetRaycast2D(equiper_animator.transform.position, new Vector2(-0.2f, 0.1f), Vector2.down * 0.1f,
-                0.5f, 147464);
+                0.5f, ground);
 
         var Rayhit2 =
             MyTools.CreateOffsetRaycast2D(equiper_animator.transform.position, new Vector2(0.2f, 0.1f), Vector2.down * 0.1f,
-                0.5f, 147464);
+                0.5f, ground);
 
         if (isjugedground)
             if (Rayhit.collider != null || Rayhit2.collider != null)

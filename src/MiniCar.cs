@@ -66,7 +66,7 @@ public class MiniCar : Weapon<MiniCar>, IBoomAble,IFuelAble
             // second, so 100 fuel lasts about 10 seconds.
             if (fule > 0)
             {
-                player_move.JudgeMove(Vector2.right * Time.deltaTime, player_move.MaxMoveSpeed * 8, 8);
+                player_move.JudgeMove(Vector2.right * Time.deltaTime, player_move.MaxMoveSpeed * 8, Tag.ground);
                 SetFuel(Mathf.Max(fule - Time.deltaTime * 10f, 0));
                 Attack();
             }

@@ -19,7 +19,7 @@ public sealed class Stick_wp : Weapon_EquipMent<Stick_wp>
     public override void Attack()
     {
         //射击塞物汇 距离手持柄
-        Collider2D[] f = Physics2D.OverlapCircleAll(ShootPos.position, attack_area, 512);
+        Collider2D[] f = Physics2D.OverlapCircleAll(ShootPos.position, attack_area, layer.human);
         //设置射击上点
         if (BeforePoint == Vector2.zero)
         {
@@ -34,7 +34,7 @@ public sealed class Stick_wp : Weapon_EquipMent<Stick_wp>
             var shoot_direction = (ShootPos.position - HandHoldPos.position).normalized;
             //射出射线求射击目标距离射线的距离
             var raycast_atttack = MyTools.CreateOffsetRaycast2D(HandHoldPos.position, Vector2.zero,
-                shoot_direction, Vector2.Distance(HandHoldPos.position, ShootPos.position) + 1.1f, 512);
+                shoot_direction, Vector2.Distance(HandHoldPos.position, ShootPos.position) + 1.1f, layer.human);
             var replace_direction = shoot_direction;
             if (PrefabCenter.Instance.TryGetEntity(out var entity, item.gameObject.GetInstanceID()) &&
                 !AttackedAimes.Contains(item.gameObject.GetInstanceID()))

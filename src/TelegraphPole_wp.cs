@@ -150,7 +150,7 @@ public class TelegraphPole_wp : Weapon_EquipMent<TelegraphPole_wp>
                     // During the fall, once a ground ray on layer mask 8 finds a surface within
                     // 1.3 above the hit point, the carrier switches to Jump_Down.
                     var rayscast = MyTools.CreateOffsetRaycast2D((Vector2)this.transform.position, Vector2.up,
-                        Vector2.down, 100, 8);
+                        Vector2.down, 100, Tag.ground);
 
                     if (rayscast.collider != null &&
                         this.transform.position.y < rayscast.point.y + 1.3f)

@@ -228,7 +228,7 @@ public class Welvavel : Prefab,IHealth, IBodyOffset,Redcode.Pools.IPoolObject,IM
     {
         // Casts downward from above the player and matches the hit collider's name against each
         // ground type to choose a footstep sound.
-        var hit = MyTools.CreateOffsetRaycast2D(transform.position, Vector2.up, Vector2.down, 10, 147464);//创建建造范围探测器，用来检测下方地面。
+        var hit = MyTools.CreateOffsetRaycast2D(transform.position, Vector2.up, Vector2.down, 10, ground);//创建建造范围探测器，用来检测下方地面。
         if (hit)
         {
             // When no ground type matches, the default struct gives a null sound name, which the
@@ -491,7 +491,7 @@ public class Welvavel : Prefab,IHealth, IBodyOffset,Redcode.Pools.IPoolObject,IM
     /// Moves only if three probes, straight, low and high, from the leading edge find nothing; the
     /// layer mask always includes bit 17.
     /// </summary>
-    public virtual bool JudgeMove(Vector2 direction, float speed_, int layer = 151560)
+    public virtual bool JudgeMove(Vector2 direction, float speed_, int layer = canTouch)
     {
         if (!CanControl)return false;
         Vector3 RangerPoint = M_BodyOffset.Right;
@@ -499,7 +499,7 @@ public class Welvavel : Prefab,IHealth, IBodyOffset,Redcode.Pools.IPoolObject,IM
         {
             RangerPoint = M_BodyOffset.Left;
         }
-        layer = layer | 131072;
+        layer = layer | Tag.platform;
         var hit1 = MyTools.CreateOffsetRaycast2D(RangerPoint, Vector2.zero, direction * speed_, 0.5f, layer);
         var hitdown = MyTools.CreateOffsetRaycast2D(RangerPoint, Vector2.down, direction * speed_, 0.5f, layer);
         var hitup = MyTools.CreateOffsetRaycast2D(RangerPoint, Vector2.up, direction * speed_, 0.5f, layer);

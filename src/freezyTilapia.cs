@@ -158,8 +158,8 @@ public class freezyTilapia : Weapon<freezyTilapia>
 
         // Two rays, 0.2 either side of the body, so standing on an edge with one foot still counts
         // as ground.
-        var hit = MyTools.CreateOffsetRaycast2D(_runtimeAnimatorController.m_animator.transform.position, new Vector2(-0.2f, 0.1f), Vector2.down, 0.5f, 147464);
-        var hit2 = MyTools.CreateOffsetRaycast2D(_runtimeAnimatorController.m_animator.transform.position, new Vector2(0.2f, 0.1f), Vector2.down, 0.5f, 147464);
+        var hit = MyTools.CreateOffsetRaycast2D(_runtimeAnimatorController.m_animator.transform.position, new Vector2(-0.2f, 0.1f), Vector2.down, 0.5f, ground);
+        var hit2 = MyTools.CreateOffsetRaycast2D(_runtimeAnimatorController.m_animator.transform.position, new Vector2(0.2f, 0.1f), Vector2.down, 0.5f, ground);
         if (isjugedground)
         {
             if (hit.collider!=null|| hit2.collider != null)

@@ -102,8 +102,8 @@ public class submachinegun_wp : Weapon<submachinegun_wp>
     {
         // The two rays start 0.2 to each side of the animator and 0.1 up, and cast 0.5 down on the
         // ground layers.
-        RaycastHit2D leftRaycast = MyTools.CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(-0.2f, 0.1f), Vector2.down,0.5f, 147464);
-        RaycastHit2D rightRaycast = MyTools.CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(0.2f, 0.1f), Vector2.down, 0.5f, 147464);
+        RaycastHit2D leftRaycast = MyTools.CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(-0.2f, 0.1f), Vector2.down,0.5f, ground);
+        RaycastHit2D rightRaycast = MyTools.CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(0.2f, 0.1f), Vector2.down, 0.5f, ground);
         if (isjugedground == true)
         {
             if (leftRaycast.collider != null || rightRaycast.collider != null)
@@ -307,7 +307,7 @@ public class submachinegun_wp : Weapon<submachinegun_wp>
                     // The walk boost adds up to 3*3 = 9 units per second on top of the holder's
                     // max speed.
                     float move_speed = (PrefabCenter.Instance.GetEntity(equiperData.parent_instanceid).prefab as IMove).MaxMoveSpeed +append_walkspeed*3;
-                    GameCenter.instance.Player.JudgeMove(forward, move_speed * Time.deltaTime, 151560);
+                    GameCenter.instance.Player.JudgeMove(forward, move_speed * Time.deltaTime, canTouch);
                     // The boost grows by two frames' worth of deltaTime each frame, so it reaches
                     // the cap of 3 in about 1.5s.
                     append_walkspeed = Mathf.Clamp(append_walkspeed + Time.deltaTime,0,3);

@@ -76,10 +76,10 @@ public class tachsword : Weapon<tachsword>
   private void JudgeIsGround()
   {
     var left = MyTools.CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(-0.2f, 0.1f),
-      Vector2.down, 0.5f, 147464,
+      Vector2.down, 0.5f, ground,
       Color.blue, Color.red);
     var right = MyTools.CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(0.2f, 0.1f),
-      Vector2.down, 0.5f, 147464,
+      Vector2.down, 0.5f, ground,
       Color.blue, Color.red);
     // Landing is accepted only while isjugedground is set, and the flag is cleared once it fires,
     // so one jump produces one landing.
@@ -172,7 +172,7 @@ public class tachsword : Weapon<tachsword>
     playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.7f, "Layer0.chop_1",
       () => { PoolManager.Instance.GetFromPool<sword_fx>("tachisword2_fx").SetFx(ShootPos.position, Vector2.zero, 0.3f, 0, 0); });
     playerAnimationEventController.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0, 1, "Layer0.chop_1",
-      () => { GameCenter.instance.Player.JudgeMove(Vector3.right, Time.deltaTime * 15, 147464); });
+      () => { GameCenter.instance.Player.JudgeMove(Vector3.right, Time.deltaTime * 15, ground); });
     playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.7735043f, "Layer0.chop_1", () =>
     {
       OnTriggerEnterAction -= PhysicsAttack;
@@ -210,7 +210,7 @@ public class tachsword : Weapon<tachsword>
     playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.53f, "Layer0.chop_3",
       () => { PoolManager.Instance.GetFromPool<sword_fx>("tachisword1_fx").SetFx(ShootPos.position, Vector2.zero, 0.3f, 0, 0); });
     playerAnimationEventController.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0, 0.5470086f, "Layer0.chop_3",
-      () => { GameCenter.instance.Player.JudgeMove(Vector3.right, Time.deltaTime * 15, 147464); });
+      () => { GameCenter.instance.Player.JudgeMove(Vector3.right, Time.deltaTime * 15, ground); });
     playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.7307692f, "Layer0.chop_3", () =>
     {
       OnTriggerEnterAction -= PhysicsAttack;
@@ -233,7 +233,7 @@ public class tachsword : Weapon<tachsword>
       OnTriggerEnterAction += PhysicsAttack;
     });
     playerAnimationEventController.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0.4529915f, 1, "Layer0.chop_4",
-      () => { GameCenter.instance.Player.JudgeMove(Vector3.left, Time.deltaTime * 20, 147464); });
+      () => { GameCenter.instance.Player.JudgeMove(Vector3.left, Time.deltaTime * 20, ground); });
     playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.6111111f, "Layer0.chop_4", () =>
     {
       OnTriggerEnterAction -= PhysicsAttack;
@@ -263,7 +263,7 @@ public class tachsword : Weapon<tachsword>
       });
     });
     playerAnimationEventController.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0, 1, "Layer0.slash",
-      () => { GameCenter.instance.Player.JudgeMove(Vector3.right, Time.deltaTime * 100, 147464); });
+      () => { GameCenter.instance.Player.JudgeMove(Vector3.right, Time.deltaTime * 100, ground); });
 
     // Releasing Melee before 0.9 of slash_before leaves slashPrepared false, so BeginSlash plays a
     // plain chop instead.
@@ -287,13 +287,13 @@ public class tachsword : Weapon<tachsword>
       playerAnimationEventController.m_animator.gameObject.layer = 9;
     });
     playerAnimationEventController.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0, 1, "Layer1.rush_forward",
-      () => GameCenter.instance.Player.JudgeMove(Vector3.right, Time.deltaTime * 40, 147464));
+      () => GameCenter.instance.Player.JudgeMove(Vector3.right, Time.deltaTime * 40, ground));
     playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer1.rush_back", () =>
     {
       playerAnimationEventController.m_animator.gameObject.layer = 9;
     });
     playerAnimationEventController.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0, 1, "Layer1.rush_back",
-      () => GameCenter.instance.Player.JudgeMove(Vector3.left, Time.deltaTime * 40, 147464));
+      () => GameCenter.instance.Player.JudgeMove(Vector3.left, Time.deltaTime * 40, ground));
   }
 
   private void PrepareSlash(InputAction.CallbackContext c)
@@ -552,7 +552,7 @@ public class tachsword : Weapon<tachsword>
       var direction = Vector2.right * Mathf.Sign(dir.x);
       var speed = GameCenter.instance.Player.MaxMoveSpeed+append_walkspeed*3;
       GameCenter.instance.Player.JudgeMove(direction, speed * Time.deltaTime,
-        151560);
+        canTouch);
       // The speed ramp is clamped to 0 to 3; with two increments per frame the bonus reaches 3
       // after about 1.5 s.
       append_walkspeed = Mathf.Clamp(append_walkspeed + Time.deltaTime, 0, 3);
