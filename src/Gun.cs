@@ -151,25 +151,25 @@ public class Gun : Weapon<Gun>
     /// </summary>
     public void PhysicsAttack(float Damagemultiple = 1)
     {
-        var go = Physics2D.OverlapCircleAll(PhysicsAttackPos.position, 1.1f, 26752);
+        var overlaps = Physics2D.OverlapCircleAll(PhysicsAttackPos.position, 1.1f, 26752);
 
         // BeforePoint holds the previous frame's swing position; a zero vector means no frame has
         // been recorded yet.
         if (BeforePoint == Vector3.zero) BeforePoint = PhysicsAttackPos.position;
 
-        bool bo = false;
-        foreach (var VARIABLE in go)
+        bool shaken = false;
+        foreach (var overlap in overlaps)
         {
             var dir = (HandHoldPos.position - ShootPos.position).normalized;
             var hits = MyTools.CreateOffsetRaycast2D(ShootPos.position, Vector2.zero, dir,
                 Vector2.Distance(ShootPos.position, PhysicsAttackPos.position) + 1.1f, 26752);
 
             // Knockback direction follows the swing path since the swing began, not the facing.
-            var d = (PhysicsAttackPos.position - BeginPhysicsAttackPos).normalized;
-            if (PrefabCenter.Instance.TryGetEntity(out Entity entity, VARIABLE.gameObject.GetInstanceID()) &&
-                AttackedAimes.Contains(VARIABLE.gameObject.GetInstanceID()) == false)
+            var swingDirection = (PhysicsAttackPos.position - BeginPhysicsAttackPos).normalized;
+            if (PrefabCenter.Instance.TryGetEntity(out Entity entity, overlap.gameObject.GetInstanceID()) &&
+                AttackedAimes.Contains(overlap.gameObject.GetInstanceID()) == false)
             {
-                var coll = VARIABLE;
+                var coll = overlap;
                 var pos = PhysicsAttackPos.position;
                 var eny = entity;
 
@@ -177,27 +177,27 @@ public class Gun : Weapon<Gun>
                 // gun, that nearer entity takes the hit at the ray point instead, once per swing:
                 // both are recorded.
                 if (hits.collider != null && hits.collider.gameObject.GetInstanceID() !=
-                    VARIABLE.gameObject.GetInstanceID() &&
+                    overlap.gameObject.GetInstanceID() &&
                     PrefabCenter.Instance.TryGetEntity(out Entity out_entity, hits.collider.gameObject.GetInstanceID()))
                 {
                     eny = out_entity;
                     pos = hits.point;
                     coll = hits.collider;
-                    AttackedAimes.Add(VARIABLE.gameObject.GetInstanceID());
+                    AttackedAimes.Add(overlap.gameObject.GetInstanceID());
                     if (AttackedAimes.Contains(coll.gameObject.GetInstanceID())) continue;
                 }
 
                 (eny.prefab as IGetAttacked).GetAttack(Final_Damage,
-                    new IGetAttacked.AttackerData(equiperData.parent_instanceid, Final_Damage, pos, d, 5));
+                    new IGetAttacked.AttackerData(equiperData.parent_instanceid, Final_Damage, pos, swingDirection, 5));
 
                 PoolManager.Instance.GetFromPool<Melee_fx>().SetFx(pos, Vector2.zero, 0.5f);
 
                 // Camera shake and hit-stop fire once per call even when several targets are hit.
-                if (bo == false)
+                if (shaken == false)
                 {
                     GameCenter.instance.CameraShake.Shake(0);
                     GameCenter.instance.Lagframe(0.01f, 0.1f);
-                    bo = true;
+                    shaken = true;
                 }
 
 
@@ -398,7 +398,6 @@ public class Gun : Weapon<Gun>
     {
         if (isrush == false)
         {
-            var entity = PrefabCenter.Instance.GetEntity(equiperData.parent_instanceid);
             // Holding left dashes backwards; any other input, including none, dashes forwards.
             if (GameCenter.instance.M_PlayerInput.Daifu.Horizontal.ReadValue<Vector2>().x < 0)
             {
