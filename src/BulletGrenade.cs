@@ -58,13 +58,13 @@ public class BulletGrenade : Bullet<BulletGrenade>
         GameCenter.instance.CameraShake.Shake(3);
         Collider2D[] colls;
         colls = Physics2D.OverlapCircleAll(transform.position, boomRadius, 157832);
-        foreach (var VARIABLE in colls)
+        foreach (var collider in colls)
         {
-            if (PrefabCenter.Instance.TryGetEntity(out Entity entity,VARIABLE.gameObject.GetInstanceID()))
+            if (PrefabCenter.Instance.TryGetEntity(out Entity entity,collider.gameObject.GetInstanceID()))
             {
 
                 var forceDir = Vector2.zero;
-                forceDir = (Vector2) VARIABLE.transform.position - (Vector2) transform.position;
+                forceDir = (Vector2) collider.transform.position - (Vector2) transform.position;
                 var distanceOfOrigin = forceDir.magnitude;
                 // Force falls off linearly: with force 400 and radius 4, a target 1 away gets 300
                 // and one at the edge gets 0.
@@ -72,7 +72,7 @@ public class BulletGrenade : Bullet<BulletGrenade>
              
 
                 (entity.prefab as IGetAttacked)?.GetAttack(bulletdate.damage, new IGetAttacked.AttackerData(
-                    bulletdate.attacker_instanceid,bulletdate.damage,VARIABLE.transform.position,forceDir,forceOfOrigin));
+                    bulletdate.attacker_instanceid,bulletdate.damage,collider.transform.position,forceDir,forceOfOrigin));
                 // Nearby explosive entities chain, except this grenade itself.
                 if (distanceOfOrigin < 4)
                 {

@@ -19,7 +19,7 @@ public sealed class Stick_wp : Weapon_EquipMent<Stick_wp>
     public override void Attack()
     {
         //射击塞物汇 距离手持柄
-        Collider2D[] f = Physics2D.OverlapCircleAll(ShootPos.position, attack_area, layer.human);
+        Collider2D[] overlaps = Physics2D.OverlapCircleAll(ShootPos.position, attack_area, layer.human);
         //设置射击上点
         if (BeforePoint == Vector2.zero)
         {
@@ -28,7 +28,7 @@ public sealed class Stick_wp : Weapon_EquipMent<Stick_wp>
 
         var attacked = false;
         //determinte attack aim is in this region
-        foreach (var item in f)
+        foreach (var item in overlaps)
         {
             //射击目标方向
             var shoot_direction = (ShootPos.position - HandHoldPos.position).normalized;

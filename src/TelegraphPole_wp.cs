@@ -19,8 +19,8 @@ public class TelegraphPole_wp : Weapon_EquipMent<TelegraphPole_wp>
         //去除自己
         if (!attaked)
         {
-            Collider2D[] f = Physics2D.OverlapCircleAll(ShootPos.position, attack_area, 1 << (int)other[0]);
-            foreach (var item in f)
+            Collider2D[] overlaps = Physics2D.OverlapCircleAll(ShootPos.position, attack_area, 1 << (int)other[0]);
+            foreach (var item in overlaps)
             {
                 (PrefabCenter.Instance.GetEntity(item.gameObject.GetInstanceID()).prefab as IGetAttacked)
                     ?.GetAttack(Damage,

@@ -23,19 +23,19 @@ public class Rpg : Bullet<Rpg>
         // fixed layer mask.
         var colliders = Physics2D.OverlapCircleAll(transform.position, boomRadius, 157832);
         
-        foreach (var i in colliders)
+        foreach (var collider in colliders)
         {
-            if(PrefabCenter.Instance.TryGetEntity(out Entity e, i.gameObject.GetInstanceID()))
+            if(PrefabCenter.Instance.TryGetEntity(out Entity e, collider.gameObject.GetInstanceID()))
             {
                 Vector2 vector = Vector2.zero;
-                vector = i.transform.position - transform.position;
-                var distance = ((Vector2)vector).magnitude;
+                vector = collider.transform.position - transform.position;
+                var distance = vector.magnitude;
                 // Force falls off linearly from boomForce at the centre to zero at the edge; with
                 // radius 4 and force 400, a body 1 away gets 300. Bodies caught near the edge of a
                 // circle query can come out slightly past the radius and get a small negative
                 // force.
                 var force = boomForce *( 1 - distance / boomRadius);
-                   (e.prefab as IGetAttacked)?.GetAttack(bulletdate.damage, new IGetAttacked.AttackerData(bulletdate.attacker_instanceid,bulletdate.damage,i.transform.position,vector,force));
+                   (e.prefab as IGetAttacked)?.GetAttack(bulletdate.damage, new IGetAttacked.AttackerData(bulletdate.attacker_instanceid,bulletdate.damage,collider.transform.position,vector,force));
                 // Only bodies closer than 4 units, a fixed value separate from boomRadius, are
                 // made to explode in a chain.
                 if (distance < 4) 

@@ -68,13 +68,13 @@ public class soundwave_bullet : Bullet<soundwave_bullet>
             // The circle only pre-filters candidates; IsInRange decides whether each one is inside
             // the wave's outline.
             var colliders = Physics2D.OverlapCircleAll(transform.position, attackRadius, bulletdate.aim_layer);
-            foreach (var i in colliders)
+            foreach (var collider in colliders)
             {
-                if (IsInRange(i, out var ps))
+                if (IsInRange(collider, out var point))
                 {
                     // The hit point from IsInRange is in wave-local space, so it is converted to
                     // world space here.
-                    Attack(i.gameObject, transform.TransformPoint(ps));
+                    Attack(collider.gameObject, transform.TransformPoint(point));
                 }
             }
         }
