@@ -201,11 +201,11 @@ public class Welvavel : Prefab,IHealth, IBodyOffset,Redcode.Pools.IPoolObject,IM
             .ToArray();
         foreach (var p in items)
         {
-            if (PrefabCenter.Instance.TryGetEntity(out var tmp, p.gameObject.GetInstanceID()))
+            if (PrefabCenter.Instance.TryGetEntity(out var entity, p.gameObject.GetInstanceID()))
             {
-                if (tmp.prefab is IPickAble pickAble)
+                if (entity.prefab is IPickAble pickAble)
                 {
-                    if(!(tmp.prefab is IEquipMent equipMent && equipMent.IsEquiped()))
+                    if(!(entity.prefab is IEquipMent equipMent && equipMent.IsEquiped()))
                     {
                         MyDebug.Log("WantPick:" + p.gameObject.name);
                         pickAble.Pick();
@@ -233,11 +233,11 @@ public class Welvavel : Prefab,IHealth, IBodyOffset,Redcode.Pools.IPoolObject,IM
         {
             // When no ground type matches, the default struct gives a null sound name, which the
             // check below skips.
-            string v = allGroundTypeSounds.FirstOrDefault(p => hit.collider.gameObject.name.Contains(p.groundType)).FootSound;
-            MyDebug.Log("getsoundname:" + v);
-            if (v != null && v.Length > 0)
+            string footSound = allGroundTypeSounds.FirstOrDefault(p => hit.collider.gameObject.name.Contains(p.groundType)).FootSound;
+            MyDebug.Log("getsoundname:" + footSound);
+            if (footSound != null && footSound.Length > 0)
             {
-                DarkTonic.MasterAudio.MasterAudio.PlaySound(v);
+                DarkTonic.MasterAudio.MasterAudio.PlaySound(footSound);
             }
 
         }
@@ -303,17 +303,16 @@ public class Welvavel : Prefab,IHealth, IBodyOffset,Redcode.Pools.IPoolObject,IM
         SpriteRenderers.Clear();
         nowweapon = slotItemData;
 
-        var c = slotItemData;
-        var gun = SingletonServiceLocator.GetService<Spawnner>().SpawnItem(c.itemId) as IEquipMent;
-        var ilstTakeOff =  ((IEquipable)this).TakeOffAll();
+        var gun = SingletonServiceLocator.GetService<Spawnner>().SpawnItem(slotItemData.itemId) as IEquipMent;
+        var takenOff =  ((IEquipable)this).TakeOffAll();
         if(gun is ISlotItemDataSave saveData)
         {
-            saveData.slotItemData = c;
+            saveData.slotItemData = slotItemData;
         }
         ((IEquipable)this).Wear(gun);
 
 
-        return ilstTakeOff;
+        return takenOff;
     }
 
     /// <summary>
@@ -618,26 +617,26 @@ public class Welvavel : Prefab,IHealth, IBodyOffset,Redcode.Pools.IPoolObject,IM
         {
             SpriteRenderers = new List<SpriteRenderer>();
             
-            foreach (var i in MyTools.GetAllChildren(transform.GetChild(0),2))
+            foreach (var child in MyTools.GetAllChildren(transform.GetChild(0),2))
             {
 
-                if (i.TryGetComponent(out SpriteRenderer tmp))
+                if (child.TryGetComponent(out SpriteRenderer childRenderer))
                 {
 
-                    SpriteRenderers.Add(tmp);
+                    SpriteRenderers.Add(childRenderer);
                 }
 
             }
         }
         
-        foreach(SpriteRenderer VARIABLE in SpriteRenderers) {
+        foreach(SpriteRenderer spriteRenderer in SpriteRenderers) {
              // Whether the tween finishes or is killed, the colour always returns to white.
-             VARIABLE.DOColor(color, time)
+             spriteRenderer.DOColor(color, time)
                     .OnKill(() => {
-                        VARIABLE.color = Color.white;
+                        spriteRenderer.color = Color.white;
                     })
                     .OnComplete(() => {
-                        VARIABLE.color = Color.white;
+                        spriteRenderer.color = Color.white;
                     });
         }
 
