@@ -99,11 +99,11 @@ public class RunAnimationEventController
             }
         }
 
-        foreach (var VARIABLE in enumerable)
+        foreach (var betweenEvent in enumerable)
         {
-            if (normalizedTime_ >= VARIABLE.a_normalizedTime && normalizedTime_ <= VARIABLE.b_normalizedTime)
+            if (normalizedTime_ >= betweenEvent.a_normalizedTime && normalizedTime_ <= betweenEvent.b_normalizedTime)
             {
-                VARIABLE.action.Invoke();
+                betweenEvent.action.Invoke();
             }
         }
     }
@@ -148,9 +148,9 @@ public class RunAnimationEventController
             }
         }
 
-        foreach (var VARIABLE in enumerable)
+        foreach (var action in enumerable)
         {
-            VARIABLE.Invoke();
+            action.Invoke();
         }
     }
 
@@ -192,9 +192,9 @@ public class RunAnimationEventController
             }
         }
 
-        foreach (var VARIABLE in enumerable)
+        foreach (var action in enumerable)
         {
-            VARIABLE.Invoke();
+            action.Invoke();
         }
     }
 
@@ -289,20 +289,20 @@ public class RunAnimationEventController
     /// <summary>
     /// Removes one instance from every event table except the layer table.
     /// </summary>
-    public void RemoveAnimationEvent_InstanceID(int GetInstanceID)
+    public void RemoveAnimationEvent_InstanceID(int instanceid)
     {
-        animationevents.Remove(GetInstanceID);
-        animationevents_interrupt.Remove(GetInstanceID);
-        animationevents_join.Remove(GetInstanceID);
-        animationEvent_Betweens.Remove(GetInstanceID);
+        animationevents.Remove(instanceid);
+        animationevents_interrupt.Remove(instanceid);
+        animationevents_join.Remove(instanceid);
+        animationEvent_Betweens.Remove(instanceid);
     }
 
     /// <summary>
     /// Ensures a list exists before events are added.
     /// </summary>
-    private void Judgeisnull(int animator)
+    private void Judgeisnull(int instanceid)
     {
-        if (!animationevents.ContainsKey(animator))
-            animationevents.Add(animator, new List<AnimationEvent>());
+        if (!animationevents.ContainsKey(instanceid))
+            animationevents.Add(instanceid, new List<AnimationEvent>());
     }
 }
