@@ -9,7 +9,7 @@ using UnityEngine.UI;
 /// </summary>
 public class FuelCan : Weapon<FuelCan>,IBullet,IBoomAble,IGetAttacked
 {
-    RunAnimationEventController _runtimeAnimatorController;
+    RunAnimationEventController playerAnimationEventController;
     private bool canControl = true;
     bool rushright = true;
     bool canrush = true;
@@ -41,16 +41,16 @@ public class FuelCan : Weapon<FuelCan>,IBullet,IBoomAble,IGetAttacked
             gameObject.layer = 8;
 
             GameCenter.instance.Player.GetIkManager_Solver2D(Welvavel.IkHand.body).weight = 1;
-            _runtimeAnimatorController = PrefabCenter.Instance.GetEntity(equiperData.parent_instanceid).im_eventcontroller.M_EventController;
+            playerAnimationEventController = PrefabCenter.Instance.GetEntity(equiperData.parent_instanceid).im_eventcontroller.M_EventController;
 
           
 
-            Player_RigidBody = _runtimeAnimatorController.m_animator.GetComponent<Rigidbody2D>();
+            Player_RigidBody = playerAnimationEventController.m_animator.GetComponent<Rigidbody2D>();
 
             // Halfway through the throw animation, a new can is launched from hand to shoot point
             // with an impulse of 120 and marked airborne. The fists are equipped and this can's
             // slot leaves the bag.
-            _runtimeAnimatorController.Add_AnimationEvent(this.gameObject.GetInstanceID(), 0.5f, "Layer1.throw", () =>
+            playerAnimationEventController.Add_AnimationEvent(this.gameObject.GetInstanceID(), 0.5f, "Layer1.throw", () =>
             {
                 action_lock = false;
                 var shootposition = ShootPos.position - HandHoldPos.position;
@@ -66,7 +66,7 @@ public class FuelCan : Weapon<FuelCan>,IBullet,IBoomAble,IGetAttacked
                 GameDataManager.Instance.RemoveBagItem(slotItemData);
             });
             //循环操作
-            _runtimeAnimatorController.Add_AnimationEvent_Between(this.gameObject.GetInstanceID(), 0, 1, "Layer0.rush", () =>
+            playerAnimationEventController.Add_AnimationEvent_Between(this.gameObject.GetInstanceID(), 0, 1, "Layer0.rush", () =>
             {
                 if (rushright)
                     GameCenter.instance.Player.JudgeMove(Vector2.right, Time.deltaTime * 40, canTouch);
@@ -75,7 +75,7 @@ public class FuelCan : Weapon<FuelCan>,IBullet,IBoomAble,IGetAttacked
 
             });
             //事件退出操作
-            _runtimeAnimatorController.Add_Exit_Event(this.gameObject.GetInstanceID(), "Layer0.rush", () =>
+            playerAnimationEventController.Add_Exit_Event(this.gameObject.GetInstanceID(), "Layer0.rush", () =>
             {
                 action_lock = false;
             });
@@ -131,7 +131,7 @@ public class FuelCan : Weapon<FuelCan>,IBullet,IBoomAble,IGetAttacked
             // Any nonzero input while locked keeps the bonus. Only a release resets it.
             append_walkspeed = 0;
         }
-        _runtimeAnimatorController.m_animator.SetFloat("move", append_walkspeed);
+        playerAnimationEventController.m_animator.SetFloat("move", append_walkspeed);
 
       
       
@@ -147,7 +147,7 @@ public class FuelCan : Weapon<FuelCan>,IBullet,IBoomAble,IGetAttacked
 
     private void ShootCancel(InputAction.CallbackContext c)
     {
-        _runtimeAnimatorController.m_animator.Play("none", 1);
+        playerAnimationEventController.m_animator.Play("none", 1);
         repare = false;
     }
 
@@ -171,7 +171,7 @@ public class FuelCan : Weapon<FuelCan>,IBullet,IBoomAble,IGetAttacked
             jumpcount++;
             isjugedground = false;
             Player_RigidBody.AddForce(Vector2.up * (PrefabCenter.Instance.GetEntity(equiperData.parent_instanceid).prefab as IJump).JumpStrenth);
-            _runtimeAnimatorController.m_animator.Play("jump");
+            playerAnimationEventController.m_animator.Play("jump");
             // Ground checks wait 0.2 s so the take-off frame isn't counted as a landing.
             MyTimerAction.Instance.AddTimingAction(0.2f, null, () =>
             {
@@ -183,17 +183,17 @@ public class FuelCan : Weapon<FuelCan>,IBullet,IBoomAble,IGetAttacked
     {
         // Two short downward rays, 0.2 to each side of the player, detect ground. Either one is
         // enough.
-        var v1 = MyTools.CreateOffsetRaycast2D(_runtimeAnimatorController.m_animator.transform.position, new Vector2(-0.2f, 0.1f),
+        var v1 = MyTools.CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(-0.2f, 0.1f),
             Vector2.down, 0.5f, ground);
 
-        var v2 = MyTools.CreateOffsetRaycast2D(_runtimeAnimatorController.m_animator.transform.position, new Vector2(0.2f, 0.1f),
+        var v2 = MyTools.CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(0.2f, 0.1f),
             Vector2.down, 0.5f, ground);
         if (isjugedground)
         {
             if (v1.collider != null || v2.collider != null)
             {
                 Player_RigidBody.velocity = Vector2.zero;
-                _runtimeAnimatorController.m_animator.Play("move");
+                playerAnimationEventController.m_animator.Play("move");
                 jumpcount = 0;
                 isjugedground = false;
             }
@@ -207,7 +207,7 @@ public class FuelCan : Weapon<FuelCan>,IBullet,IBoomAble,IGetAttacked
 
     private void ShootPrepare(InputAction.CallbackContext c)
     {
-        _runtimeAnimatorController.m_animator.Play("prepare", 1);
+        playerAnimationEventController.m_animator.Play("prepare", 1);
         repare = true;
 
     }
@@ -218,7 +218,7 @@ public class FuelCan : Weapon<FuelCan>,IBullet,IBoomAble,IGetAttacked
         if (repare)
         {
           
-            _runtimeAnimatorController.m_animator.Play("throw", 1);
+            playerAnimationEventController.m_animator.Play("throw", 1);
             action_lock = true;
             repare = false;
             canControl = false;
@@ -240,7 +240,7 @@ public class FuelCan : Weapon<FuelCan>,IBullet,IBoomAble,IGetAttacked
             // Zero input dashes right.
             if (direction.x >= 0)
                 rushright = true;
-            _runtimeAnimatorController.m_animator.Play("rush");
+            playerAnimationEventController.m_animator.Play("rush");
 
             canrush = false;
             MyTimerAction.Instance.AddTimingAction(1f, null, () =>

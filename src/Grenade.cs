@@ -22,7 +22,7 @@ public class Grenade : Weapon<Grenade>
     protected override void OnUpdate()
     {
     }
-    RunAnimationEventController _runtimeAnimatorController;
+    RunAnimationEventController playerAnimationEventController;
     Rigidbody2D _rigidbody2D;
     float append_walkspeed;
     bool action_lock;
@@ -42,13 +42,13 @@ public class Grenade : Weapon<Grenade>
                 jumpcount = 1;
                 isjugedground = true;
                 GameCenter.instance.Player.GetIkManager_Solver2D(Welvavel.IkHand.body).weight = 1;
-                _runtimeAnimatorController = PrefabCenter.Instance.GetEntity((equiperData.parent_instanceid)).im_eventcontroller.M_EventController;
-                _rigidbody2D = _runtimeAnimatorController.m_animator.GetComponent<Rigidbody2D>();
+                playerAnimationEventController = PrefabCenter.Instance.GetEntity((equiperData.parent_instanceid)).im_eventcontroller.M_EventController;
+                _rigidbody2D = playerAnimationEventController.m_animator.GetComponent<Rigidbody2D>();
 
                 // At half of the throw clip the grenade leaves the hand: the bag item is consumed,
                 // the fists replace this weapon, and the projectile flies along the hand-to-muzzle
                 // direction.
-                _runtimeAnimatorController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.5f, "Layer1.throw", () =>
+                playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.5f, "Layer1.throw", () =>
                 {
                     action_lock = false;
                     GameDataManager.Instance.RemoveBagItem(slotItemData);
@@ -65,7 +65,7 @@ public class Grenade : Weapon<Grenade>
                 });
                 // Every frame of the rush clip moves the player 40 units per second in the
                 // direction fixed when the rush started.
-                _runtimeAnimatorController.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0, 1, "Layer0.rush", () =>
+                playerAnimationEventController.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0, 1, "Layer0.rush", () =>
                 {
                     if (rushright)
                     {
@@ -75,7 +75,7 @@ public class Grenade : Weapon<Grenade>
                 });
                 // Leaving the rush clip releases the lock taken in Rush so walking and throwing
                 // work again.
-                _runtimeAnimatorController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.rush", () =>
+                playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.rush", () =>
                 {
                     action_lock = false;
                 });
@@ -123,7 +123,7 @@ public class Grenade : Weapon<Grenade>
         {
             append_walkspeed = 0;
         }
-        _runtimeAnimatorController.m_animator.SetFloat("move", append_walkspeed);
+        playerAnimationEventController.m_animator.SetFloat("move", append_walkspeed);
         // The hand IK target follows the pointer so the throw direction matches where the player
         // aims.
         if (canControl)
@@ -134,7 +134,7 @@ public class Grenade : Weapon<Grenade>
     {
         // Only a prepared throw is cancelled: a throw under way must reach its release event.
         if (!repare) return;
-        _runtimeAnimatorController.m_animator.Play("none", 1);
+        playerAnimationEventController.m_animator.Play("none", 1);
         repare = false;
     }
     private void Jump(InputAction.CallbackContext c)
@@ -150,7 +150,7 @@ public class Grenade : Weapon<Grenade>
             jumpcount++;
             isjugedground = false;
             _rigidbody2D.AddForce(Vector2.up * (PrefabCenter.Instance.GetEntity(equiperData.parent_instanceid).prefab as IJump).JumpStrenth);
-            _runtimeAnimatorController.m_animator.Play("jump");
+            playerAnimationEventController.m_animator.Play("jump");
             // Ground checking is re-enabled after 0.2 s so the rays do not catch the floor at
             // take-off and cancel the jump.
             MyTimerAction.Instance.AddTimingAction(0.2f, null,() =>
@@ -165,15 +165,15 @@ public class Grenade : Weapon<Grenade>
         // Two downward rays, 0.2 left and right of centre, so standing on an edge still counts as
         // grounded.
         RaycastHit2D a = MyTools.
-            CreateOffsetRaycast2D(_runtimeAnimatorController.m_animator.transform.position, new Vector2(-0.2f, 0.1f), Vector2.down, 0.5f, ground);
+            CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(-0.2f, 0.1f), Vector2.down, 0.5f, ground);
         RaycastHit2D b = MyTools.
-            CreateOffsetRaycast2D(_runtimeAnimatorController.m_animator.transform.position, new Vector2(0.2f, 0.1f), Vector2.down, 0.5f, ground);
+            CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(0.2f, 0.1f), Vector2.down, 0.5f, ground);
         if (isjugedground)
         {
             if (a.collider != null || b.collider != null)
             {
                 _rigidbody2D.velocity = Vector2.zero;
-                _runtimeAnimatorController.m_animator.Play("move");
+                playerAnimationEventController.m_animator.Play("move");
                 jumpcount = 0;
                 isjugedground = false;
             }
@@ -182,7 +182,7 @@ public class Grenade : Weapon<Grenade>
     //出手榴弹
     private void ShootPrepare(InputAction.CallbackContext c)
     {
-        _runtimeAnimatorController.m_animator.Play("prepare", 1);
+        playerAnimationEventController.m_animator.Play("prepare", 1);
         repare = true;
     }
     /// <summary>
@@ -192,7 +192,7 @@ public class Grenade : Weapon<Grenade>
     {
         if (repare)
         {
-            _runtimeAnimatorController.m_animator.Play("throw", 1);
+            playerAnimationEventController.m_animator.Play("throw", 1);
             action_lock = true;
             repare = false;
             canControl = false;
@@ -216,7 +216,7 @@ public class Grenade : Weapon<Grenade>
             {
                 rushright = true;
             }
-            _runtimeAnimatorController.m_animator.Play("rush");
+            playerAnimationEventController.m_animator.Play("rush");
             canrush = false;
             MyTimerAction.Instance.AddTimingAction(1, null, () =>
             {

@@ -9,7 +9,7 @@ using UnityEngine.InputSystem;
 /// </summary>
 public class freezyTilapia : Weapon<freezyTilapia>
 {
-    RunAnimationEventController _runtimeAnimatorController;
+    RunAnimationEventController playerAnimationEventController;
     Rigidbody2D _rigidbody2D;
     float append_walkspeed;
     bool action_lock = false;
@@ -46,12 +46,12 @@ public class freezyTilapia : Weapon<freezyTilapia>
             // Full body IK weight lets the aim target placed in MyUpdate drive the arm toward the
             // cursor.
             GameCenter.instance.Player.GetIkManager_Solver2D(Welvavel.IkHand.body).weight = 1;
-            _runtimeAnimatorController = PrefabCenter.Instance.GetEntity(equiperData.parent_instanceid).im_eventcontroller.M_EventController;
-            _rigidbody2D = _runtimeAnimatorController.m_animator.GetComponent<Rigidbody2D>();
+            playerAnimationEventController = PrefabCenter.Instance.GetEntity(equiperData.parent_instanceid).im_eventcontroller.M_EventController;
+            _rigidbody2D = playerAnimationEventController.m_animator.GetComponent<Rigidbody2D>();
             // At 50% of the throw clip the projectile is spawned (while the fish still has its
             // wearer), then the fish leaves the bag and fists are equipped. Any equipments
             // returned by SetGun are disposed.
-            _runtimeAnimatorController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.5f, "Layer1.throw",
+            playerAnimationEventController.Add_AnimationEvent(gameObject.GetInstanceID(), 0.5f, "Layer1.throw",
                 () =>
                 {
                     action_lock = false;
@@ -68,12 +68,12 @@ public class freezyTilapia : Weapon<freezyTilapia>
 
                     canControl = true;
                 });
-            _runtimeAnimatorController.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0, 1, "Layer0.rush", () =>
+            playerAnimationEventController.Add_AnimationEvent_Between(gameObject.GetInstanceID(), 0, 1, "Layer0.rush", () =>
              {
                  if (rushright) GameCenter.instance.Player.JudgeMove( Vector2.right, Time.deltaTime * 40);
                  else GameCenter.instance.Player.JudgeMove( Vector2.left, Time.deltaTime * 40);
              });
-            _runtimeAnimatorController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.rush",
+            playerAnimationEventController.Add_Exit_Event(gameObject.GetInstanceID(), "Layer0.rush",
                 () =>
                 {
                     action_lock = false;
@@ -119,7 +119,7 @@ public class freezyTilapia : Weapon<freezyTilapia>
         {
             append_walkspeed = 0;
         }
-        _runtimeAnimatorController.m_animator.SetFloat("move", append_walkspeed);
+        playerAnimationEventController.m_animator.SetFloat("move", append_walkspeed);
         // Aim tracking stops once the throw starts so the arm holds its pose until the fish
         // leaves.
         if (canControl)
@@ -131,7 +131,7 @@ public class freezyTilapia : Weapon<freezyTilapia>
 
     void ShootCancel(InputAction.CallbackContext c)
     {
-        this._runtimeAnimatorController.m_animator.Play("none",1);
+        this.playerAnimationEventController.m_animator.Play("none",1);
         repare = false;
     }
 
@@ -148,7 +148,7 @@ public class freezyTilapia : Weapon<freezyTilapia>
             jumpcount++;
             isjugedground = false;
             _rigidbody2D.AddForce(Vector2.up * (PrefabCenter.Instance.GetEntity(equiperData.parent_instanceid).prefab as IJump).JumpStrenth);
-            _runtimeAnimatorController.m_animator.Play("jump");
+            playerAnimationEventController.m_animator.Play("jump");
             MyTimerAction.Instance.AddTimingAction(0.2f,null,()=>isjugedground=true);
         }
     }
@@ -158,15 +158,15 @@ public class freezyTilapia : Weapon<freezyTilapia>
 
         // Two rays, 0.2 either side of the body, so standing on an edge with one foot still counts
         // as ground.
-        var hit = MyTools.CreateOffsetRaycast2D(_runtimeAnimatorController.m_animator.transform.position, new Vector2(-0.2f, 0.1f), Vector2.down, 0.5f, ground);
-        var hit2 = MyTools.CreateOffsetRaycast2D(_runtimeAnimatorController.m_animator.transform.position, new Vector2(0.2f, 0.1f), Vector2.down, 0.5f, ground);
+        var hit = MyTools.CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(-0.2f, 0.1f), Vector2.down, 0.5f, ground);
+        var hit2 = MyTools.CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(0.2f, 0.1f), Vector2.down, 0.5f, ground);
         if (isjugedground)
         {
             if (hit.collider!=null|| hit2.collider != null)
             {
                 // Landing zeroes all velocity and forces the move state even mid-rush.
                 _rigidbody2D.velocity = Vector2.zero;
-                _runtimeAnimatorController.m_animator.Play("move");
+                playerAnimationEventController.m_animator.Play("move");
                 jumpcount = 0;
                 isjugedground = false;
             }
@@ -177,7 +177,7 @@ public class freezyTilapia : Weapon<freezyTilapia>
     void ShootPrepare(InputAction.CallbackContext c)
     {
 
-        _runtimeAnimatorController.m_animator.Play("prepare",1);
+        playerAnimationEventController.m_animator.Play("prepare",1);
         repare = true;
 
     }
@@ -186,7 +186,7 @@ public class freezyTilapia : Weapon<freezyTilapia>
     {
         if (repare)
         {
-            _runtimeAnimatorController.m_animator.Play("throw",1);
+            playerAnimationEventController.m_animator.Play("throw",1);
             action_lock = true;
             repare = false;
             canControl = false;
@@ -205,7 +205,7 @@ public class freezyTilapia : Weapon<freezyTilapia>
         {
             rushright = true;
         }
-        _runtimeAnimatorController.m_animator.Play("rush");
+        playerAnimationEventController.m_animator.Play("rush");
     }
 
 }
