@@ -183,14 +183,14 @@ public class FuelCan : Weapon<FuelCan>,IBullet,IBoomAble,IGetAttacked
     {
         // Two short downward rays, 0.2 to each side of the player, detect ground. Either one is
         // enough.
-        var v1 = MyTools.CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(-0.2f, 0.1f),
+        var leftRay = MyTools.CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(-0.2f, 0.1f),
             Vector2.down, 0.5f, ground);
 
-        var v2 = MyTools.CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(0.2f, 0.1f),
+        var rightRay = MyTools.CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(0.2f, 0.1f),
             Vector2.down, 0.5f, ground);
         if (isjugedground)
         {
-            if (v1.collider != null || v2.collider != null)
+            if (leftRay.collider != null || rightRay.collider != null)
             {
                 Player_RigidBody.velocity = Vector2.zero;
                 playerAnimationEventController.m_animator.Play("move");

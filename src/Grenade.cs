@@ -164,13 +164,13 @@ public class Grenade : Weapon<Grenade>
     {
         // Two downward rays, 0.2 left and right of centre, so standing on an edge still counts as
         // grounded.
-        RaycastHit2D a = MyTools.
+        RaycastHit2D leftRay = MyTools.
             CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(-0.2f, 0.1f), Vector2.down, 0.5f, ground);
-        RaycastHit2D b = MyTools.
+        RaycastHit2D rightRay = MyTools.
             CreateOffsetRaycast2D(playerAnimationEventController.m_animator.transform.position, new Vector2(0.2f, 0.1f), Vector2.down, 0.5f, ground);
         if (isjugedground)
         {
-            if (a.collider != null || b.collider != null)
+            if (leftRay.collider != null || rightRay.collider != null)
             {
                 _rigidbody2D.velocity = Vector2.zero;
                 playerAnimationEventController.m_animator.Play("move");

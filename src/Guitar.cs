@@ -159,11 +159,11 @@ public class guitar : Weapon<guitar>
     private void physicsattack_attack()
     {
         Collider2D[] cols = Physics2D.OverlapCircleAll(attackpos.position, attack_range, 157832);
-        foreach(var v in cols)
+        foreach(var collider in cols)
         {
-            if (PrefabCenter.Instance.TryGetEntity(out Entity entity, v.gameObject.GetInstanceID()))
+            if (PrefabCenter.Instance.TryGetEntity(out Entity entity, collider.gameObject.GetInstanceID()))
             {
-                if (!attacked.Contains(v.gameObject.GetInstanceID()))
+                if (!attacked.Contains(collider.gameObject.GetInstanceID()))
                 {
                     // A ray along the muzzle-to-hand direction, three times that length, can
                     // redirect the hit to the entity it meets if that entity has health.
@@ -178,7 +178,7 @@ public class guitar : Weapon<guitar>
                     // The collider's own id is recorded, so another collider of the same target can
                     // still hit; so is the redirected target's, which takes one hit however many
                     // colliders lead to it.
-                    attacked.Add(v.gameObject.GetInstanceID());
+                    attacked.Add(collider.gameObject.GetInstanceID());
                     attacked.Add(entity.prefab.gameObject.GetInstanceID());
                 }
             }
@@ -187,11 +187,11 @@ public class guitar : Weapon<guitar>
     private void physicsattack_mini_attack()
     {
         Collider2D[] cols = Physics2D.OverlapCircleAll(attackpos.position, attack_range, 157832);
-        foreach (var v in cols)
+        foreach (var collider in cols)
         {
-            if (PrefabCenter.Instance.TryGetEntity(out Entity entity, v.gameObject.GetInstanceID()))
+            if (PrefabCenter.Instance.TryGetEntity(out Entity entity, collider.gameObject.GetInstanceID()))
             {
-                if (!attacked.Contains(v.gameObject.GetInstanceID()))
+                if (!attacked.Contains(collider.gameObject.GetInstanceID()))
                 {
                     RaycastHit2D ray = MyTools.
                         CreateOffsetRaycast2D(ShootPos.position,Vector2.zero, ((Vector2)HandHoldPos.position - (Vector2)ShootPos.position).normalized, ((Vector2)HandHoldPos.position - (Vector2)ShootPos.position).magnitude*3, 24576);
@@ -201,7 +201,7 @@ public class guitar : Weapon<guitar>
                     }
                     if (attacked.Contains(entity.prefab.gameObject.GetInstanceID())) continue;
                     (entity.prefab as IGetAttacked)?.GetAttack(Final_Damage /10, new IGetAttacked.AttackerData(equiperData.parent_instanceid, (10), attackpos.position, Vector2.down + Vector2.right, 1.3f));
-                    attacked.Add(v.gameObject.GetInstanceID());
+                    attacked.Add(collider.gameObject.GetInstanceID());
                     attacked.Add(entity.prefab.gameObject.GetInstanceID());
                 }
             }
@@ -215,11 +215,11 @@ public class guitar : Weapon<guitar>
     {
         Zombies.Clear();
         Collider2D[] cols = Physics2D.OverlapCircleAll(attackpos.position, attack_range);
-        foreach (var v in cols)
+        foreach (var collider in cols)
         {
-            if (PrefabCenter.Instance.TryGetEntity(out Entity entity, v.gameObject.GetInstanceID()))
+            if (PrefabCenter.Instance.TryGetEntity(out Entity entity, collider.gameObject.GetInstanceID()))
             {
-                if (v.gameObject.CompareTag("Zombie"))
+                if (collider.gameObject.CompareTag("Zombie"))
                 {
                     // Zombies behind the attack point are moved up to its x so the dash pushes
                     // them forward rather than passing them.
@@ -243,9 +243,9 @@ public class guitar : Weapon<guitar>
     float rushcd=1;
     private void ZombieFly()
     {
-        foreach (var v in Zombies)
+        foreach (var zombieId in Zombies)
         {
-            (PrefabCenter.Instance.GetEntity(v).prefab as Zombie)?.AddForce(new Vector2(1000, 8000));
+            (PrefabCenter.Instance.GetEntity(zombieId).prefab as Zombie)?.AddForce(new Vector2(1000, 8000));
         }
     }
     private void OnDrawGizmosSelected()
@@ -278,13 +278,13 @@ public class guitar : Weapon<guitar>
     }
     private void JudgeIsGround()
     {
-        RaycastHit2D a = MyTools.
+        RaycastHit2D leftRay = MyTools.
             CreateOffsetRaycast2D(equiper_runanimationeventcontroller.m_animator.transform.position, new Vector2(-0.2f, 0.1f), Vector2.down, 0.5f, ground);
-        RaycastHit2D b = MyTools.
+        RaycastHit2D rightRay = MyTools.
             CreateOffsetRaycast2D(equiper_runanimationeventcontroller.m_animator.transform.position, new Vector2(0.2f, 0.1f), Vector2.down, 0.5f, ground);
         if (isjugedground)
         {
-            if (a.collider != null || b.collider != null)
+            if (leftRay.collider != null || rightRay.collider != null)
             {
 
                 equiper_rigidbody2d.velocity = Vector2.zero;
