@@ -15,12 +15,12 @@ public class BeCaught : Weapon<BeCaught>
         // Each jump press counts as one struggle and restarts the struggle animation from its
         // start.
         Jumpcount++;
-        var p = PrefabCenter.Instance.GetEntity(equiperData.parent_instanceid).prefab;
-        (p as IM_EventController).M_EventController.m_animator.Play("struggle", 0, 0);
+        var wearer = PrefabCenter.Instance.GetEntity(equiperData.parent_instanceid).prefab;
+        (wearer as IM_EventController).M_EventController.m_animator.Play("struggle", 0, 0);
         // The sixth press frees the caught entity.
         if (Jumpcount > 5)
         {
-            (p as IBeCaughtAble)?.RunAway();
+            (wearer as IBeCaughtAble)?.RunAway();
         }
     }
 

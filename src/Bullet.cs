@@ -107,8 +107,8 @@ public abstract class Bullet : Prefab, IBullet
     {
         if (PrefabCenter.Instance.TryGetEntity(out Entity entity,_gameObject.GetInstanceID()))
         {
-            var c = entity.prefab as IGetAttacked;
-            c?.GetAttack(bulletdate.damage,
+            var target = entity.prefab as IGetAttacked;
+            target?.GetAttack(bulletdate.damage,
                 new IGetAttacked.AttackerData(bulletdate.attacker_instanceid,
                     bulletdate.damage, hitpoint, bulletdate.diretion, 0.2f));
         }

@@ -125,7 +125,7 @@ public class MiniCar : Weapon<MiniCar>, IBoomAble,IFuelAble
                 GameCenter.instance.Player.Addforce(new Vector2(-0.5f, 1f), 8);
                 float time = 0;
                 MyDebug.Log("BeginRuntime:" + Time.time);
-                MyTimerAction.Instance.AddTimingAction((float)0.6, ()=>
+                MyTimerAction.Instance.AddTimingAction(0.6f, ()=>
                 {
                    
                     MyDebug.Log("Boomtime:" + time);
@@ -259,15 +259,15 @@ public class MiniCar : Weapon<MiniCar>, IBoomAble,IFuelAble
     {
         var items = GameDataManager.Instance.GetSlotItemList();
 
-        var id_ = items.IndexOf(slotItemData);
+        var index = items.IndexOf(slotItemData);
         // Fuel is truncated to an int and stored as the slot amount. If the old slot is in the bag
         // list, the new one replaces it in place.
         var temp = new Global.Save.SlotItemData(slotItemData.itemId, slotItemData.Price, (int)fule);
 
 
-        if (id_ != -1)
+        if (index != -1)
         {
-            items[id_] = temp;
+            items[index] = temp;
         }
 
 

@@ -57,19 +57,19 @@ public class ShotGunBullet : Bullet<ShotGunBullet>
         switch (attacked_tag)
         {
             case "Grass_Materail":
-                var p = PoolManager.Instance.GetFromPool<Normal_fx>("Mud_fx");
-                if (p != null)
+                var mudFx = PoolManager.Instance.GetFromPool<Normal_fx>("Mud_fx");
+                if (mudFx != null)
                 {
-                    p.SetFx(transform.position, bulletdate.diretion, 2);
+                    mudFx.SetFx(transform.position, bulletdate.diretion, 2);
                 }
                 break;
             case "Grass_Ground":
                 break;
             case "Zombie":
-                var z=  PoolManager.Instance.GetFromPool<bullet_hit_limb_fx_1>();
+                var hitFx=  PoolManager.Instance.GetFromPool<bullet_hit_limb_fx_1>();
                 // The pooled fx is looked up again as an entity to reach it through its IFx
                 // interface.
-                PrefabCenter.Instance.GetEntity(z.gameObject.GetInstanceID()).ifx.SetFx(transform.position, bulletdate.diretion, 2);
+                PrefabCenter.Instance.GetEntity(hitFx.gameObject.GetInstanceID()).ifx.SetFx(transform.position, bulletdate.diretion, 2);
                 MasterAudio.PlaySound("受击");
                 break;
             case "Wood_Materail":

@@ -134,7 +134,7 @@ public abstract class WeaponBase : Prefab, IEquipMent, IM_EventController, IDama
         // Pooled instances may come back flagged from an earlier life, so both flags are reset on
         // every reuse.
         isEquiped = false;
-        base.OnGettingFromPool();;
+        base.OnGettingFromPool();
     }
     private void LoadPlayerAnimator()
     {

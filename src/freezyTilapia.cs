@@ -58,7 +58,7 @@ public class freezyTilapia : Weapon<freezyTilapia>
                    IBullet bullet= SingletonServiceLocator.GetService<Spawnner>().SpawnItem("冰冻罗非鱼扔出") as IBullet;
                     // The projectile starts at ShootPos heading away from the hand, at speed 10
                     // over distance 3.
-                    bullet.Shoot(new IBullet.BulletData(equiperData.parent_instanceid, ShootPos.position,(ShootPos.position- HandHoldPos.position).normalized,speed:10,distance:3,mask: 157832)); ;
+                    bullet.Shoot(new IBullet.BulletData(equiperData.parent_instanceid, ShootPos.position,(ShootPos.position- HandHoldPos.position).normalized,speed:10,distance:3,mask: 157832));
                     GameDataManager.Instance.RemoveBagItem(this.slotItemData);
                     var guns=GameCenter.instance.Player.SetGun(new SlotItemData("拳头", 10, 1));
                     foreach (IEquipMent gun in guns)
