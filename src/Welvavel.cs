@@ -249,23 +249,19 @@ public class Welvavel : Prefab,IHealth, IBodyOffset,Redcode.Pools.IPoolObject,IM
     public void EquipWeaponFromBag()
     {
         MyDebug.Log(string.Format("物品数量{0}", GameDataManager.Instance.BagData.items.Count));
-        if (GameDataManager.Instance.BagData.items.Any(c => GameDataManager.Instance.ItemInstance.GetItemInstance(c.itemId).types.Contains("weapon")))
+        foreach (var c in GameDataManager.Instance.BagData.items)
         {
-            foreach (var c in GameDataManager.Instance.BagData.items)
+            if (GameDataManager.Instance.ItemInstance.GetItemInstance(c.itemId).types.Contains("weapon"))
             {
-                if (GameDataManager.Instance.ItemInstance.GetItemInstance(c.itemId).types.Contains("weapon"))
-                {
-                      SetGun(c).ForEach(p => (p as IDispose)?.Dispose());
-                    MyDebug.Log("生成" + c.itemId);
-                    break;
-                }
-
+                  SetGun(c).ForEach(p => (p as IDispose)?.Dispose());
+                MyDebug.Log("生成" + c.itemId);
+                return;
             }
-        }else
-        {
-            SetGun(new SlotItemData("拳头", 100, 1)).ForEach(p => (p as IDispose)?.Dispose());
-            MyDebug.Log("生成拳头");
+
         }
+        // A bag with no weapon gives the fists.
+        SetGun(new SlotItemData("拳头", 100, 1)).ForEach(p => (p as IDispose)?.Dispose());
+        MyDebug.Log("生成拳头");
 
     }
 
