@@ -190,8 +190,8 @@ public abstract class EquipMent : Prefab, IHealth, IEquipMent, IGetAttacked, ISp
                 .GetInstanceID());
             // Gear that comes off by itself (broken, popped) leaves its carrier's slot too, so the
             // carrier can't take it off again once it is worn by another.
-            if ((equiper.prefab as IEquipable)?.PartIsWeared(Aim_Part, out var worn) == true && worn.equipMent == (IEquipMent)this)
-                (equiper.prefab as IEquipable).TakeOff(Aim_Part);
+            if (equiper.prefab is IEquipable carrier && carrier.PartIsWeared(Aim_Part, out var worn) && worn.equipMent == (IEquipMent)this)
+                carrier.TakeOff(Aim_Part);
         }
 
         //执行装备移除后的事件
