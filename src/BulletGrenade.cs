@@ -63,8 +63,7 @@ public class BulletGrenade : Bullet<BulletGrenade>
             if (PrefabCenter.Instance.TryGetEntity(out Entity entity,collider.gameObject.GetInstanceID()))
             {
 
-                var forceDir = Vector2.zero;
-                forceDir = (Vector2) collider.transform.position - (Vector2) transform.position;
+                var forceDir = (Vector2) collider.transform.position - (Vector2) transform.position;
                 var distanceOfOrigin = forceDir.magnitude;
                 // Force falls off linearly: with force 400 and radius 4, a target 1 away gets 300
                 // and one at the edge gets 0.

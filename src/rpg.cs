@@ -27,8 +27,7 @@ public class Rpg : Bullet<Rpg>
         {
             if(PrefabCenter.Instance.TryGetEntity(out Entity e, collider.gameObject.GetInstanceID()))
             {
-                Vector2 vector = Vector2.zero;
-                vector = collider.transform.position - transform.position;
+                Vector2 vector = collider.transform.position - transform.position;
                 var distance = vector.magnitude;
                 // Force falls off linearly from boomForce at the centre to zero at the edge; with
                 // radius 4 and force 400, a body 1 away gets 300. Bodies caught near the edge of a
